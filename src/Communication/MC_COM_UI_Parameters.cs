@@ -562,7 +562,7 @@ namespace LORBEREX.Communication
             return CONTROL_MODE_PREFIX + "None";
         }
 
-        public string ControlModePopulate(LORBEREX.IDE.ControlMode ctrlmode)
+        public string ControlModePopulate(LORBEREX.Communication.ControlMode ctrlmode)
         {
             return CONTROL_MODE_PREFIX +
                 MC_COM_ControlMode.AsString(ctrlmode);

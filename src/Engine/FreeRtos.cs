@@ -5,7 +5,6 @@ using System.Xml;
 using LORBEREX.Engine.Common;
 using LORBEREX.Utility;
 using System.Windows.Forms;
-using LORBEREX.Instrumentation;
 using LORBEREX.Engine.Periph;
 
 namespace LORBEREX.Engine

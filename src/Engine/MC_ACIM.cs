@@ -1,4 +1,3 @@
-using M_Utility = LORBEREX.Utility.Utility;
 
 namespace LORBEREX.Engine
 {

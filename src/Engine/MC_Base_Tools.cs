@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
-using shared;
 
 namespace LORBEREX.Engine
 {

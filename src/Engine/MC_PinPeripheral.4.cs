@@ -5,7 +5,7 @@ namespace LORBEREX.Engine
 	/// <summary>
 	/// Default analog-input assignments for motor-control signals on each supported chip.
 	/// </summary>
-	public class MC_PinPeripheral
+	public partial class MC_PinPeripheral
 	{
 		/// <summary>
 		/// Picks the default ADC and channel for a chip, motor and signal key, and packs them as

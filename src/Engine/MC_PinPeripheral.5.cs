@@ -1,12 +1,7 @@
-using LORBEREX.BoardFiles;
-using LORBEREX.Panels.Version;
 using LORBEREX.Utility;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Iocomp;
-using LORBEREX.Panels;
-using BoardManager;
-using BoardFiles;
 
 namespace LORBEREX.Engine
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BSTD;
-using BSTD.Math;
 using LORBEREX.IDE;
-using STMF = LORBEREX.Families.F30XFamily;
-using STMG = LORBEREX.Families.G47XFamily;
-using IXVIRO = LORBEREX.Families;
 
 namespace LORBEREX.Engine
 {

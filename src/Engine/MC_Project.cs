@@ -5,7 +5,6 @@ using System.Xml;
 using LORBEREX.Engine.UI;
 using LORBEREX.Engine.Libraries;
 using LORBEREX.Utility;
-using M_Utility = LORBEREX.Utility.Utility;
 
 namespace LORBEREX.Engine
 {

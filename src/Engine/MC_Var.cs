@@ -3,7 +3,6 @@ using System.Xml;
 using System.Reflection;
 using System.Collections;
 using System.Collections.Generic;
-using LORBEREX.lang;
 using LORBEREX.Utility;
 using LORBEREX.Engine.UI;
 

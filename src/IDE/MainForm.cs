@@ -21,13 +21,11 @@ using LORBEREX.IDE.Examples;
 using LORBEREX.Engine.UI.Controls;
 using LORBEREX.Engine.Libraries;
 using LORBEREX.UI.SDK_OBJ;
-using LORBEREX.Utility.ClientUpdate;
 using LORBEREX.IDE.Docs;
 using LORBEREX.IDE.About;
 using LORBEREX.UI;
 using MicrosoftResources = Microsoft.Win32;
 using System.ComponentModel;
-using WB_CommandLine;
 
 
 namespace LORBEREX.IDE {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using LORBEREX.Engine.Generators;
 using LORBEREX.Utility;
 
 namespace LORBEREX.Engine.Common

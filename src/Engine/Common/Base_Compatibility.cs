@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Linq;
-using MC_Base_Tools;
+using static LORBEREX.Engine.MC_Base_Tools;
 using LORBEREX.Utility;
 using LORBEREX.IDE.LoadSave;
 

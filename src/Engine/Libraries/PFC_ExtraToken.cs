@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
-using ObveFen.PFCLibrary.Defines;
 using LORBEREX.Utility;
 using LORBEREX.Engine.Common;
-using LORBEREX.Engine.Defines;
 using LORBEREX.Engine.Periph;
 
 namespace LORBEREX.Engine.Libraries
 {
-    public interface I_PFC_ExtraToken
-    {
-        bool PFC_AddDefine(MC_Project prj, List<KeyValuePair<string, IDefine>> lst);
-    };
     public class PFC_ExtraToken : I_PFC_ExtraToken
     {
         protected string prefix;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using LORBEREX.Engine.Checks;
 using System.Xml.XPath;
-using MC_Base_Tools;
+using static LORBEREX.Engine.MC_Base_Tools;
 using LORBEREX.Engine.Checks.Check_V4x;
 using LORBEREX.Engine.SDK_V501;
 using LORBEREX.Utility;
@@ -11,7 +11,7 @@ using LORBEREX.Utility;
 
 namespace LORBEREX.Engine.SDK_V501
 {
-    public class MC_CS_PMSM_RALTEVEL_Dual : MC_ControlStage
+    public partial class MC_CS_PMSM_RALTEVEL_Dual : MC_ControlStage
     {
         /// <summary>
         /// Adds the over-current comparator input define for one motor. It adds nothing when no DAC

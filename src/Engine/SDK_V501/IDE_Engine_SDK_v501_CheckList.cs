@@ -3,7 +3,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using LORBEREX.Engine.UI.Controls;
 using LORBEREX.Engine.SDK_V501;
-using LORBEREX.Engine.CMD_Link;
 
 namespace LORBEREX.Engine.SDK_V501
 {

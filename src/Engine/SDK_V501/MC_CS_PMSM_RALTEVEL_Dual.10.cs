@@ -1,19 +1,11 @@
-using MathLib;
-using LORBEREX.Engine.Components;
-using LORBEREX.Engine.Kit;
 using LORBEREX.Engine.UI;
-using LORBEREX.Engine.Update;
-using LORBEREX.Engine.Update.UPddate;
 using LORBEREX.IDE;
-using LORBEREX.IDE.UI;
 using LORBEREX.Properties;
 using LORBEREX.Utility;
 using System;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Tools;
-using XInclude;
 
 namespace LORBEREX.Engine.SDK_V501
 {

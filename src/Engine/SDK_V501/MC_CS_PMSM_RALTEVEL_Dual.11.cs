@@ -1,6 +1,6 @@
 using System;
 
-using MC_Base_Tools;
+using static LORBEREX.Engine.MC_Base_Tools;
 
 
 namespace LORBEREX.Engine.SDK_V501

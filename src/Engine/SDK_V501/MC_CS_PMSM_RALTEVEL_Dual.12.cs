@@ -15,15 +15,6 @@ using Iocomp.Charting;
 using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
 using LORBEREX.IDE;
-using LORBEREX.Engine.Databinding;
-using LORBEREX.Engine.System;
-using LORBEREX.Engine.Serialization;
-using LORBEREX.Support;
-using LORBEREX.IO;
-using LORBEREX.Hardware;
-using LORBEREX.Localization;
-using LORBEREX.Resources;
-using LORBEREX.Styles;
 using Iocomp.Diagram.Style.TypeConvertors;
 using Iocomp.Common.Designers;
 using System.ComponentModel;
@@ -33,8 +24,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using LORBEREX.Engine.Periph;
-using LORBEREX.Engine.SDK_V501.MMI;
-using LORBEREX.IDE.MMI_Tools;
 
 namespace LORBEREX.Engine.SDK_V501
 {

@@ -17,7 +17,6 @@ using LORBEREX.Utility;
 using LORBEREX.Engine.Periph;
 using LORBEREX.Engine.UI;
 using LORBEREX.IDE;
-using LORBEREX.Project;
 #endregion
 
 namespace LORBEREX.Engine.SDK_V501

@@ -1,10 +1,7 @@
 using System;
 using System.Dynamic;
-using MC_V501;
 using Iocomp.Instrumentation.WF2005.Std;
-using Bin2Xml;
 using LORBEREX;
-using LORBEREX.Base;
 
 
 

@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using System.Windows.Forms;
 using System.Linq;
 
-using CWB;
-using BW_SWT_Console;
 
 using LORBEREX;
 using LORBEREX.Utility;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using an = LORBEREX.Engine.SDK_V501;
 using aa = LORBEREX.Engine.Common;
 using System.Linq;
-using LORBEREX.Engine.HW;
 using LORBEREX.Utility;
 
 namespace LORBEREX.Engine.SDK_V501

@@ -1,4 +1,3 @@
-using LORBEREX.Engine.Serialization;
 using LORBEREX.Engine.UI;
 using System;
 using System.Collections.Generic;

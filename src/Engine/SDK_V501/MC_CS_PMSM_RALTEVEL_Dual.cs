@@ -1,5 +1,5 @@
 using System;
-using MC_Base_Tools;
+using static LORBEREX.Engine.MC_Base_Tools;
 using LORBEREX.Engine.UI;
 
 namespace LORBEREX.Engine.SDK_V501

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Text.RegularExpressions;
 using Iocomp;
 using Iocomp.Instrumentation;
-using Bin2XML_Lib;
 using LORBEREX.IDE;
 using LORBEREX.Engine.Common;
 

@@ -6,7 +6,6 @@ using LORBEREX.IDE;
 using LORBEREX.Engine.UI;
 using LORBEREX.Engine.Common;
 using LORBEREX.Engine.Periph;
-using LORBEREX.Engine.Interface;
 using LORBEREX.Engine.SDK_V501;
 using LORBEREX.Utility;
 

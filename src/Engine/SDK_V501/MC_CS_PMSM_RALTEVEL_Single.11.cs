@@ -5,7 +5,6 @@ using LORBEREX.IDE;
 using LORBEREX.Utility;
 using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
-using LORBEREX.SDK;
 
 namespace LORBEREX.Engine.SDK_V501
 {

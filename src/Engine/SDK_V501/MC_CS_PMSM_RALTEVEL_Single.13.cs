@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using LORBEREX.Utility;
-using LORBEREX.Engine.Fw5;
 using LORBEREX.Engine.Periph;
 
 namespace LORBEREX.Engine.SDK_V501

@@ -3,12 +3,9 @@ using System.Linq;
 using System.Diagnostics;
 
 using LORBEREX.Engine;
-using LORBEREX.Engine.Pin;
-using LORBEREX.Engine.Generator;
 using LORBEREX.Engine.Periph;
 using LORBEREX.Utility;
 
-using LORBEREX.Engine.SDK_V501.Control;
 
 namespace LORBEREX.Engine.SDK_V501
 {

@@ -1,11 +1,8 @@
-using LORBEREX.Devices;
-using LORBEREX.Devices.ST.RALTEVEL;
 using LORBEREX.Engine.UI;
 using System;
 using System.IO.Compression;
 using System.Xml.Serialization;
-using static LORBEREX.Engine.SDK_V501.MC_Base;
-using static LORBEREX.Engine.SDK_V501.MC_Base_Tools;
+using static LORBEREX.Engine.MC_Base_Tools;
 
 namespace LORBEREX.Engine.SDK_V501
 {

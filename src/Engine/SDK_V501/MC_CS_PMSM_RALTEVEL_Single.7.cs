@@ -1,4 +1,4 @@
-using MC_Base_Tools;
+using static LORBEREX.Engine.MC_Base_Tools;
 
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using MC_PinManager;
 using LORBEREX.Utility;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using LORBEREX.UI.UControls;
 using LORBEREX.Engine.UI;
-using LORBEREX.MDK;
 using LORBEREX.UI;
 using LORBEREX.IDE;
 using LORBEREX.Engine.Common;

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using LORBEREX.Engine.SDK_V501;
-using LORBEREX.Engine.Base.Bin2XML;
 using LORBEREX.Engine.UI;
 
 namespace LORBEREX.Engine.SDK_V501

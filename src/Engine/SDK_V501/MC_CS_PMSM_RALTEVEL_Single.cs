@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using LORBEREX;
-using Utility;
 using LORBEREX.Utility;
 using System.Security;
 using System.Xml;
-using LORBEREX.Modules.Codegen;
 using LORBEREX.Engine.Common;
 using System.Xml.Schema;
 using Inst = Iocomp.Instrumentation;
-using LORBEREX.Engine.Addon;
 
 namespace LORBEREX.Engine.SDK_V501
 {

@@ -6,9 +6,9 @@ using LORBEREX.Engine.Periph;
 using LORBEREX.Utility;
 using static LORBEREX.Engine.MC_PinManager;
 using static LORBEREX.Engine.MC_PinPeripheral;
-using static LORBEREX.Engine.UI.MC_MMI_Wrapper;
-using static LORBEREX.Engine.UI.MC_Base_Tools;
-using static LORBEREX.Engine.UI.MC_Log;
+using static LORBEREX.Engine.MC_MMI_Wrapper;
+using static LORBEREX.Engine.MC_Base_Tools;
+using static LORBEREX.Engine.MC_Log;
 using static LORBEREX.IDE.MainForm;
 
 namespace LORBEREX.Engine.SDK_V501

@@ -2,7 +2,6 @@ using LORBEREX.Engine;
 using LORBEREX.Engine.Checks.Check_V4x;
 using LORBEREX.Engine.Checks.Common;
 using LORBEREX.Engine.Common;
-using LORBEREX.Engine.Custom;
 using LORBEREX.Engine.UI;
 using LORBEREX.IDE;
 using System;

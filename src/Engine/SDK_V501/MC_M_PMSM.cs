@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using LORBEREX.Engine.UI;
-using LORBEREX.Engine.BinCode;
 using LORBEREX.Engine.Checks.Common;
 
 namespace LORBEREX.Engine.SDK_V501

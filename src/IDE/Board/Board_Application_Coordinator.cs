@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using LORBEREX.Utility;
-using LORBEREX.ST_Workbench;
 using System.Xml;
 using System.IO;
 

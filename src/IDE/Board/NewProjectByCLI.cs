@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using LORBEREX.Utility;
 using System.IO;
-using WB_CommandLine;
 using System.Xml;
 
 namespace LORBEREX.IDE.Board

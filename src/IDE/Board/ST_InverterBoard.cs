@@ -1,6 +1,5 @@
 using LORBEREX.Utility;
 using System.Xml;
-using LORBEREX.ST_Workbench;
 
 namespace LORBEREX.IDE.Board 
 {

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LORBEREX.Engine.OC;
-using LORBEREX.Engine.Bin;
 using LORBEREX.Engine.UI.Controls;
 
 namespace LORBEREX.Engine.UI.Controls

@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LORBEREX.Engine.OC;
-using LORBEREX.Engine.Bin;
-using LORBEREX.Engine.Misc;
-using LORBEREX.Engine.Std.MC;
 namespace LORBEREX.Engine.UI.Controls
 {
     public partial class MC_Ctrl_Double : MC_Ctrl_Var

@@ -8,9 +8,9 @@ namespace LORBEREX.IDE.LoadSave.Convert
     /// </summary>
     public interface IPrjConvert
     {
-        void convert(XmlDocument xmlDoc, List<LORBEREX.Engine.UI.baseLog> lstLogs);
+        void convert(XmlDocument xmlDoc, List<LORBEREX.Engine.baseLog> lstLogs);
         void setValue(XmlNode node, string value);
-        void addLog(LORBEREX.Engine.UI.baseLog log);
+        void addLog(LORBEREX.Engine.baseLog log);
         void addSimpleVar(XmlNode nodeParent, string name, string type, string value);
         XmlElement createSimpleVar(string name, string type, string value);
         XmlElement createListItems(List<KeyValuePair<string, string>> items);

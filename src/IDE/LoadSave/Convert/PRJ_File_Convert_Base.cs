@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using LORBEREX.Utility;
+using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
 
 namespace LORBEREX.IDE.LoadSave.Convert
 {
-    public interface IPrjConvert
-    {
-        void convert(XmlDocument xmlDoc, List<baseLog> lstLogs);
-    }
-
     /// <summary>
     /// Has implemented all static function to convert and move to the right position the motor controller parameter. 
     /// It's used to convert from all old project verions to the latest.

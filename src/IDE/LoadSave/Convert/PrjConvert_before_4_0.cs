@@ -5,7 +5,6 @@ using System.Xml;
 
 using LORBEREX.Utility;
 using LORBEREX.Engine.UI;
-using LORBEREX.Engine.Code;
 
 namespace LORBEREX.IDE.LoadSave.Convert
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using LORBEREX.Engine;
-using LORBEREX.Engine.MC_Base_Tools;
+using static LORBEREX.Engine.MC_Base_Tools;
 using LORBEREX.Utility;
 
 namespace LORBEREX.IDE.LoadSave.Convert

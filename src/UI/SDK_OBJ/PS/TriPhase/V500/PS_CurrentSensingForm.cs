@@ -8,7 +8,6 @@ namespace LORBEREX.UI.SDK_OBJ.PS.TriPhase.V500
     using LORBEREX.Utility;
     using LORBEREX.Engine.UI;
     using LORBEREX.Engine.UI.Controls;
-    using LORBEREX.Engine.SDK_V500;
 
     public partial class PS_CurrentSensingForm : MC_ParametersForm
     {

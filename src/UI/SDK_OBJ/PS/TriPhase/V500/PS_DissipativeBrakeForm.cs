@@ -7,7 +7,6 @@ namespace LORBEREX.UI.SDK_OBJ.PS.TriPhase.V500
     using LORBEREX.Utility;
     using LORBEREX.Engine.UI;
     using LORBEREX.Engine.UI.Controls;
-    using LORBEREX.Engine.SDK_V500;
 
     public partial class PS_DissipativeBrakeForm : MC_ParametersForm
     {

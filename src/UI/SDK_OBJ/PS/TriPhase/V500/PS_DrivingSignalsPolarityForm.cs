@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
 
-using LORBEREX.UI.ExtraFunctions;
 using Bin2XML;
 using LORBEREX.Engine.UI.Controls;
 

@@ -5,7 +5,6 @@ using Iocomp.Instrumentation.WF2005.Plot;
 using Iocomp.Instrumentation.WF2005.Std;
 using LORBEREX.Engine.UI;
 using LORBEREX.Engine.UI.Controls;
-using LORBEREX.Engine.Data;
 
 
 namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Dual.V500

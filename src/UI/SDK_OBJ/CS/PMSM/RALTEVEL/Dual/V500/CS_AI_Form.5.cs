@@ -5,8 +5,6 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Dual.V500
 	using System.IO.Ports;
 	using System.Windows.Forms;
 	using Iocomp.Instrumentation;
-    using WB_CommandLine;
-    using MC_Tmp_Serialization;
     using btnSaveName = System.Windows.Forms.Button;
     using btnLoadName = System.Windows.Forms.Button;
     using System.Resources;

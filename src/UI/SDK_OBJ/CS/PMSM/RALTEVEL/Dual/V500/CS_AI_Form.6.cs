@@ -5,17 +5,9 @@ using System.Windows.Forms;
 //Common usings
 using System.Drawing;
 
-using LORBEREX.Utility.Module;
-using LORBEREX.Window.Module;
-using LORBEREX.Project.Module;
-using LORBEREX.Variables;
 
-using LORBEREX.Engine.Module;
 using LORBEREX.Engine.UI;
 using LORBEREX.Engine.UI.Controls;
-using LORBEREX.General;
-using LORBEREX.Resources;
-using LORBEREX.Engine.Symbols;
 
 #endregion Using
 

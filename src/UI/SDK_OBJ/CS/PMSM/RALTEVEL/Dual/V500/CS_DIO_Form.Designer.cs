@@ -2,13 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using LORBEREX.Engine.UI.Controls;
-using LORBEREX.Dialogs;
-using LORBEREX.Engine.Memory;
-using LORBEREX.Engine.Variable_Binding_;
-using LORBEREX.Engine.Workbench_Specifics;
-using LORBEREX.Engine.SC;
-using LORBEREX.Engine.SC.C_Commands;
-using LORBEREX.Engine.SC.Base_Command;
 
 namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Dual.V500
 {

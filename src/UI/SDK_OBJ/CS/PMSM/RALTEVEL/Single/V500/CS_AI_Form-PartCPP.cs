@@ -1,10 +1,8 @@
 using System;
 using LORBEREX;
-using LORBEREX.WBData;
 
 using System.Windows.Forms;
 using LORBEREX.Engine.UI;
-using LORBEREX.UI.Controls;
 
 namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Single.V500
 {

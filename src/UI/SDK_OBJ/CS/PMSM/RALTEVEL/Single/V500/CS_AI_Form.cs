@@ -1,7 +1,6 @@
 using LORBEREX.IDE;
 using LORBEREX.Engine.UI;
 using LORBEREX.Engine.UI.Controls;
-using LORBEREX.Engine.UI.i18N;
 using LORBEREX.Engine;
 using LORBEREX.Utility;
 using System;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using LORBEREX.Engine;
-using LORBEREX.Engine.MC_Base_Tools;
+using static LORBEREX.Engine.MC_Base_Tools;
 using LORBEREX.Engine.UI;
 
 

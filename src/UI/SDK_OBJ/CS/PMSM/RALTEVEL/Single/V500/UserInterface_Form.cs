@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
-using LORBEREX.Engine.UI.Handlers;
 using LORBEREX.Utility;
 using Control = System.Windows.Forms.Control;
 using Controls = LORBEREX.Engine.UI.Controls;
