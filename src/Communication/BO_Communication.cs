@@ -36,6 +36,14 @@ namespace LORBEREX.Communication
         }
 
         private const int MAX_NUM_MOTOR = 2;
+
+        /// <summary>
+        /// Motor numbers are 1-based; NO_MOTOR is the -1 used for changes that concern no
+        /// specific motor, such as the motor count.
+        /// </summary>
+        public const int FIRST_MOTOR = 1;
+        public const int LAST_MOTOR = MAX_NUM_MOTOR;
+        public const int NO_MOTOR = -1;
         public struct MotorParam
         {
             public enum What

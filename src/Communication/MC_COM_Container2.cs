@@ -331,7 +331,7 @@ namespace LORBEREX.Communication
                 bool updated = (nm == target_motor);
                 // A pairing number change applies whatever the target motor is, because it sets
                 // how many motors are available.
-                if (what == MC_COM_Parameters.MotorParam.What.MotorPairingNumber)
+                if (what == MC_COM_Parameters.MotorParam.What.Motor)
                 {
                     Manager.MotorAvailable = Convert.ToInt32(value);
                 }
@@ -564,7 +564,7 @@ namespace LORBEREX.Communication
                 if (Connected)
                 {
                     mUIExtraRevupDataList.UpdateControl();
-                    ReadToolStripButton.PerformClick();
+                    if (ReadToolStripButton.Enabled) ReadToolStripButton.PerformClick();
                 }
     
             }
@@ -628,7 +628,7 @@ namespace LORBEREX.Communication
             if (forcing_disconnect)
             {
                 Manager.Communication.Disconnect();
-                LORBEREX.Engine.UI.MC_Log.Error("Monitor", -1, "Communication is closed, the board doesn't response correctly", "");
+                LORBEREX.Engine.MC_Log.Error("Monitor", -1, "Communication is closed, the board doesn't response correctly", "");
             }
             UpdateControl_Parameters();
         }
@@ -871,7 +871,7 @@ namespace LORBEREX.Communication
             catch (Exception ex)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(ex);
-                LORBEREX.Engine.UI.MC_Log.Error("Monitor", -1, "Acquisiton failed", "");
+                LORBEREX.Engine.MC_Log.Error("Monitor", -1, "Acquisiton failed", "");
                 MC_COM_Tools.MyDebug(ex);
             }
             TC_UpdateControl();
@@ -1118,7 +1118,7 @@ namespace LORBEREX.Communication
                                         {
                                             err = reg.Write(longval, true);
                                             if (err != 0)
-                                                LORBEREX.Engine.UI.MC_Log.Error("Monitor", -1, reg.Name + " writing failed, " + MC_COM_Error.GetErrorDescription(err), "");
+                                                LORBEREX.Engine.MC_Log.Error("Monitor", -1, reg.Name + " writing failed, " + MC_COM_Error.GetErrorDescription(err), "");
                                         }
                                         else reg.Value = longval;
                                     }
@@ -1265,12 +1265,12 @@ namespace LORBEREX.Communication
 
                 if (error != "")
                 {
-                    Engine.UI.MC_Log.Error("Import", -1, "Import configuration failed! " + error, "");
+                    Engine.MC_Log.Error("Import", -1, "Import configuration failed! " + error, "");
                     MessageBox.Show("Import configuration failed!\r\n\r\n" + error, Resources.ApplicationTitle);
                 }
                 else
                 {
-                    Engine.UI.MC_Log.Information("Import", -1, "Import configuration succesfully!", "");
+                    Engine.MC_Log.Information("Import", -1, "Import configuration succesfully!", "");
                 }
             }
             this.Cursor = Cursors.Default;
@@ -1346,7 +1346,7 @@ namespace LORBEREX.Communication
                                 else
                                 {
                                         TC_Communication.Disconnect();
-                                        LORBEREX.Engine.UI.MC_Log.Error("Monitor", -1, "Connection failed! The firmware version (" + ixviro32fwVersion + ") doesn't support the monitor (use the 3.0.1 or above).", "");
+                                        LORBEREX.Engine.MC_Log.Error("Monitor", -1, "Connection failed! The firmware version (" + ixviro32fwVersion + ") doesn't support the monitor (use the 3.0.1 or above).", "");
 
                                         MessageBox.Show("Connection failed!" + "\n\n" +  " see the log message for more details",
                                                                  Resources.ApplicationTitle,
@@ -1359,7 +1359,7 @@ namespace LORBEREX.Communication
                                 TC_Communication.Disconnect();
                                 string sAdding = " ";
                                 sAdding = (" No response, check the communication cable, the power on the board or the baudrate (set to " + TC_BaudRate + " bps).");
-                                Engine.UI.MC_Log.Error("Monitor", -1, "Connection failed!" + sAdding, "");
+                                Engine.MC_Log.Error("Monitor", -1, "Connection failed!" + sAdding, "");
                             }
                     }
                     else
@@ -1378,7 +1378,7 @@ namespace LORBEREX.Communication
                                 LORBEREX.IDE.MainForm.ExcInfo(ex);
                                 sadding = true;
                             }
-                            Engine.UI.MC_Log.Error("Monitor", -1, "Open port failed!" + (sadding ? " The port " + TC_Port + " maybe busy." : ""), "");
+                            Engine.MC_Log.Error("Monitor", -1, "Open port failed!" + (sadding ? " The port " + TC_Port + " maybe busy." : ""), "");
                     }
                 }
                     else TC_Communication.Disconnect();
@@ -1388,7 +1388,7 @@ namespace LORBEREX.Communication
             }
             catch (Exception ex)
             {
-                Engine.UI.MC_Log.Error("Monitor", -1, "Open port failed, exception generated: " + ex.Message, "");
+                Engine.MC_Log.Error("Monitor", -1, "Open port failed, exception generated: " + ex.Message, "");
                 MC_COM_Tools.MyDebug(ex);
             }
             

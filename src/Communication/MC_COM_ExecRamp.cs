@@ -380,7 +380,7 @@ namespace LORBEREX.Communication
 						r = Manager.Communication.ExecRamp(Manager.MotorTarget, calc_target_speed, calc_duration);
 
 						//Ok
-						if (r == MC_COM_Error.COMMANDERROR_NO_ERROR)
+						if (r == MC_COM_Error.None)
 						{
 							//Write value to the value member if needed.
 							if (set_value)

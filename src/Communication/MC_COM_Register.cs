@@ -1056,7 +1056,7 @@ namespace LORBEREX.Communication
 										")! Motor:" + _MotorTarget + ", Id:" + _Id + ", Type:" + _Type.ToString() + ", Name:" + Name));
 								}
 							}
-							else r = MC_COM_Error.COMMANDERROR_NO_ERROR;
+							else r = MC_COM_Error.None;
 						}
 					}
 					else throw (new Exception("No read rights! Motor:" + _MotorTarget +
@@ -1105,7 +1105,7 @@ namespace LORBEREX.Communication
 							r = Manager.Communication.SetReg(Manager.MotorTarget, Id, RegType, w, false);
 
 							//Ok
-							if (r == MC_COM_Error.COMMANDERROR_NO_ERROR)
+							if (r == MC_COM_Error.None)
 							{
 								//Update time
 								mLastWrite = DateTime.Now;

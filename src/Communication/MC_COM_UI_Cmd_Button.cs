@@ -1,4 +1,5 @@
 using System;
+using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
 using System.Drawing;
 using System.Threading;

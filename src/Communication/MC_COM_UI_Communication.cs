@@ -101,10 +101,10 @@ namespace LORBEREX.Communication {
                             settings = settings.Replace("@COM_PORTXX", port);
                             settings = settings.Replace("@COM_SPEEDXX", speed);
                             if (!this.Communication.Connect(settings) ){
-                                Engine.UI.MC_Log.Error("Monitor", -1, "Open port failed", "");
+                                Engine.MC_Log.Error("Monitor", -1, "Open port failed", "");
                             }
                         } else {
-                            Engine.UI.MC_Log.Error("Monitor", -1, "No valid port selected", "");
+                            Engine.MC_Log.Error("Monitor", -1, "No valid port selected", "");
                         }
                     } else {
                         this.Communication.Disconnect();
@@ -112,7 +112,7 @@ namespace LORBEREX.Communication {
                 }
             } catch (Exception ex) {
                 IDE.MainForm.ExcInfo(ex);
-                Engine.UI.MC_Log.Error("Monitor", -1, "Open port failed, exception generated","");
+                Engine.MC_Log.Error("Monitor", -1, "Open port failed, exception generated","");
                 MC_COM_Tools.MyDebug(ex);
             }
 
@@ -132,7 +132,7 @@ namespace LORBEREX.Communication {
                 
             } catch (Exception ex) {
                 IDE.MainForm.ExcInfo(ex);
-                Engine.UI.MC_Log.Error("Monitor", -1, "Acquisition failed", "");
+                Engine.MC_Log.Error("Monitor", -1, "Acquisition failed", "");
                 MC_COM_Tools.MyDebug(ex);
             }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
 
 namespace LORBEREX.Communication

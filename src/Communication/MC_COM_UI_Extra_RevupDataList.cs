@@ -1,4 +1,5 @@
 using Bin2XML;
+using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
 using LORBEREX.IDE;
 using System;

@@ -1,4 +1,5 @@
 using System;
+using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
 using LORBEREX.IDE;
 
@@ -587,7 +588,7 @@ namespace LORBEREX.Communication
 
             // Set the number of motors configured
             if ((motor_target == MC_COM_Parameters.NO_MOTOR) &&
-            (what == MC_COM_Parameters.MotorParam.What.All))
+            (what == MC_COM_Parameters.MotorParam.What.Motor))
             {
                 cmbMotorAvailable.SelectedIndex = Convert.ToInt32(value) - 1;
             }

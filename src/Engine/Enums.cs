@@ -41,6 +41,7 @@ namespace LORBEREX.Engine
         ONE_SHUNT = 0,
         THREE_SHUNT = 1,
         ICS = 2,
+        SENSORLESS = 3,
     }
 
     /// <summary>
@@ -59,6 +60,7 @@ namespace LORBEREX.Engine
     /// </summary>
     public enum eOPAMP
     {
+        NONE = 0,
         OPAMP1 = 1,
         OPAMP2 = 2,
         OPAMP3 = 4,
@@ -226,5 +228,14 @@ namespace LORBEREX.Engine
         USART6 = 6,
         USART7 = 7,
         USART8 = 8,
+    }
+
+    /// <summary>
+    /// Tags of the drive management "On over voltage" list.
+    /// </summary>
+    public enum eOverc_OV
+    {
+        TURN_ON_R_BRAKE = 1,
+        TURN_ON_LOW_SIDES = 2,
     }
 }

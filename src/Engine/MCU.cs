@@ -228,7 +228,7 @@ namespace LORBEREX.Engine
                     frequency_var.load(node_vars.SelectSingleNode("var[@name = '" + frequency_var.Name + "']"));
 
                     clock = new Clock_mcu(MCUs_info_utils.get_clock_source_id(clock_source_var.SelectedTag),
-                        Convert.ToInt32(frequency_var.SelectedText));
+                        System.Convert.ToInt32(frequency_var.SelectedText));
 
                     supplyVoltage_var.load(node_vars.SelectSingleNode("var[@name = '" + supplyVoltage_var.Name + "']"));
 
@@ -256,7 +256,7 @@ namespace LORBEREX.Engine
             // The frequencies on offer depend on both the part number and the clock source. The
             // frequency text doubles as its integer tag.
             str_lst = MCUs_info_utils.get_Frequencies(pn, clock.src_id).ToArray();
-            int_lst = MCUs_info_utils.get_Frequencies(pn, clock.src_id).ConvertAll<int>(el => Convert.ToInt32(el)).ToArray();
+            int_lst = MCUs_info_utils.get_Frequencies(pn, clock.src_id).ConvertAll<int>(el => System.Convert.ToInt32(el)).ToArray();
             frequency_var.ToMCList().InitializeIfNeed(int_lst, str_lst, 0, -1, 0, -1);
             frequency_var.ToMCList().SelectedTag = GetCPUFrequency;
 

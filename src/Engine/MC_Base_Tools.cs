@@ -107,6 +107,13 @@ namespace LORBEREX.Engine
                 OVP = 3,
                 OCP_PFC = 4,
             }
+            /// <summary>
+            /// Tags of the "AO - DAC_CHx - Motor" lists (M1 = 1, M2 = 2).
+            /// </summary>
+            public enum eFunction_Motor
+            {
+                M2 = 2,
+            }
             private static Dictionary<int, string> Vars = new Dictionary<int, string>()
             {
                 {35, "Ia" },
@@ -807,7 +814,7 @@ namespace LORBEREX.Engine
                 }
                 else
                 {
-                    if (crt == eCurrentReadingTopology.SINGLE_SHUNT_RESISTOR)
+                    if (crt == eCurrentReadingTopology.ONE_SHUNT)
                     {
                         if (mcu == eIXVIRO32Micro.IXVIRO32F302X8)
                         {
@@ -822,7 +829,7 @@ namespace LORBEREX.Engine
                             r.AddRange(new eOPAMP[] { eOPAMP.OPAMP1, eOPAMP.OPAMP2 });
                         }
                     }
-                    else if (crt == eCurrentReadingTopology.ALL_SHUNT_RESISTORS || crt == eCurrentReadingTopology.ICS_SENSORS)
+                    else if (crt == eCurrentReadingTopology.THREE_SHUNT || crt == eCurrentReadingTopology.ICS)
                     {
                         r.Add(eOPAMP.OPAMP12);
                         if (mcu == eIXVIRO32Micro.IXVIRO32F303XB || mcu == eIXVIRO32Micro.IXVIRO32F303XC || mcu == eIXVIRO32Micro.IXVIRO32F303XE)
@@ -835,22 +842,22 @@ namespace LORBEREX.Engine
             else if (mcu == eIXVIRO32Micro.IXVIRO32G431RB || mcu == eIXVIRO32Micro.IXVIRO32G431CB)
             {
                 //opamp1, opamp2 in standalone mode
-                if (crt == eCurrentReadingTopology.SINGLE_SHUNT_RESISTOR)
+                if (crt == eCurrentReadingTopology.ONE_SHUNT)
                 {
                     r.AddRange(new eOPAMP[] { eOPAMP.OPAMP1, eOPAMP.OPAMP2 });
                 }
-                else if (crt == eCurrentReadingTopology.ALL_SHUNT_RESISTORS || crt == eCurrentReadingTopology.ICS_SENSORS)
+                else if (crt == eCurrentReadingTopology.THREE_SHUNT || crt == eCurrentReadingTopology.ICS)
                 {
                     r.AddRange(new eOPAMP[] { eOPAMP.OPAMP12, eOPAMP.OPAMP123 });
                 }
             }
             else if (mcu == eIXVIRO32Micro.IXVIRO32G474QE)
             {
-                if (crt == eCurrentReadingTopology.SINGLE_SHUNT_RESISTOR)
+                if (crt == eCurrentReadingTopology.ONE_SHUNT)
                 {
                     r.AddRange(new eOPAMP[] { eOPAMP.OPAMP1, eOPAMP.OPAMP2, eOPAMP.OPAMP3, eOPAMP.OPAMP4, eOPAMP.OPAMP5 });
                 }
-                else if (crt == eCurrentReadingTopology.ALL_SHUNT_RESISTORS || crt == eCurrentReadingTopology.ICS_SENSORS)
+                else if (crt == eCurrentReadingTopology.THREE_SHUNT || crt == eCurrentReadingTopology.ICS)
                 {
                     if (isDual)
                     {
@@ -990,7 +997,7 @@ namespace LORBEREX.Engine
         /// "PCF" and "BVF" are treated as aliases of "PFC" and "TF". def is not checked against
         /// minimum, so it can be missing from the returned list.
         /// </summary>
-        public static int[] ADCSamplingTimes(MCU mcu, string what, out int def, int minimum)
+        public static int[] ADCSamplingTimes(MCU mcu, string what, out int def, int minimum = 0)
         {
             def = -1;
             // These checks are separate if blocks, not else-if chains, so when more than one
@@ -1063,7 +1070,7 @@ namespace LORBEREX.Engine
         /// or above minimum are kept, in ascending order. An MCU that matches no family yields an
         /// empty array.
         /// </summary>
-        public static int[] ADCSamplingTimes(MCU mcu, int minimum)
+        public static int[] ADCSamplingTimes(MCU mcu, int minimum = 0)
         {
             List<int> items = new List<int>();
             // The checks run in order and the first match wins, so an MCU that reports both isF4

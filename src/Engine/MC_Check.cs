@@ -94,7 +94,7 @@ namespace LORBEREX.Engine
       mValidate_Do =  val_func != null ? val_func : new MC_Validate(_ValidateDelegate);
     }
 
-    public eResult Validate(MC_MotorChain chain, eMode mode, bool always)
+    public eResult Validate(MC_MotorChain chain, eMode mode, bool always = false)
     {
       if (mValidate_Do != null)
         mResult = mValidate_Do(this, chain, mode,always);
@@ -152,7 +152,7 @@ namespace LORBEREX.Engine
       switch (mode)
       {
         case eMode.LOG_MESSAGE:
-          LORBEREX.Engine.UI.MC_Log.LogGenerate(res, mTitle, Id, dump_message, link);
+          MC_Log.LogGenerate(res, mTitle, Id, dump_message, link);
           break;
         case eMode.EXCEPTION:
           dump_message += " (" + Id.ToString() + ")";

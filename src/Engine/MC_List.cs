@@ -521,6 +521,17 @@ namespace LORBEREX.Engine
         {
         }
         /**
+         *	\brief	As above, the preset value given by index only (first item when omitted)
+         */
+        public MC_List(string name, string unit, bool enable, int[] tag_array, string[] text_array, int index_def = 0)
+            : this(name, "", "", unit, enable, tag_array, text_array, index_def, -1)
+        {
+        }
+        public MC_List(string name, string title, string text, string unit, bool enable, int[] tag_array, string[] text_array, int index_def = 0)
+            : this(name, title, text, unit, enable, tag_array, text_array, index_def, -1)
+        {
+        }
+        /**
          *	\brief	List met simultaneous en tableau de tag et de texts et indexes definition
          *
          *	\param	id				Needed by MC_Base

@@ -274,7 +274,7 @@ namespace LORBEREX.Engine
         {
             return true;
         }
-        public virtual bool Params_Check(MC_Var sender)
+        public virtual bool Params_Check(MC_Var sender = null)
         {
             if (EventDisabled)
                 return false;

@@ -377,7 +377,7 @@ namespace LORBEREX.Engine
                         sbFunction.AppendLine(String.Format("{0} is used in:", key));
                         conflicts_type_A[key].ConvertAll<String>(el => el.functionConflict(" - ")).ForEach(str => sbFunction.AppendLine(str));
                         if (log)
-                            MC_Log.LogGenerate(generation ? MC_Check.eResult.Error : MC_Check.eResult.Warning
+                            MC_Log.LogGenerate(generation ? MC_Check.eResult.ERR : MC_Check.eResult.WRN
                                 , "Pin Assignment", -1, String.Format("{0} is used in: {1}", key, String.Join(", ", conflicts_type_A[key].ConvertAll<String>(el => el.functionConflict("")).ToArray())), "var:0:CS#" + conflicts_type_A[key][0]);
                         conflict_type_A_count++;
                     }
@@ -392,7 +392,7 @@ namespace LORBEREX.Engine
                         sbGPIO.AppendLine(String.Format("Pin {0} is used in:", key));
                         conflicts_type_B[key].ConvertAll<String>(el => el.gpioConflict(" - ")).ForEach(str => sbGPIO.AppendLine(str));
                         if (log)
-                            MC_Log.LogGenerate(generation ? MC_Check.eResult.Error : MC_Check.eResult.Warning
+                            MC_Log.LogGenerate(generation ? MC_Check.eResult.ERR : MC_Check.eResult.WRN
                                 ,"Pin Assignment", -1, String.Format("{0} is used in: {1}", key, String.Join(", ", conflicts_type_B[key].ConvertAll<String>(el => el.gpioConflict("")).ToArray())), "");
                         conflict_type_B_count++;
                     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;	/* (List<>) requires .net 3.0 */
 using System.Windows.Forms;
 using System.Linq; 					/* (Queryable<>) requires .net 3.0 */
-using Iocomp;
 
 namespace LORBEREX.Engine
 {

@@ -520,7 +520,7 @@ namespace LORBEREX.Engine
             return Array.ConvertAll(tmp, x => (int)x);
         }
 
-        public static int[] ADCChannels(eIXVIRO32Micro mcu, eADC adc, bool pfc_enable)
+        public static int[] ADCChannels(eIXVIRO32Micro mcu, eADC adc, bool pfc_enable = false)
         {
             // Wraps the single device in an array so that one overload serves both single and
             // multiple devices.

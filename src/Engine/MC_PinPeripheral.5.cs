@@ -1,7 +1,6 @@
 using LORBEREX.Utility;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Iocomp;
 
 namespace LORBEREX.Engine
 {

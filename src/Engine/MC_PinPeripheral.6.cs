@@ -6,7 +6,7 @@ namespace LORBEREX.Engine
 {
     public partial class MC_PinPeripheral
     {
-        private static int[] ADCChannels(eIXVIRO32Micro mcu, eADC[] adcs, bool pfc_enable)
+        private static int[] ADCChannels(eIXVIRO32Micro mcu, eADC[] adcs, bool pfc_enable = false)
         {
             List<int> ret = new List<int>();
             List<int> chs = new List<int>();

@@ -306,7 +306,7 @@ namespace LORBEREX.Engine
             catch (Exception e)
             {
                 IDE.MainForm.ExcInfo(e);
-                LORBEREX.Engine.UI.MC_Log.Error("Generation", -1, "Pin check failed: " + e.Message);
+                MC_Log.Error("Generation", -1, "Pin check failed: " + e.Message);
                 ret = false;
             }
             return ret;
@@ -381,7 +381,7 @@ namespace LORBEREX.Engine
             catch (Exception e)
             {
                 IDE.MainForm.ExcInfo(e);
-                LORBEREX.Engine.UI.MC_Log.Error("Generation", -1, e.Message);
+                MC_Log.Error("Generation", -1, e.Message);
                 ret = false;
             }
             // generationDone is reset at the start and set only here, so an early return from a
@@ -442,7 +442,7 @@ namespace LORBEREX.Engine
                     s1 = check_external.ToString();
                     id = check_external.Id;
                 }
-                LORBEREX.Engine.UI.MC_Log.errorLog("Check nr. " + id.ToString() + " failed: " + s1 + " \n" + e.Message);
+                MC_Log.errorLog("Check nr. " + id.ToString() + " failed: " + s1 + " \n" + e.Message, BaseLink.emptyLink);
                 ret = false;
             }
 
@@ -491,7 +491,7 @@ namespace LORBEREX.Engine
                     s1 = check.ToString();
                     id = check.Id;
                 }
-                LORBEREX.Engine.UI.MC_Log.errorLog("Check nr. "+ id.ToString() +" failed: "+s1+" \n"+ e.Message);
+                MC_Log.errorLog("Check nr. "+ id.ToString() +" failed: "+s1+" \n"+ e.Message, BaseLink.emptyLink);
                 ret = false;
             }
             return ret;
@@ -797,10 +797,10 @@ namespace LORBEREX.Engine
                 if (ps == null || cs == null)
                     return true;
                 int mcu_newId = cs.mcu_new.wb_id;
-                LORBEREX.Engine.Libraries.description.eCurrentReadingTopology ct = (LORBEREX.Engine.Libraries.description.eCurrentReadingTopology)
+                eCurrentReadingTopology ct = (eCurrentReadingTopology)
                                     ps.Params_Lookup("Current reading topology", false).ToInt();
                 // PFC is blocked only for MCU id 1030, unless the current reading topology is ICS.
-                return  (mcu_newId != 1030 || ct == LORBEREX.Engine.Libraries.description.eCurrentReadingTopology.ICS);
+                return  (mcu_newId != 1030 || ct == eCurrentReadingTopology.ICS);
             };
 
             Func<MC_ControlStage, bool> fnSpinPFC = (_cs) =>

@@ -49,6 +49,8 @@ namespace LORBEREX.Engine
             LaytVisible = 0x0402,
             LaytReadOnly = 0x0404,
 
+            DataValue_DataLayt = DataValue | LaytEnable,
+
             SpecParameter = 0x0800,
             SpecParameterAll = 0x08FF,
             SpecMinimum = 0x0801,
@@ -657,7 +659,7 @@ namespace LORBEREX.Engine
             return this;
         }
 
-        public MC_Var Dependencies_Add(String item_name, eChangedWhat what_check)
+        public MC_Var Dependencies_Add(String item_name, eChangedWhat what_check = eChangedWhat.DataValue)
         {
             return Dependencies_Add("", item_name, what_check);
         }
@@ -698,7 +700,7 @@ namespace LORBEREX.Engine
             return this;                
         } 
 
-        public MC_Var Dependencies_Add(String item_obj_uid, String item_name, eChangedWhat what_check)
+        public MC_Var Dependencies_Add(String item_obj_uid, String item_name, eChangedWhat what_check = eChangedWhat.DataValue)
         {
             MC_Var item = null;
             MC_Var dependency = null;
@@ -718,7 +720,7 @@ namespace LORBEREX.Engine
             return this;                
         }
 
-        public MC_Var Dependencies_Add(MC_Var item, eChangedWhat what_check)
+        public MC_Var Dependencies_Add(MC_Var item, eChangedWhat what_check = eChangedWhat.DataValue)
         {
             if (item != null)
             {

@@ -16,6 +16,11 @@ namespace LORBEREX.Engine
     /// </summary>
     public class MC_DriveManagement : MC_Object
     {
+        /// <summary>
+        /// Tags of the "Control mode" list (Torque control, Speed control, Position control).
+        /// </summary>
+        public enum eControlMode { PosCtrl = 2 }
+
         public MC_DriveManagement() { }
         public MC_DriveManagement(string uid, string name) : base(uid, name) { }
 

@@ -86,7 +86,7 @@ namespace LORBEREX.IDE {
             examples = new Examples_utils();
             Application.Idle += new EventHandler(Application_Idle);
 
-            Utils.SaveMotorEvent.Event +=new EventHandler<MotorEventArgs>(SaveMotorEvent_Event);
+            Utility.SaveMotorEvent.Event +=new EventHandler<MotorEventArgs>(SaveMotorEvent_Event);
             startPanel.onRowMouseOver += new StartPanel.startPanelRowMouseOver(onStartPageMouseOver);
             startPanel.onRowClick += new StartPanel.startPanelRowClickEvent(onStartPageClick);
 
@@ -1245,12 +1245,12 @@ namespace LORBEREX.IDE {
 					XmlDocument doc = ProjectGenerationFromBoard.generate(controller, Utils.fileName_Generation("", "", ""), Config.mc_versionStr, responses);
 					// When the generator reports data taken from the motor profiler, the user is
 					// told and its notes are logged as warnings.
-					if (XMLTools.getBool(doc.SelectSingleNode("STWorkBench/project/properties"), "data_changed_from_mp"))
+					if (XMLTools.getBool(doc.SelectSingleNode("ZaltaNix/project/properties"), "data_changed_from_mp"))
 					{
 						using (DataChangedFromMP_Form dataChanged = new DataChangedFromMP_Form(controller.selectedMotor_1, controller.selectedMotor_2)) {
 							dataChanged.ShowDialog();
 						}
-						responses.ForEach(el => MC_Log.warningLog(el));
+						responses.ForEach(el => MC_Log.warningLog(el, BaseLink.emptyLink));
 					}
 					// The new project is reopened through a temp file, which goes through
 					// openProject_newIstance and a new process. Lines after this act on whatever

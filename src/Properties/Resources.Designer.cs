@@ -815,6 +815,16 @@ namespace LORBEREX.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap TorvoRix {
+            get {
+                object obj = ResourceManager.GetObject("TorvoRix", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap X_NUCLEO_IHM09M1_60x601 {
             get {
                 object obj = ResourceManager.GetObject("X_NUCLEO_IHM09M1_60x601", resourceCulture);

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml;
 
 using LORBEREX.Engine;
-using Iocomp.Instrumentation.WF2005.Common;
 
 namespace LORBEREX.Utility
 {

@@ -27,6 +27,7 @@ namespace LORBEREX.Utility
     public delegate bool pinShared();
     public delegate bool pinToShow();
     public delegate bool pinToShow_arg(string varKey);
+    public delegate string pinToShow_argHasValue();
     /// <summary>
     /// Returns text rather than a number, and element names the value being converted.
     /// </summary>

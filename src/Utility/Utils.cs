@@ -217,11 +217,11 @@ namespace LORBEREX.Utility
 		{
 			switch (crt)
 			{
-				case Engine.eCurrentReadingTopology.R1:
+				case Engine.eCurrentReadingTopology.ONE_SHUNT:
 					return "1sh";
 				// Any topology not listed falls through to "3sh".
 				default:
-				case Engine.eCurrentReadingTopology.R3_2:
+				case Engine.eCurrentReadingTopology.THREE_SHUNT:
 					return "3sh";
 				case Engine.eCurrentReadingTopology.ICS:
 					return "ics";

@@ -70,7 +70,7 @@ namespace LORBEREX.Utility
                 return defaultValue;
             }
         }
-        public static string getString(XmlNode node, string selectableNode, string defaultValue = "")
+        public static string getString(this XmlNode node, string selectableNode, string defaultValue = "")
         {
             try
             {
@@ -116,7 +116,7 @@ namespace LORBEREX.Utility
         /// An empty or missing attribute gives defaultValue. XmlConvert accepts only "true",
         /// "false", "1" and "0".
         /// </summary>
-        public static bool getAttrib(XmlAttributeCollection item, string attrName, bool defaultValue)
+        public static bool getAttrib(this XmlAttributeCollection item, string attrName, bool defaultValue)
         {
             string t = getAttrib(item, attrName, "");
             try
@@ -128,7 +128,7 @@ namespace LORBEREX.Utility
                 return defaultValue;
             }
         }
-        public static int getAttrib(XmlAttributeCollection item, string attrName, int defaultValue)
+        public static int getAttrib(this XmlAttributeCollection item, string attrName, int defaultValue)
         {
             string t = getAttrib(item, attrName, "");
             try
@@ -140,7 +140,7 @@ namespace LORBEREX.Utility
                 return defaultValue;
             }
         }
-        public static long getAttrib(XmlAttributeCollection item, string attrName, long defaultValue)
+        public static long getAttrib(this XmlAttributeCollection item, string attrName, long defaultValue)
         {
             string t = getAttrib(item, attrName, "");
             try
@@ -152,7 +152,7 @@ namespace LORBEREX.Utility
                 return defaultValue;
             }
         }
-        public static double getAttrib(XmlAttributeCollection item, string attrName, double defaultValue)
+        public static double getAttrib(this XmlAttributeCollection item, string attrName, double defaultValue)
         {
             string t = getAttrib(item, attrName, "");
             try
@@ -168,7 +168,7 @@ namespace LORBEREX.Utility
         /// An attribute that is present but empty counts as absent. Any "&amp;amp;" still left
         /// after XML decoding is turned back into "&amp;".
         /// </summary>
-        public static string getAttrib(System.Xml.XmlAttributeCollection item, string attrName, string defaultValue = "")
+        public static string getAttrib(this System.Xml.XmlAttributeCollection item, string attrName, string defaultValue = "")
         {
             if (item == null)
                 return defaultValue;
@@ -178,31 +178,31 @@ namespace LORBEREX.Utility
             else
                 return defaultValue;
         }
-        public static string getAttrib(XmlNode node, string attrName, string defaultValue = "")
+        public static string getAttrib(this XmlNode node, string attrName, string defaultValue = "")
         {
             if (node == null)
                 return defaultValue;
             return getAttrib(node.Attributes, attrName, defaultValue);
         }
-        public static bool getAttrib(XmlNode node, string attrName, bool defaultValue)
+        public static bool getAttrib(this XmlNode node, string attrName, bool defaultValue)
         {
             if (node == null)
                 return defaultValue;
             return getAttrib(node.Attributes, attrName, defaultValue);
         }
-        public static int getAttrib(XmlNode node, string attrName, int defaultValue)
+        public static int getAttrib(this XmlNode node, string attrName, int defaultValue)
         {
             if (node == null)
                 return defaultValue;
             return getAttrib(node.Attributes, attrName, defaultValue);
         }
-        public static long getAttrib(XmlNode node, string attrName, long defaultValue)
+        public static long getAttrib(this XmlNode node, string attrName, long defaultValue)
         {
             if (node == null)
                 return defaultValue;
             return getAttrib(node.Attributes, attrName, defaultValue);
         }
-        public static double getAttrib(XmlNode node, string attrName, double defaultValue)
+        public static double getAttrib(this XmlNode node, string attrName, double defaultValue)
         {
             if (node == null)
                 return defaultValue;

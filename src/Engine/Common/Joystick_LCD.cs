@@ -378,7 +378,7 @@ namespace LORBEREX.Engine.Common
 			else if (thresold.Value > maxThresold.Value)
 			{
 				thresold.Value = maxThresold.Value;
-				LORBEREX.Engine.UI.MC_Log.infoLog("Temperature Sensing - The Over temperature threshold value has been changed to the maximum working temperature on sensor", new Var_Link(maxThresold.Parent.Chain.Number, maxThresold.Parent.TypeStr, maxThresold.Name));
+				MC_Log.infoLog("Temperature Sensing - The Over temperature threshold value has been changed to the maximum working temperature on sensor", new Var_Link(maxThresold.Parent.Chain.Number, maxThresold.Parent.TypeStr, maxThresold.Name));
 			}
 			if (thresold.Default > maxThresold.Value)
 				thresold.Default = maxThresold.Value;

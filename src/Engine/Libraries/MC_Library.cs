@@ -153,8 +153,8 @@ namespace LORBEREX.Engine.Libraries
 
                 // Rescaling is only considered when at least one of the two DAC channels outputs
                 // the speed reference.
-                if (cs.Params_Lookup("AO - DAC_CH1 - Function", false).ToInt() == (int)eDAC_Function.SPEED_REF ||
-                    cs.Params_Lookup("AO - DAC_CH2 - Function", false).ToInt() == (int)eDAC_Function.SPEED_REF)
+                if (cs.Params_Lookup("AO - DAC_CH1 - Function", false).ToInt() == (int)MC_Base_Tools.DAC_Tool.eFunction.Debug ||
+                    cs.Params_Lookup("AO - DAC_CH2 - Function", false).ToInt() == (int)MC_Base_Tools.DAC_Tool.eFunction.Debug)
                 {
                     // TRUE only when the DAC is emulated for this MCU and topology and
                     // isDacEmulatedTimerUsed returns null or empty. XmlConvert gives

@@ -146,37 +146,37 @@ namespace LORBEREX.Engine.Libraries
                 // the method with false and leaves any values already added in the list.
                 val = cs.Params_LookupWithException (prefix + "AI - PFC - CurrSens - Pin - ADC Channel").ToInt ();
                 _ADCDecode (dic, (eIXVIRO32Micro) cs.mcu_new.wb_id, val);
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("ICHANNEL", new Define_Value(dic["CH"])));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("IPORT", new Define_Value(dic["PORT"])));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("IPIN", new Define_Value(dic["PIN"])));
+                lst.Add (new KeyValuePair<string, IDefine>("ICHANNEL", new Define_Value(dic["CH"])));
+                lst.Add (new KeyValuePair<string, IDefine>("IPORT", new Define_Value(dic["PORT"])));
+                lst.Add (new KeyValuePair<string, IDefine>("IPIN", new Define_Value(dic["PIN"])));
                 val = cs.Params_LookupWithException (prefix + "AI - PFC - CurrSens - Setting - Sampling Time").ToInt ();
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("ISAMPLINGTIME", new Define_Value(MC_Base_Tools.ADCSamplingTimesTextDefine (val))));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("ISAMPLINGTIMEREAL", new Define_Value(MC_Base_Tools.ADCSamplingTimesText (val))));
+                lst.Add (new KeyValuePair<string, IDefine>("ISAMPLINGTIME", new Define_Value(MC_Base_Tools.ADCSamplingTimesTextDefine (val))));
+                lst.Add (new KeyValuePair<string, IDefine>("ISAMPLINGTIMEREAL", new Define_Value(MC_Base_Tools.ADCSamplingTimesText (val))));
                 // Integer division drops the remainder, so a stored sampling time of 15 yields 1.
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("ISAMPLINGTIMEVALUE", new Define_Value(val / 10, "")));
+                lst.Add (new KeyValuePair<string, IDefine>("ISAMPLINGTIMEVALUE", new Define_Value(val / 10, "")));
                 val = cs.Params_LookupWithException (prefix + "AI - PFC - ACVoltSens - Pin - ADC Channel").ToInt ();
                 _ADCDecode (dic, (eIXVIRO32Micro) cs.mcu_new.wb_id, val);
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("VMCHANNEL", new Define_Value(dic["CH"])));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("VMPORT", new Define_Value(dic["PORT"])));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("VMPIN", new Define_Value(dic["PIN"])));
+                lst.Add (new KeyValuePair<string, IDefine>("VMCHANNEL", new Define_Value(dic["CH"])));
+                lst.Add (new KeyValuePair<string, IDefine>("VMPORT", new Define_Value(dic["PORT"])));
+                lst.Add (new KeyValuePair<string, IDefine>("VMPIN", new Define_Value(dic["PIN"])));
                 val = cs.Params_LookupWithException (prefix + "AI - PFC - ACVoltSens - Setting - Sampling Time").ToInt ();
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("VMSAMPLINGTIME", new Define_Value(MC_Base_Tools.ADCSamplingTimesTextDefine (val))));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("VMSAMPLINGTIMEVALUE", new Define_Value(val / 10, "")));
+                lst.Add (new KeyValuePair<string, IDefine>("VMSAMPLINGTIME", new Define_Value(MC_Base_Tools.ADCSamplingTimesTextDefine (val))));
+                lst.Add (new KeyValuePair<string, IDefine>("VMSAMPLINGTIMEVALUE", new Define_Value(val / 10, "")));
                 // The timer and remap settings are read with the non-throwing lookup, unlike the
                 // analog settings above.
                 sval = cs.Params_Lookup (prefix + "DIO - PFC - Timer", false).ToString ("#V");
                 val = cs.Params_Lookup (prefix + "DIO - PFC - Remap", false).ToInt ();
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("PFCTIMER", new Define_Value(sval)));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("TIMREMAPPING", new Define_Value(MC_Base_Tools.RemapText (val, MC_Base_Tools.eRemapTextMode.DefinePFC))));
+                lst.Add (new KeyValuePair<string, IDefine>("PFCTIMER", new Define_Value(sval)));
+                lst.Add (new KeyValuePair<string, IDefine>("TIMREMAPPING", new Define_Value(MC_Base_Tools.RemapText (val, MC_Base_Tools.eRemapTextMode.DefinePFC))));
                 _PINGetAndDecode (dic, prefix + "DIO - PFC - Pin - PWMOutput", cs);
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("PWMPORT", new Define_Value(dic["PORT"])));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("PWMPIN", new Define_Value(dic["PIN"])));
+                lst.Add (new KeyValuePair<string, IDefine>("PWMPORT", new Define_Value(dic["PORT"])));
+                lst.Add (new KeyValuePair<string, IDefine>("PWMPIN", new Define_Value(dic["PIN"])));
                 _PINGetAndDecode (dic, prefix + "DIO - PFC - Pin - ACMainsSynch", cs);
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("SYNCPORT", new Define_Value(dic["PORT"])));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("SYNCPIN", new Define_Value(dic["PIN"])));
+                lst.Add (new KeyValuePair<string, IDefine>("SYNCPORT", new Define_Value(dic["PORT"])));
+                lst.Add (new KeyValuePair<string, IDefine>("SYNCPIN", new Define_Value(dic["PIN"])));
                 _PINGetAndDecode (dic, prefix + "DIO - PFC - Pin - OvercurrentSignal", cs);
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("FAULTPORT", new Define_Value(dic["PORT"])));
-                lst.Add (new KeyValuePair<string, LORBEREX.Engine.Defines.IDefine>("FAULTPIN", new Define_Value(dic["PIN"])));
+                lst.Add (new KeyValuePair<string, IDefine>("FAULTPORT", new Define_Value(dic["PORT"])));
+                lst.Add (new KeyValuePair<string, IDefine>("FAULTPIN", new Define_Value(dic["PIN"])));
                 val = cs.mcu_new.GetCPUFrequency;
                 PFC
                     pfc = (prj.MC_Chains [0].PS as MC_PowerStage).pfc;
@@ -342,7 +342,7 @@ namespace LORBEREX.Engine.Libraries
                         sval = "COMPX_InvertingInput_DAC1 //dummy value";
                     break;
                 case eInputType.DAC:
-                    var
+                    MC_Var
                     dac1 = cs.Params_LookupWithException ("AO - DAC_CH1 - Function"),
                     dac2 = cs.Params_LookupWithException ("AO - DAC_CH2 - Function");
                     // A DAC channel feeds the comparator only when it is enabled and its function

@@ -61,7 +61,7 @@ namespace LORBEREX.Engine.Periph {
 		/// </summary>
 		/// <param name="id">id used to find the define</param>
 		/// <returns>define found, empty if not</returns>
-		public static string get_remap_define(int id) {
+		public static string get_remap_define(this int id) {
 			return Utility.XMLTools.getAttrib(xml.SelectSingleNode("enum[@name='remap']/item[@id='" + id + "']"), "define");
 		}
 		/// <summary>

@@ -83,7 +83,7 @@ namespace LORBEREX.Engine.Periph
                 "pn[@name='{0}']/peripherals/timers/functionality[contains(@name, '{1}'){2}]/timer"
                 , pn, functionality, curr_sense_filter(pn, functionality, current_sensing)));
         }
-        public static string timer_str_default(string pn, string functionality, string current_sensing, int motor)
+        public static string timer_str_default(string pn, string functionality, string current_sensing, int motor = 1)
         {
             string query = string.Format(
                 "pn[@name='{0}']/peripherals/timers/functionality[contains(@name, '{1}'){2}]"

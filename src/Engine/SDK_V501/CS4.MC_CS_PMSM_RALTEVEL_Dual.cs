@@ -149,14 +149,14 @@ namespace LORBEREX.Engine.SDK_V501
         /// </summary>
         protected MC_Check.eResult chech_DriverSignalEnable_CH1_CH2_CH3(MC_Check caller, MC_MotorChain chain, MC_Check.eMode mode, bool always)
         {
-            MC_Check.eResult r = always ? MC_Check.eResult.ERR : MC_Check.eResult.UNDEF;
+            MC_Check.eResult r = always ? MC_Check.eResult.ERR : MC_Check.eResult.NONE;
             string msg = string.Empty;
 
             if (caller != null && chain != null)
             {
                 // When the power stage declares one shared enable signal for all drivers, the
                 // per-channel pin conflict checks below are skipped and r keeps its initial value
-                // (ERR when always is set, UNDEF otherwise).
+                // (ERR when always is set, NONE otherwise).
                 if (chain.PS != null && chain.PS.Params_Lookup("xAllDriver_signal_enable", false).ToBoolean())
                 {   // skip the in cs checks !
                     return r;

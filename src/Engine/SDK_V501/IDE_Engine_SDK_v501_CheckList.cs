@@ -23,8 +23,8 @@ namespace LORBEREX.Engine.SDK_V501
 
     protected override eResult _ValidateDelegate(MC_Check caller, MC_MotorChain chain, eMode mode, Boolean always)
     {
-        // When always is set, an unaffected chain reports OK; otherwise it reports Less.
-        eResult res = always ? eResult.OK : eResult.Less;
+        // When always is set, an unaffected chain reports OK; otherwise it reports NONE.
+        eResult res = always ? eResult.OK : eResult.NONE;
 
         // The comparator check applies only to chains whose control-stage microcontroller is an
         // STSPIN part; others return the default result.

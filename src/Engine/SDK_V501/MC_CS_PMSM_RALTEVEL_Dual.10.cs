@@ -40,7 +40,7 @@ namespace LORBEREX.Engine.SDK_V501
                 eCurrentReadingTopology Topology = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
                 // ONE_SHUNT is not a managed topology, so it disables everything here. ICS counts
                 // only when the MCU supports it.
-                bool isManagedTopology = Topology == eCurrentReadingTopology.NONE || Topology == eCurrentReadingTopology.THREE_SHUNT || (Topology == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
+                bool isManagedTopology = Topology == eCurrentReadingTopology.ONE_SHUNT || Topology == eCurrentReadingTopology.THREE_SHUNT || (Topology == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
                 bool item_OPAMP123 = item.Dependencies[4].ToBoolean();
                 bool isOnlyOneSens = Topology == eCurrentReadingTopology.ONE_SHUNT;
                 bool isThreeSens = Topology == eCurrentReadingTopology.THREE_SHUNT;
@@ -109,7 +109,7 @@ namespace LORBEREX.Engine.SDK_V501
                                     // The other motor's value is passed as additionalInfo with
                                     // exclude set, so the helper can leave it out of the returned
                                     // list.
-                                    array = MC_Base_Tools.OPAMPSelectionArrayInt(wb_id, Topology, extra_param, exclude: true, additionalInfo);
+                                    array = MC_Base_Tools.OPAMPSelectionArrayInt(wb_id, Topology, extra_param, isDual: true, additionalInfo);
                                     // When the helper offers nothing, a single fallback entry of
                                     // 12 is used. The list is then never empty, and it becomes
                                     // read-only below because it has one element.
@@ -133,7 +133,7 @@ namespace LORBEREX.Engine.SDK_V501
                                     // always set.
                                     eInputType input_gain = (eInputType)item.Dependencies[5].ToMCList().SelectedTag;
                                     item.ReadOnly = input_gain == eInputType.External;
-                                    if (input_gain == eInputType.NONE)
+                                    if (input_gain == eInputType.None)
                                     {
                                         item.ToMCList().SelectedTag = 1;
                                     }
@@ -383,7 +383,7 @@ namespace LORBEREX.Engine.SDK_V501
                                 int sel_ch = 0;
                                 // Computes the default ADC and channel for this motor. The default
                                 // ADC is the preferred selection when the list is built.
-                                MC_PinPeripheral.ADCChannelsDefault(wb_id, iM, "TF", out sel_adc, out sel_ch, exclude_not_usable: false);
+                                MC_PinPeripheral.ADCChannelsDefault(wb_id, iM, "TF", out sel_adc, out sel_ch, false);
                                 int[] allowED_vals2 = MC_PinPeripheral.ADCs_Allocation_int(wb_id, "TF");
                                 string[] allowed_nameADCTextArray = MC_Base_Tools.ADCTextArray(allowED_vals2, 0);
                                 item.ToMCList().InitializeIfNeedPersistent(allowED_vals2, allowed_nameADCTextArray, -1, (int)sel_adc);
@@ -394,7 +394,7 @@ namespace LORBEREX.Engine.SDK_V501
                             {
                                 eADC sel_adc = eADC.ADC1;
                                 int sel_ch = 0;
-                                MC_PinPeripheral.ADCChannelsDefault(wb_id, iM, "TF", out sel_adc, out sel_ch, exclude_not_usable: false);
+                                MC_PinPeripheral.ADCChannelsDefault(wb_id, iM, "TF", out sel_adc, out sel_ch, false);
                                 eADC bvfADC = (eADC)item.Dependencies[2].ToInt();
                                 // Channels offered depend on the ADC chosen in Dependencies[2].
                                 // The helper maps the current tag to the same physical channel in
@@ -447,7 +447,7 @@ namespace LORBEREX.Engine.SDK_V501
                             {
                                 eADC sel_adc2 = eADC.ADC1;
                                 int sel_ch3 = 0;
-                                MC_PinPeripheral.ADCChannelsDefault(wb_id, 1, "BVF", out sel_adc2, out sel_ch3, exclude_not_usable: false);
+                                MC_PinPeripheral.ADCChannelsDefault(wb_id, 1, "BVF", out sel_adc2, out sel_ch3, false);
                                 int[] allowED_vals = MC_PinPeripheral.ADCs_Allocation_int(wb_id, "BVF");
                                 string[] allowed_nameADCTextArray = MC_Base_Tools.ADCTextArray(allowED_vals, 0);
                                 item.ToMCList().InitializeIfNeedPersistent(allowED_vals, allowed_nameADCTextArray, -1, (int)sel_adc2);
@@ -457,7 +457,7 @@ namespace LORBEREX.Engine.SDK_V501
                             {
                                 eADC sel_adc4 = eADC.ADC1;
                                 int sel_ch4 = 0;
-                                MC_PinPeripheral.ADCChannelsDefault(wb_id, 1, "BVF", out sel_adc4, out sel_ch4, exclude_not_usable: false);
+                                MC_PinPeripheral.ADCChannelsDefault(wb_id, 1, "BVF", out sel_adc4, out sel_ch4, false);
                                 eADC bvfADC = (eADC)item.Dependencies[2].ToInt();
                                 int[] vals = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(wb_id, bvfADC);
                                 string[] nameArray = MC_Base_Tools.ADCChannelsText(vals, 11, wb_id);
@@ -473,7 +473,7 @@ namespace LORBEREX.Engine.SDK_V501
                                 // coming from a dependency rebuild only if needed.
                                 if (dependency == null)
                                 {
-                                    Var var = item.Dependencies[0];
+                                    MC_Var var = item.Dependencies[0];
                                     forceRebuild = (dependency != var);
                                 }
                                 else
@@ -535,7 +535,7 @@ namespace LORBEREX.Engine.SDK_V501
                                 {
                                     eADC sel_adc2 = eADC.ADC1;
                                     int sel_ch3 = 0;
-                                    MC_PinPeripheral.ADCChannelsDefault(wb_id, 2, "BVF", out sel_adc2, out sel_ch3, exclude_not_usable: false);
+                                    MC_PinPeripheral.ADCChannelsDefault(wb_id, 2, "BVF", out sel_adc2, out sel_ch3, false);
                                     int[] allowED_vals2 = MC_PinPeripheral.ADCs_Allocation_int(wb_id, "BVF");
                                     string[] allowed_nameADCTextArray = MC_Base_Tools.ADCTextArray(allowED_vals2, 0);
                                     item.ToMCList().InitializeIfNeedPersistent(allowED_vals2, allowed_nameADCTextArray, -1, (int)sel_adc2);
@@ -545,7 +545,7 @@ namespace LORBEREX.Engine.SDK_V501
                                 {
                                     eADC sel_adc = eADC.ADC1;
                                     int sel_ch = 0;
-                                    MC_PinPeripheral.ADCChannelsDefault(wb_id, 2, "BVF", out sel_adc, out sel_ch, exclude_not_usable: false);
+                                    MC_PinPeripheral.ADCChannelsDefault(wb_id, 2, "BVF", out sel_adc, out sel_ch, false);
                                     eADC bvfADC = (eADC)item.Dependencies[4].ToInt();
                                     int[] vals = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(wb_id, bvfADC);
                                     string[] nameArray = MC_Base_Tools.ADCChannelsText(vals, 11, wb_id);
@@ -558,7 +558,7 @@ namespace LORBEREX.Engine.SDK_V501
                                     bool forceRebuild;
                                     if (dependency == null)
                                     {
-                                        Var var = item.Dependencies[0];
+                                        MC_Var var = item.Dependencies[0];
                                         forceRebuild = (dependency != var);
                                     }
                                     else

@@ -21,7 +21,7 @@ namespace LORBEREX.Engine.SDK_V501
             if (((caller != null) && (chain != null)))
             {
                 MC_Reference cs = new MC_Reference(chain.Number, MC_Object.eType.PS, "Current sensing enable");
-                bool curr_sensing_present = chain.PS.Params_Lookup(cs.Varname, false).ToBoolean();
+                bool curr_sensing_present = chain.PS.Params_Lookup(cs.VarName, false).ToBoolean();
                  msg = "HW current sensing network required by FOC checked";
                 if (!curr_sensing_present)
                 {
@@ -54,7 +54,7 @@ namespace LORBEREX.Engine.SDK_V501
                 }
                 if ((result != MC_Check.eResult.NONE))
                 {
-                    caller.Notify(result, mode, msg, new MC_Link.Var_Link(chain.Number, chain.PS.TypeStr, "PFC - Enable"));
+                    caller.Notify(result, mode, msg, new Var_Link(chain.Number, chain.PS.TypeStr, "PFC - Enable"));
                 }
             }
             return result;
@@ -77,8 +77,8 @@ namespace LORBEREX.Engine.SDK_V501
                  // The PFC flag is read from this control stage's own PS, not from chain.PS as in
                  // Check_009.
                  bool pfc = (PS as MC_PowerStage).pfc.useIt;
-                eCurrentReadingTopology crt = (eCurrentReadingTopology)chain.PS.Params_Lookup(cs.Varname, false).ToInt();
-                eCurrentReadingTopology crt2 = (eCurrentReadingTopology)c2.PS.Params_Lookup(cs.Varname, false).ToInt();
+                eCurrentReadingTopology crt = (eCurrentReadingTopology)chain.PS.Params_Lookup(cs.VarName, false).ToInt();
+                eCurrentReadingTopology crt2 = (eCurrentReadingTopology)c2.PS.Params_Lookup(cs.VarName, false).ToInt();
                 bool useLib = false;
                 msg = "Selected library supports PFC for dual motor, mcu " + mcu_new.pn + " and omogenous reading topologies";
                 // On F103_HD both motors must use the same non-ICS topology; on F3 only motor 1's
@@ -428,7 +428,7 @@ namespace LORBEREX.Engine.SDK_V501
                 eTIM mcu_4x_b = eTIM.UNK;
                 // The reserved timers apply only when at least one motor uses shunt reading. For
                 // other MCU families, mcu_4x stays UNK and nothing is flagged.
-                if (motor1Topo == eCurrentReadingTopology.Shunt || motor2Topo == eCurrentReadingTopology.Shunt)
+                if (motor1Topo == eCurrentReadingTopology.ONE_SHUNT || motor2Topo == eCurrentReadingTopology.ONE_SHUNT)
                 {
                     eTIM _m1EitTIM = (eTIM)(m1EitTIM.Enable ? m1EitTIM.ToMCList().SelectedTag : -1);
                     eTIM _m1HitTIM = (eTIM)(m1HitTIM.Enable ? m1HitTIM.ToMCList().SelectedTag : -1);
@@ -441,7 +441,7 @@ namespace LORBEREX.Engine.SDK_V501
                         mcu_4x = eTIM.TIM5; 
                         // On F103_MD with shunt reading on both motors, TIM4 is reserved as well
                         // as TIM5; both are checked.
-                        if (motor1Topo == eCurrentReadingTopology.Shunt && motor2Topo == eCurrentReadingTopology.Shunt)
+                        if (motor1Topo == eCurrentReadingTopology.ONE_SHUNT && motor2Topo == eCurrentReadingTopology.ONE_SHUNT)
                             mcu_4x_b = eTIM.TIM4;
                         break;
                     case eIXVIRO32Micro.IXVIRO32F103_HD: mcu_4x = eTIM.TIM5; break;
@@ -451,7 +451,7 @@ namespace LORBEREX.Engine.SDK_V501
                         mcu_4x = eTIM.TIM5;
                         // On F2/F4 with shunt reading on both motors, TIM4 replaces TIM5 as the
                         // reserved timer, rather than being added to it.
-                        if (motor1Topo == eCurrentReadingTopology.Shunt && motor2Topo == eCurrentReadingTopology.Shunt)
+                        if (motor1Topo == eCurrentReadingTopology.ONE_SHUNT && motor2Topo == eCurrentReadingTopology.ONE_SHUNT)
                             mcu_4x = eTIM.TIM4;
                         break;
                     }
@@ -474,7 +474,7 @@ namespace LORBEREX.Engine.SDK_V501
                 }
                 
                 if ((result != MC_Check.eResult.NONE))
-                    caller.Notify(result, mode, msg, new MC_Link.Form_Link(chain.Number, "mcu", ""));
+                    caller.Notify(result, mode, msg, new Form_Link(chain.Number, "mcu", ""));
             }
             return result;
         }
@@ -565,7 +565,7 @@ namespace LORBEREX.Engine.SDK_V501
                 catch (System.Exception exc)
                 {
                     LORBEREX.IDE.MainForm.ExcInfo(exc);
-                    LORBEREX.Engine.UI.MC_Log.DError("Ampl Net Gain", 1, "Error to save data of ampl net gain in the project: " + exc.Message, "");
+                    LORBEREX.Engine.MC_Log.DError("Ampl Net Gain", 1, "Error to save data of ampl net gain in the project: " + exc.Message, "");
                 }
                 ampgain = new LORBEREX.IDE.ToolForm_Calc_AmplifyingNetworkGain("", "");
 
@@ -640,13 +640,13 @@ namespace LORBEREX.Engine.SDK_V501
                 catch (System.Exception exc)
                 {
                     LORBEREX.IDE.MainForm.ExcInfo(exc);
-                    LORBEREX.Engine.UI.MC_Log.DError("Ampl Net Gain", 1, "Error to save data of ampl net gain in the project: " + exc.Message, "");
+                    LORBEREX.Engine.MC_Log.DError("Ampl Net Gain", 1, "Error to save data of ampl net gain in the project: " + exc.Message, "");
                 }
             }
             catch (System.Exception exc)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(exc);
-                LORBEREX.Engine.UI.MC_Log.Error("Network Amplifying", -1, exc.Message, exc.Message);
+                LORBEREX.Engine.MC_Log.Error("Network Amplifying", -1, exc.Message, exc.Message);
             }
             return;
         }

@@ -1,22 +1,6 @@
-using Iocomp;
-using Iocomp.WindowsForms;
-using Iocomp.Style.TypeConvertors;
-using Iocomp.Diagram;
-using Iocomp.Diagram.Base;
-using Iocomp.Diagram.Extended;
-using Iocomp.Common;
-using Iocomp.Style;
-using Iocomp.Instrumentation.Plot;
-using Iocomp.Instrumentation.Plot.DataStructures;
-using Iocomp.Instrumentation;
-using Iocomp.Instrumentation.Base;
-using Iocomp.Instrumentation.Meter;
-using Iocomp.Charting;
 using LORBEREX.Engine;
 using LORBEREX.Engine.UI;
 using LORBEREX.IDE;
-using Iocomp.Diagram.Style.TypeConvertors;
-using Iocomp.Common.Designers;
 using System.ComponentModel;
 using System;
 using System.Drawing.Design;
@@ -88,7 +72,7 @@ namespace LORBEREX.Engine.SDK_V501
 
                 ctx.list_tag = tpControl.getPeriph_tags;
                 ctx.list_str = tpControl.getPeriph_str;
-                ctx.mc_list_value.Initialize(ctx.list_tag, ctx.list_str, cmd_id: -1, default_value: tpControl.getDefault_tags);
+                ctx.mc_list_value.Initialize(ctx.list_tag, ctx.list_str, index_def: -1, tag_def: tpControl.getDefault_tags);
 
                 // tmp_str takes the same default peripheral as the PWM and overcurrent pins, so
                 // all three PFC pins are set up against one timer.
@@ -111,9 +95,9 @@ namespace LORBEREX.Engine.SDK_V501
                 cmd_id = (iM1) ? 0 : -2;
                 #endregion
 
-                _InitPins(ctx.mcu, "M0 - DIO - PFC - Pin - PWMOutput", enabled: ctx.enable && !iM1, perif_str: tpControl_default, cmd_id);
-                _InitPins(ctx.mcu, "M0 - DIO - PFC - Pin - ACMainsSynch", enabled: ctx.enable && !iM1, perif_str: tmp_str, cmd_id);
-                _InitPins(ctx.mcu, "M0 - DIO - PFC - Pin - OvercurrentSignal", enabled: ctx.enable && !iM1, perif_str: tpControl_default, cmd_id);
+                _InitPins(ctx.mcu, "M0 - DIO - PFC - Pin - PWMOutput", enable: ctx.enable && !iM1, timerPeriph: tpControl_default, cmd_id);
+                _InitPins(ctx.mcu, "M0 - DIO - PFC - Pin - ACMainsSynch", enable: ctx.enable && !iM1, timerPeriph: tmp_str, cmd_id);
+                _InitPins(ctx.mcu, "M0 - DIO - PFC - Pin - OvercurrentSignal", enable: ctx.enable && !iM1, timerPeriph: tpControl_default, cmd_id);
                 #endregion
             }
             #endregion
@@ -133,10 +117,10 @@ namespace LORBEREX.Engine.SDK_V501
             tmp_list.Enable = iM1;
             tmp_str = upControl.getDefault;
 
-            ctx.mc_list_value.Initialize(upControl.getPeriph_tags, upControl.getPeriph_str, cmd_id: -1, default_value: upControl.getDefault_tags);
+            ctx.mc_list_value.Initialize(upControl.getPeriph_tags, upControl.getPeriph_str, index_def: -1, tag_def: upControl.getDefault_tags);
             // The baud rate list defaults to 115200, so that value has to be present in
             // USART_BAUDRATE.
-            commBaudrate.Initialize(MC_Base_Tools.USART_BAUDRATE, default_value: 115200);
+            commBaudrate.Initialize(MC_Base_Tools.USART_BAUDRATE, tag_def: 115200);
 
             tmp_strList = upControl.remap_strList(tmp_str);
             // iM1 now means "more than one remap option exists". With several options, TX and RX
@@ -148,8 +132,8 @@ namespace LORBEREX.Engine.SDK_V501
 
             cmd_id = (iM1) ? 0 : -2;
 
-            _InitPins(ctx.mcu, "M0 - DIO - Comm - USART - Pin - TX", enabled: !iM1, perif_str: tmp_str, cmd_id);
-            _InitPins(ctx.mcu, "M0 - DIO - Comm - USART - Pin - RX", enabled: !iM1, perif_str: tmp_str, cmd_id);
+            _InitPins(ctx.mcu, "M0 - DIO - Comm - USART - Pin - TX", enable: !iM1, timerPeriph: tmp_str, cmd_id);
+            _InitPins(ctx.mcu, "M0 - DIO - Comm - USART - Pin - RX", enable: !iM1, timerPeriph: tmp_str, cmd_id);
             #endregion
 
             #region AO - DAC
@@ -817,18 +801,106 @@ namespace LORBEREX.Engine.SDK_V501
                         el.Enable = true;
                 }
             }
+
+            /// <summary>
+            /// PGA and HW OCP entries take the motor's flag as value (as the single stage's
+            /// setPgaCheck and setHwOcpCheck).
+            /// </summary>
+            public void OnPgaM1(MC_Var obj)
+            {
+                obj.Enable = enable && mcu != eIXVIRO32Micro.IXVIRO32F302X8;
+                obj.DirectValue = pga_check_m1;
+            }
+
+            public void OnPgaM2(MC_Var obj)
+            {
+                obj.Enable = enable && mcu != eIXVIRO32Micro.IXVIRO32F302X8;
+                obj.DirectValue = pga_check_m2;
+            }
+
+            public void OnHwOcpM1(MC_Var obj)
+            {
+                obj.Enable = enable;
+                obj.DirectValue = mcu_hw_ocp_check_m1;
+            }
+
+            public void OnHwOcpM2(MC_Var obj)
+            {
+                obj.Enable = enable;
+                obj.DirectValue = mcu_hw_ocp_check_m2;
+            }
+
+            /// <summary>
+            /// The gain parameters are always read-only and enabled only with the PGA.
+            /// </summary>
+            public void InitGainParamM1(MC_Var el)
+            {
+                el.Enable = enable && pga_check_m1;
+                el.ReadOnly = true;
+            }
+
+            public void InitGainParamM2(MC_Var el)
+            {
+                el.Enable = enable && pga_check_m2;
+                el.ReadOnly = true;
+            }
+
+            public void InitOpampM1(MC_Var el)
+            {
+                el.Enable = enable && pga_check_m1;
+            }
+
+            public void InitOpampM2(MC_Var el)
+            {
+                el.Enable = enable && pga_check_m2;
+            }
+
+            public void InitCompEmbM1(MC_Var el)
+            {
+                el.Enable = enable && mcu_hw_ocp_check_m1;
+            }
+
+            public void InitCompEmbM2(MC_Var el)
+            {
+                el.Enable = enable && mcu_hw_ocp_check_m2;
+            }
+
+            /// <summary>
+            /// The bus voltage comparator not inverting pin starts on A0, and gpio receives its
+            /// text.
+            /// </summary>
+            public void OnBvfNoInverting(MC_Var obj)
+            {
+                obj.ToMCList().Initialize(list_tag, list_str, 0, -1);
+                obj.ToMCList().SelectedTag = MC_PinManager.MCU_GPIO_Tag("A0");
+                gpio = obj.ToMCList().SelectedText;
+            }
         }
 
         private partial class PcfContextM1
         {
             public InitContext ctx;
             public eADC ADC_Sel_def;
+
+            public void OnAdcSelection(MC_Var obj)
+            {
+                obj.ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, (int)ADC_Sel_def);
+                // With the PGA on, the ADC is fixed.
+                obj.ReadOnly = ctx.pga_check_m1;
+            }
         }
 
         private partial class PcfContextM2
         {
             public InitContext ctx;
             public eADC ADC_Sel_def;
+
+            public void OnAdcSelection(MC_Var obj)
+            {
+                obj.ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, (int)ADC_Sel_def);
+                // With the PGA on, the ADC is fixed.
+                obj.ReadOnly = ctx.pga_check_m2;
+            }
         }
 
         private partial class OpampContextM1
@@ -847,6 +919,30 @@ namespace LORBEREX.Engine.SDK_V501
             public string prot_name_no_inv;
             public string prot_name_p_comp;
             public string prot_name_output;
+
+            public void InitProtectionPins(string phase)
+            {
+                prot_name_no_inv = prot_name_no_inv_base.Replace("@phase", phase);
+                prot_name_p_comp = prot_name_p_comp_base.Replace("@phase", phase);
+                prot_name_output = prot_name_output_base.Replace("@phase", phase);
+
+                // The not inverting pin is the OPAMP one; the comparator follows from it.
+                string ch = MC_Base_Tools.ChannelExtractFromString(phase, "", "");
+                ePinNameADC pinname = (ePinNameADC)MC_Base_Tools.PinNameFromString("CH_" + ch);
+                string defaultPin;
+                ctx.list_str = MC_PinPeripheral.OPAMP_Pin(ctx.mcu, 0, ch == "S" ? opampX_sel : opamp_sel, ePinType.NO_INV, pinname, out defaultPin, "");
+                ctx.list_tag = MC_PinManager.MCU_GPIOs_Tag(ctx.list_str);
+                ctx.mc_list_value = ctx.stage.Params_LookupWithException(prot_name_no_inv).ToMCList();
+                ctx.mc_list_value.Initialize(ctx.list_tag, ctx.list_str, -1, MC_PinManager.MCU_GPIO_Tag(defaultPin));
+                ctx.gpio = ctx.mc_list_value.SelectedText;
+                ctx.comp = MC_PinPeripheral.COMP_Lookup(ctx.mcu, ctx.gpio);
+                ctx.mc_list_value = ctx.stage.Params_LookupWithException(prot_name_p_comp).ToMCList();
+                ctx.mc_list_value.SelectedTag = (int)ctx.comp;
+                ctx.mc_list_value.ReadOnly = true;
+                ctx.list_str = MC_PinPeripheral.COMP_Pin(ctx.mcu, ctx.comp, ePinType.OUT, false, 0);
+                ctx.list_tag = MC_PinManager.MCU_GPIOs_Tag(ctx.list_str);
+                ctx.stage.Params_LookupWithException(prot_name_output).ToMCList().Initialize(false, ctx.list_tag, ctx.list_str, 0, -1);
+            }
 
             /// <summary>
             /// Decides whether one motor 1 OPAMP pin is enabled. The substring order is "Aux", then
@@ -876,7 +972,7 @@ namespace LORBEREX.Engine.SDK_V501
                     // Inputs are enabled only on F303XC, G431 or G474, with PGA on and hardware
                     // OCP off.
                     if (ctx.mcu_hw_ocp_check_m1
-                        || (ctx.mcu != eIXVIRO32Micro.IXVIRO32F303XC && ctx.mcu != eIXVIRO32Micro.IXVIRO32G431XX && ctx.mcu != eIXVIRO32Micro.IXVIRO32G474XX)
+                        || (ctx.mcu != eIXVIRO32Micro.IXVIRO32F303XC && ctx.mcu != eIXVIRO32Micro.IXVIRO32G431RB && ctx.mcu != eIXVIRO32Micro.IXVIRO32G431CB && ctx.mcu != eIXVIRO32Micro.IXVIRO32G474QE)
                         || !ctx.pga_check_m1)
                         el.Enable = false;
                     else
@@ -909,6 +1005,30 @@ namespace LORBEREX.Engine.SDK_V501
             public string prot_name_p_comp;
             public string prot_name_output;
 
+            public void InitProtectionPins(string phase)
+            {
+                prot_name_no_inv = prot_name_no_inv_base.Replace("@phase", phase);
+                prot_name_p_comp = prot_name_p_comp_base.Replace("@phase", phase);
+                prot_name_output = prot_name_output_base.Replace("@phase", phase);
+
+                // The not inverting pin is the OPAMP one; the comparator follows from it.
+                string ch = MC_Base_Tools.ChannelExtractFromString(phase, "", "");
+                ePinNameADC pinname = (ePinNameADC)MC_Base_Tools.PinNameFromString("CH_" + ch);
+                string defaultPin;
+                ctx.list_str = MC_PinPeripheral.OPAMP_Pin(ctx.mcu, 0, ch == "S" ? opampX_sel : opamp_sel, ePinType.NO_INV, pinname, out defaultPin, "");
+                ctx.list_tag = MC_PinManager.MCU_GPIOs_Tag(ctx.list_str);
+                ctx.mc_list_value = ctx.stage.Params_LookupWithException(prot_name_no_inv).ToMCList();
+                ctx.mc_list_value.Initialize(ctx.list_tag, ctx.list_str, -1, MC_PinManager.MCU_GPIO_Tag(defaultPin));
+                ctx.gpio = ctx.mc_list_value.SelectedText;
+                ctx.comp = MC_PinPeripheral.COMP_Lookup(ctx.mcu, ctx.gpio);
+                ctx.mc_list_value = ctx.stage.Params_LookupWithException(prot_name_p_comp).ToMCList();
+                ctx.mc_list_value.SelectedTag = (int)ctx.comp;
+                ctx.mc_list_value.ReadOnly = true;
+                ctx.list_str = MC_PinPeripheral.COMP_Pin(ctx.mcu, ctx.comp, ePinType.OUT, false, 0);
+                ctx.list_tag = MC_PinManager.MCU_GPIOs_Tag(ctx.list_str);
+                ctx.stage.Params_LookupWithException(prot_name_output).ToMCList().Initialize(false, ctx.list_tag, ctx.list_str, 0, -1);
+            }
+
             /// <summary>
             /// Same rules as motor 1, but read from the _m2 flags.
             /// </summary>
@@ -933,7 +1053,7 @@ namespace LORBEREX.Engine.SDK_V501
                 else if (tmp_text.Contains("Inp"))
                 {
                     if (ctx.mcu_hw_ocp_check_m2
-                        || (ctx.mcu != eIXVIRO32Micro.IXVIRO32F303XC && ctx.mcu != eIXVIRO32Micro.IXVIRO32G431XX && ctx.mcu != eIXVIRO32Micro.IXVIRO32G474XX)
+                        || (ctx.mcu != eIXVIRO32Micro.IXVIRO32F303XC && ctx.mcu != eIXVIRO32Micro.IXVIRO32G431RB && ctx.mcu != eIXVIRO32Micro.IXVIRO32G431CB && ctx.mcu != eIXVIRO32Micro.IXVIRO32G474QE)
                         || !ctx.pga_check_m2)
                         el.Enable = false;
                     else
@@ -957,6 +1077,18 @@ namespace LORBEREX.Engine.SDK_V501
             public InitContext ctx;
             public MC_Var ovp_var;
             public MC_Var out_var;
+
+            /// <summary>
+            /// Every protection entry but OVP itself follows ctx.enable; with OVP on, the
+            /// comparator output follows the output enable.
+            /// </summary>
+            public void InitProtection(MC_Var el)
+            {
+                if (!ReferenceEquals(el, ovp_var))
+                    el.Enable = ctx.enable;
+                if (ctx.enable && el.Name == "M0 - AI - BVF - Protection - COMP_EMB - Pin - Output")
+                    el.Enable = out_var.ToBoolean();
+            }
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using LORBEREX;
 using LORBEREX.Utility;
+using LORBEREX.IDE;
 
 namespace LORBEREX.Engine.SDK_V501
 {
@@ -263,32 +264,224 @@ namespace LORBEREX.Engine.SDK_V501
 
             item.ToMCList().SelectedTag = MC_PinPeripheral.ADCChannelValue(mcu, sel_adc, MC_PinManager.MCU_GPIO_Str(item.Dependencies[3].ToMCList().SelectedTag));
         }
+
+        public void Params_DepCheck_AI_PFC_CS_Pin_ADC_Channel(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
+        {
+            if (func_called != null) func_called = "PFC CS ADC Channel";
+            eIXVIRO32Micro mcu = (eIXVIRO32Micro)mcu_new.wb_id;
+
+            if (dependency == null || !mcu_new.isF303) return;
+
+            int adc_def_string;
+            eADC adc_def;
+            eADC sel_adc = (eADC)item.Dependencies[2].ToInt();
+            int[] tags;
+            string[] desc;
+
+            MC_PinPeripheral.ADCChannelsDefault(mcu, 0, "PFC_CS", out adc_def, out adc_def_string);
+
+            // Without the embedded PGA the current is read as a one-shunt channel.
+            if (!item.Dependencies[1].ToBoolean())
+            {
+                tags = MC_PinPeripheral.ADCChannelsAdaptation(mcu, 0, sel_adc, eCurrentReadingTopology.ONE_SHUNT, ePinNameADC.CH_SINGLE);
+                desc = MC_Base_Tools.ADCChannelsText(tags, 11, mcu);
+                item.ToMCList().InitializeIfNeedEx(tags, desc, -1, adc_def_string);
+                return;
+            }
+            // With the PGA the channel is the one of the OPAMP output pin (Dependencies[3]).
+            tags = MC_PinPeripheral.ADCChannels(mcu, sel_adc);
+            desc = MC_Base_Tools.ADCChannelsText(tags, 11, mcu);
+            item.ToMCList().Initialize(tags, desc, -1, adc_def_string);
+            item.ToMCList().SelectedTag = MC_PinPeripheral.ADCChannelValue(mcu, sel_adc, MC_PinManager.MCU_GPIO_Str(item.Dependencies[3].ToMCList().SelectedTag));
+        }
+
+        /// <summary>
+        /// PFC current sensing ADC: the ADCs taken by the current sensing of the two motors are
+        /// not offered.
+        /// </summary>
+        public void Params_DepCheck_AI_PFC_CS_ADC(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
+        {
+            if (func_called != null) func_called = "AI_PFC_CS_ADC";
+
+            try
+            {
+                if (item == null || !mcu_new.isF303) return;
+                eIXVIRO32Micro mcu = (eIXVIRO32Micro)mcu_new.wb_id;
+
+                int[] busy = new int[] { item.Dependencies[6].ToInt(), item.Dependencies[7].ToInt() };
+                int[] tags = MC_PinPeripheral.ADCs_Allocation_int(mcu, "PFC", null, false, busy);
+                string[] strs = MC_Base_Tools.ADCTextArray(tags, 0);
+                item.ToMCList().InitializeIfNeedPersistent(tags, strs, -1, (int)eADC.ADC4);
+                item.Enable = item.Dependencies[3].ToBoolean();
+            }
+            catch (Exception ex)
+            {
+                MainForm.ExcInfo(ex);
+                MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, ex.Message, "");
+            }
+        }
+
+        /// <summary>
+        /// PFC OPAMP: used with the PFC embedded PGA; the OPAMPs taken by a motor that uses its
+        /// own PGA are not offered.
+        /// </summary>
+        public void Params_DepCheck_AI_PFC_Sens_OPAMP_Selection(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
+        {
+            if (func_called != null) func_called = "AI_PFC_Sens_OPAMP_Selection";
+
+            try
+            {
+                if (item == null || !mcu_new.isF303) return;
+
+                int busy = 0;
+                if (item.Dependencies[9].ToBoolean()) busy |= item.Dependencies[7].ToInt();
+                if (item.Dependencies[10].ToBoolean()) busy |= item.Dependencies[8].ToInt();
+
+                eOPAMP[] opamps = Array.FindAll(new eOPAMP[] { eOPAMP.OPAMP1, eOPAMP.OPAMP2, eOPAMP.OPAMP3, eOPAMP.OPAMP4 }, op => ((int)op & busy) == 0);
+                int[] tags = Array.ConvertAll(opamps, op => (int)op);
+                string[] strs = Array.ConvertAll(opamps, op => MC_Base_Tools.OPAMPText(op, 0));
+                item.ToMCList().InitializeIfNeedPersistent(tags, strs, -1, (int)eOPAMP.OPAMP4);
+                item.Enable = item.Dependencies[2].ToBoolean() && item.Dependencies[1].ToBoolean();
+            }
+            catch (Exception ex)
+            {
+                MainForm.ExcInfo(ex);
+                MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, ex.Message, "");
+            }
+        }
+
+        /// <summary>
+        /// External protection is offered only when the PFC power stage uses its OPAMP for the
+        /// current protection, and it is cleared when another protection is chosen.
+        /// </summary>
+        public void Params_DepCheck_AI_PFC_OCP_ExternalProtection(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
+        {
+            if (func_called != null) func_called = "AI_PFC_OCP_ExternalProtection";
+
+            try
+            {
+                if (item == null) return;
+                bool available = item.Dependencies[0].ToBoolean();
+                item.Enable = available;
+                if (!available || item.Dependencies[1].ToBoolean() || item.Dependencies[2].ToBoolean())
+                    item.DirectValue = false;
+            }
+            catch (Exception ex)
+            {
+                MainForm.ExcInfo(ex);
+                MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, ex.Message, "");
+            }
+        }
+
+        /// <summary>
+        /// R3 is disabled only when useR3 (Dependencies[0]) is set while bus voltage sensing
+        /// (Dependencies[1]) is off.
+        /// </summary>
+        public void Params_DepCheck_M1_BVF_R3(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
+        {
+            if (func_called != null) func_called = "M1_BVF_R3";
+
+            try
+            {
+                if (item == null) return;
+                item.Enable = !(item.Dependencies[0].ToBoolean() && !item.Dependencies[1].ToBoolean());
+            }
+            catch (Exception ex)
+            {
+                MainForm.ExcInfo(ex);
+                MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, ex.Message, "");
+            }
+        }
+
+        /// <summary>
+        /// useR3 is usable only while bus voltage sensing (Dependencies[0]) is enabled.
+        /// </summary>
+        public void Params_DepCheck_M1_BVF_useR3(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
+        {
+            if (func_called != null) func_called = "M1_BVF_useR3";
+
+            try
+            {
+                if (item == null) return;
+                item.Enable = item.Dependencies[0].ToBoolean();
+            }
+            catch (Exception ex)
+            {
+                MainForm.ExcInfo(ex);
+                MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, ex.Message, "");
+            }
+        }
+
+        /// <summary>
+        /// As M1, on useR3 (Dependencies[1]) and bus voltage sensing (Dependencies[2]). With the
+        /// duplicate configuration (Dependencies[0]) the M1 value (Dependencies[3]) is copied and
+        /// locked.
+        /// </summary>
+        public void Params_DepCheck_M2_BVF_R3(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
+        {
+            if (func_called != null) func_called = "M2_BVF_R3";
+
+            try
+            {
+                if (item == null) return;
+                bool locked = item.Dependencies[0].Enable && item.Dependencies[0].ToBoolean();
+                if (locked)
+                    item.DirectValue = item.Dependencies[3].ToDouble();
+                item.ReadOnly = locked;
+                item.Enable = !(item.Dependencies[1].ToBoolean() && !item.Dependencies[2].ToBoolean());
+            }
+            catch (Exception ex)
+            {
+                MainForm.ExcInfo(ex);
+                MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, ex.Message, "");
+            }
+        }
+
+        /// <summary>
+        /// As M1, on bus voltage sensing (Dependencies[1]). With the duplicate configuration
+        /// (Dependencies[0]) the M1 value (Dependencies[2]) is copied and locked.
+        /// </summary>
+        public void Params_DepCheck_M2_BVF_useR3(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
+        {
+            if (func_called != null) func_called = "M2_BVF_useR3";
+
+            try
+            {
+                if (item == null) return;
+                bool locked = item.Dependencies[0].Enable && item.Dependencies[0].ToBoolean();
+                if (locked)
+                    item.DirectValue = item.Dependencies[2].ToBoolean();
+                item.ReadOnly = locked;
+                item.Enable = item.Dependencies[1].ToBoolean();
+            }
+            catch (Exception ex)
+            {
+                MainForm.ExcInfo(ex);
+                MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, ex.Message, "");
+            }
+        }
         #endregion
 
         #region Expression
 
-        /// <summary>
-        /// Builds the predicates and value getters that decide which pins the board view shows.
-        /// Each lambda reads parameters when it is called, not when it is built, so it sees the
-        /// current settings.
-        /// </summary>
-        public void FV_PinG4(MC_Var item, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
-        {
-            pinToShow startStopBtn_used = () => { return CS != null && (CS as MC_ControlStage).startStopBtn.useIt; };
-            pinToShow pfc_used = () => { return CS != null && (CS as MC_ControlStage).mcu_new.isF303 && this.PS != null && (this.PS as MC_PowerStage).pfc.useIt; };
-            pinToShow pfc_cst_pga = () => { return pfc_used() && Params_Lookup("AI_PFC_CST_PGA", false).ToBoolean(); };
+        // The predicates and value getters that decide which pins the board view shows
+        // (PinFunctionCreate). Each lambda reads parameters when it is called, not when it is
+        // built, so it sees the current settings.
+            pinToShow startStopBtn_used => () => { return CS != null && (CS as MC_ControlStage).startStopBtn.useIt; };
+            pinToShow pfc_used => () => { return CS != null && (CS as MC_ControlStage).mcu_new.isF303 && this.PS != null && (this.PS as MC_PowerStage).pfc.useIt; };
+            pinToShow pfc_cst_pga => () => { return pfc_used() && Params_Lookup("AI_PFC_CST_PGA", false).ToBoolean(); };
 
             // The non-short-circuit & evaluates both lookups. The pin shows only when over-current
             // protection is used without the embedded hardware comparator.
-            pinToShow motor1_pfc_ocp = () => { bool ocp_embedded = Params_Lookup("M1 - AI - PCF - HW OCP", false).ToBoolean(); bool ocp_used = Params_Lookup("M1 - AI - PCF - Protection - Over current using", false).ToBoolean(); return !ocp_embedded & ocp_used; };
-            pinToShow motor2_pfc_ocp = () => { bool ocp_embedded = Params_Lookup("M2 - AI - PCF - HW OCP", false).ToBoolean(); bool ocp_used = Params_Lookup("M2 - AI - PCF - Protection - Over current using", false).ToBoolean(); return !ocp_embedded & ocp_used; };
+            pinToShow motor1_pfc_ocp => () => { bool ocp_embedded = Params_Lookup("M1 - AI - PCF - HW OCP", false).ToBoolean(); bool ocp_used = Params_Lookup("M1 - AI - PCF - Protection - Over current using", false).ToBoolean(); return !ocp_embedded & ocp_used; };
+            pinToShow motor2_pfc_ocp => () => { bool ocp_embedded = Params_Lookup("M2 - AI - PCF - HW OCP", false).ToBoolean(); bool ocp_used = Params_Lookup("M2 - AI - PCF - Protection - Over current using", false).ToBoolean(); return !ocp_embedded & ocp_used; };
 
-            Func<bool> isG4 = () =>
+            Func<bool> isG4 => () =>
             {
                 return (CS != null ? (CS as MC_ControlStage).mcu_new.isG474 : false);
             };
             #region pin generator function DCP_DAC
-            Func<bool> is_DCP_DAC = () =>
+            Func<bool> is_DCP_DAC => () =>
             {
                 // True only for an F303 whose motor 1 power stage uses STGAP1S. Any missing stage
                 // gives false.
@@ -299,7 +492,7 @@ namespace LORBEREX.Engine.SDK_V501
             #region G4 OCP pin
             // Gives "--" when the chip is not G4 or when the selected reference is internal, so
             // only an external pin name is ever returned.
-            Func<string, string> _Mx_pin_DAC = (string var_name) =>
+            Func<string, string> _Mx_pin_DAC => (string var_name) =>
             {
                 string pin = "--";
                 if (isG4())
@@ -311,7 +504,7 @@ namespace LORBEREX.Engine.SDK_V501
                 else return pin;
             };
 
-            Func<int, eCurrentReadingTopology, eInputType, bool> _Mx_G4_OCP_Inv_Input_extenal_dac = (int motor, eCurrentReadingTopology topology, eInputType type) =>
+            Func<int, eCurrentReadingTopology, eInputType, bool> _Mx_G4_OCP_Inv_Input_extenal_dac => (int motor, eCurrentReadingTopology topology, eInputType type) =>
             {
                 // Any motor number other than 1 is treated as motor 2.
                 MC_MotorChain chain = motor == 1 ? M1Chain : M2Chain;
@@ -323,20 +516,20 @@ namespace LORBEREX.Engine.SDK_V501
                                 && Params_Lookup(Mx_ + "AI - PCF - HW OCP", false).ToBoolean() //PCF
                                 && (Params_Lookup(Mx_ + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input", false).ToInt() == (int)type));
             };
-            Func<int, eCurrentReadingTopology, bool> _is_OCP_DAC = (int motor, eCurrentReadingTopology topology) =>
+            Func<int, eCurrentReadingTopology, bool> _is_OCP_DAC => (int motor, eCurrentReadingTopology topology) =>
             {
                 MC_MotorChain chain = motor == 1 ? M1Chain : M2Chain;
                 string Mx_ = (motor == 1 ? "M1 - " : "M2 - ");
                 return _Mx_G4_OCP_Inv_Input_extenal_dac(motor, topology, eInputType.DAC);
             };
-            Func<int, eCurrentReadingTopology, bool> _is_OCP_external = (int motor, eCurrentReadingTopology topology) =>
+            Func<int, eCurrentReadingTopology, bool> _is_OCP_external => (int motor, eCurrentReadingTopology topology) =>
             {
                 MC_MotorChain chain = motor == 1 ? M1Chain : M2Chain;
                 string Mx_ = (motor == 1 ? "M1 - " : "M2 - ");
                 return _Mx_G4_OCP_Inv_Input_extenal_dac(motor, topology, eInputType.External); //ext
             };
 
-            Func<int, string, eCurrentReadingTopology, string> _Mx_G4_OCP_DAC_PinName = (int motor, string var_name, eCurrentReadingTopology topology) =>
+            Func<int, string, eCurrentReadingTopology, string> _Mx_G4_OCP_DAC_PinName => (int motor, string var_name, eCurrentReadingTopology topology) =>
             {
                 string Mx_ = (motor == 1 ? "M1 - " : "M2 - ");
                 // Gives an empty string when the DAC inverting input does not apply. Callers take
@@ -345,7 +538,7 @@ namespace LORBEREX.Engine.SDK_V501
                                 CS.Params_Lookup(Mx_ + var_name, false).ToMCList().SelectedText
                                 : "");
             };
-            Func<int, string, eCurrentReadingTopology, string> _Mx_G4_OCP_DAC_Pin = (int motor, string var_name, eCurrentReadingTopology topology) =>
+            Func<int, string, eCurrentReadingTopology, string> _Mx_G4_OCP_DAC_Pin => (int motor, string var_name, eCurrentReadingTopology topology) =>
             {
                 string answer = _Mx_G4_OCP_DAC_PinName(motor, var_name, topology);
                 if (!string.IsNullOrEmpty(answer))
@@ -357,13 +550,13 @@ namespace LORBEREX.Engine.SDK_V501
             #region G2 OCP pin
             // The G2 variants apply to every chip that is not G4, and they require the Internal
             // inverting input rather than DAC.
-            pinToShow M1_G2_embedded_HW_OCP_Inv_Input_DAC_1Sh = () =>
+            pinToShow M1_G2_embedded_HW_OCP_Inv_Input_DAC_1Sh => () =>
             {
                 return (!isG4() && M1Chain != null && ((M1Chain.PS as MC_PowerStage).Params_Lookup("Current reading topology", false).ToInt() == (int)eCurrentReadingTopology.ONE_SHUNT)
                             && Params_Lookup("M1 - AI - PCF - HW OCP", false).ToBoolean() //PCF
                             && (Params_Lookup("M1 - AI - PCF - Protection - COMP_EMB - Setting - Inverting input", false).ToInt() == (int)eInputType.Internal));
             };
-            pinToShow M2_G2_embedded_HW_OCP_Inv_Input_DAC_1Sh = () =>
+            pinToShow M2_G2_embedded_HW_OCP_Inv_Input_DAC_1Sh => () =>
             {
                 return (!isG4() && M2Chain != null && (M2Chain.PS as MC_PowerStage).Params_Lookup("Current reading topology", false).ToInt() == (int)eCurrentReadingTopology.ONE_SHUNT)
                             && Params_Lookup("M2 - AI - PCF - HW OCP", false).ToBoolean() //PCF
@@ -372,82 +565,82 @@ namespace LORBEREX.Engine.SDK_V501
             #endregion
 
             #region G4 OCP pin
-            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_DAC_1Sh = () =>
+            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_DAC_1Sh => () =>
             {
                 string mPin_C = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ONE_SHUNT);
                 return (!String.IsNullOrEmpty(mPin_C) && !mPin_C.Contains("Internal"));
             };
-            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_DAC_1Sh = () =>
+            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_DAC_1Sh => () =>
             {
                 string mPin_C = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ONE_SHUNT);
                 return (!String.IsNullOrEmpty(mPin_C) && !mPin_C.Contains("Internal"));
             };
-            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_DAC_3Sh = () =>
+            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_DAC_3Sh => () =>
             {
                 string mPin_C = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.THREE_SHUNT);
                 // The three-shunt lookup falls back to ICS, so either topology shows the pin.
                 if (string.IsNullOrEmpty(mPin_C)) mPin_C = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ICS);
                 return (!String.IsNullOrEmpty(mPin_C) && !mPin_C.Contains("Internal"));
             };
-            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_DACv_3Sh = () =>
+            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_DACv_3Sh => () =>
             {
                 string mPinv_C = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(mPinv_C)) mPinv_C = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.ICS);
                 return (!String.IsNullOrEmpty(mPinv_C) && !mPinv_C.Contains("Internal"));
             };
-            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_DACw_3Sh = () =>
+            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_DACw_3Sh => () =>
             {
                 // Phase W has no ICS fallback, unlike the common and phase V inputs.
                 string mPinw_C = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W", eCurrentReadingTopology.THREE_SHUNT);
                 return (!String.IsNullOrEmpty(mPinw_C) && !mPinw_C.Contains("Internal"));
             };
-            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_DAC_3Sh = () =>
+            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_DAC_3Sh => () =>
             {
                 string mPin_C = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(mPin_C)) mPin_C = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ICS);
                 return (!String.IsNullOrEmpty(mPin_C) && !mPin_C.Contains("Internal"));
             };
-            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_DACv_3Sh = () =>
+            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_DACv_3Sh => () =>
             {
                 string mPinv_C = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(mPinv_C)) mPinv_C = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.ICS);
                 return (!String.IsNullOrEmpty(mPinv_C) && !mPinv_C.Contains("Internal"));
             };
-            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_DACw_3Sh = () =>
+            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_DACw_3Sh => () =>
             {
                 string mPinw_C = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W", eCurrentReadingTopology.THREE_SHUNT);
                 return (!String.IsNullOrEmpty(mPinw_C) && !mPinw_C.Contains("Internal"));
             };
 
-            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_External_1Sh = () =>
+            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_External_1Sh => () =>
             {
                 return _is_OCP_external(1, eCurrentReadingTopology.ONE_SHUNT);
             };
-            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_External_1Sh = () =>
+            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_External_1Sh => () =>
             {
                 return _is_OCP_external(2, eCurrentReadingTopology.ONE_SHUNT);
             };
-            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_External_3Sh = () =>
+            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_External_3Sh => () =>
             {
                 return _is_OCP_external(1, eCurrentReadingTopology.THREE_SHUNT);
             };
-            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_External_ICS = () =>
+            pinToShow M1_G4_embedded_HW_OCP_Inv_Input_External_ICS => () =>
             {
                 // The ICS pin also shows under three-shunt, because the three-shunt predicate is
                 // tried first.
                 return M1_G4_embedded_HW_OCP_Inv_Input_External_3Sh() || _is_OCP_external(1, eCurrentReadingTopology.ICS);
             };
-            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_External_3Sh = () =>
+            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_External_3Sh => () =>
             {
                 return _is_OCP_external(2, eCurrentReadingTopology.THREE_SHUNT);
             };
-            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_External_ICS = () =>
+            pinToShow M2_G4_embedded_HW_OCP_Inv_Input_External_ICS => () =>
             {
                 return M2_G4_embedded_HW_OCP_Inv_Input_External_3Sh() || _is_OCP_external(2, eCurrentReadingTopology.ICS);
             };
             #endregion
             // G2 OCP current
-            pinToShow M1_G2_accurate_Curr_Vtest_reference = () =>
+            pinToShow M1_G2_accurate_Curr_Vtest_reference => () =>
             {
                 // The G2 three-shunt reference shows under the same conditions as the one-shunt
                 // version, with only the topology changed.
@@ -455,14 +648,14 @@ namespace LORBEREX.Engine.SDK_V501
                             && Params_Lookup("M1 - AI - PCF - HW OCP", false).ToBoolean() //PCF
                                 && (Params_Lookup("M1 - AI - PCF - Protection - COMP_EMB - Setting - Inverting input", false).ToInt() == (int)eInputType.Internal));
             };
-            pinToShow M2_G2_accurate_Curr_Vtest_reference = () =>
+            pinToShow M2_G2_accurate_Curr_Vtest_reference => () =>
             {
                 return (!isG4() && M2Chain != null && ((M2Chain.PS as MC_PowerStage).Params_Lookup("Current reading topology", false).ToInt() == (int)eCurrentReadingTopology.THREE_SHUNT)
                             && Params_Lookup("M2 - AI - PCF - HW OCP", false).ToBoolean() //PCF
                                 && (Params_Lookup("M2 - AI - PCF - Protection - COMP_EMB - Setting - Inverting input", false).ToInt() == (int)eInputType.Internal));
             };
 
-            pinToShow_arg usingDAC_CHx = (channel) =>
+            pinToShow_arg usingDAC_CHx => (channel) =>
             {
                 bool has = false;
                 string varFunction = "", varPin = "";
@@ -502,17 +695,17 @@ namespace LORBEREX.Engine.SDK_V501
                 }
                 return has;
             };
-            pinToShow usingDAC_CH1 = () =>
+            pinToShow usingDAC_CH1 => () =>
             {
                 return usingDAC_CHx("CH1");
             };
-            pinToShow usingDAC_CH2 = () =>
+            pinToShow usingDAC_CH2 => () =>
             {
                 return usingDAC_CHx("CH2");
             };
 
             #region DRIVER
-            pinToShow_arg driver_signal_enable = (varKey) =>
+            pinToShow_arg driver_signal_enable => (varKey) =>
             {
                 bool useIt = false;
                 // Both motor chains and both power stages must exist, otherwise no driver-enable
@@ -529,33 +722,33 @@ namespace LORBEREX.Engine.SDK_V501
                 }
                 return useIt;
             };
-            pinToShow _M1_driver_signal_enable_1Sh_CH1 = () =>
+            pinToShow _M1_driver_signal_enable_1Sh_CH1 => () =>
             {
                 return driver_signal_enable("M1_CH1");
             };
-            pinToShow _M1_driver_signal_enable_1Sh_CH2 = () =>
+            pinToShow _M1_driver_signal_enable_1Sh_CH2 => () =>
             {
                 return driver_signal_enable("M1_CH2");
             };
-            pinToShow _M1_driver_signal_enable_1Sh_CH3 = () =>
+            pinToShow _M1_driver_signal_enable_1Sh_CH3 => () =>
             {
                 return driver_signal_enable("M1_CH3");
             };
-            pinToShow _M2_driver_signal_enable_1Sh_CH1 = () =>
+            pinToShow _M2_driver_signal_enable_1Sh_CH1 => () =>
             {
                 return driver_signal_enable("M2_CH1");
             };
-            pinToShow _M2_driver_signal_enable_1Sh_CH2 = () =>
+            pinToShow _M2_driver_signal_enable_1Sh_CH2 => () =>
             {
                 return driver_signal_enable("M2_CH2");
             };
-            pinToShow _M2_driver_signal_enable_1Sh_CH3 = () =>
+            pinToShow _M2_driver_signal_enable_1Sh_CH3 => () =>
             {
                 return driver_signal_enable("M2_CH3");
             };
 
             #region M1_DRV_SIGNAL_ENABLE_GRP
-            pinToShow_argHasValue M1_DRV_SIGNAL_ENABLE_GRP_Value = () =>
+            pinToShow_argHasValue M1_DRV_SIGNAL_ENABLE_GRP_Value => () =>
             {
                 // The shared enable group for each motor is resolved from that motor's own chain
                 // and prefix.
@@ -563,44 +756,44 @@ namespace LORBEREX.Engine.SDK_V501
             };
             #endregion
             #region M2_DRV_SIGNAL_ENABLE_GRP
-            pinToShow_argHasValue M2_DRV_SIGNAL_ENABLE_GRP_Value = () =>
+            pinToShow_argHasValue M2_DRV_SIGNAL_ENABLE_GRP_Value => () =>
             {
                 return _sharedSignalEnableGroup("M2 - ", "M2_DRV_SIGNAL_ENABLE_GRP", M2Chain);
             };
             #endregion
             #endregion
 
-            pinToShow_argHasValue AI_PCF_OCPRef = () =>
+            pinToShow_argHasValue AI_PCF_OCPRef => () =>
             {
                 // The non-G4 reference getters go through _Mx_pin_DAC, so they give "--" on G4
                 // chips and for internal references.
                 return _Mx_pin_DAC("M1 - AI - PCF - Protection - COMP_EMB - Pin - Inverting input");
             };
-            pinToShow_argHasValue AI_PCF_OCPRefV = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefV => () =>
             {
                 return _Mx_pin_DAC("M1 - AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V");
             };
-            pinToShow_argHasValue AI_PCF_OCPRefW = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefW => () =>
             {
                 return _Mx_pin_DAC("M1 - AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W");
             };
-            pinToShow_argHasValue AI_PCF_OCPRef2 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRef2 => () =>
             {
                 return _Mx_pin_DAC("M2 - AI - PCF - Protection - COMP_EMB - Pin - Inverting input");
             };
-            pinToShow_argHasValue AI_PCF_OCPRefV2 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefV2 => () =>
             {
                 return _Mx_pin_DAC("M2 - AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V");
             };
-            pinToShow_argHasValue AI_PCF_OCPRefW2 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefW2 => () =>
             {
                 return _Mx_pin_DAC("M2 - AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W");
             };
-            pinToShow_argHasValue AI_PCF_OCPRefG4 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefG4 => () =>
             {
                 return _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ONE_SHUNT);
             };
-            pinToShow_argHasValue AI_PCF_OCPRefG4_3Sh = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefG4_3Sh => () =>
             {
                 // If the three-shunt lookup is empty, the ICS lookup is tried next. An empty
                 // result means no DAC reference pin.
@@ -609,98 +802,97 @@ namespace LORBEREX.Engine.SDK_V501
                     answer = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ICS);
                 return answer;
             };
-            pinToShow_argHasValue AI_PCF_OCPRefVG4 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefVG4 => () =>
             {
                 string answer = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(answer))
                     answer = _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.ICS);
                 return answer;
             };
-            pinToShow_argHasValue AI_PCF_OCPRefWG4 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefWG4 => () =>
             {
                 // Phase W is looked up for three-shunt only, so under ICS it stays empty.
                 return _Mx_G4_OCP_DAC_Pin(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W", eCurrentReadingTopology.THREE_SHUNT);
             };
-            pinToShow_argHasValue AI_PCF_OCPRef2G4 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRef2G4 => () =>
             {
                 return _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ONE_SHUNT);
             };
-            pinToShow_argHasValue AI_PCF_OCPRef2G4_3Sh = () =>
+            pinToShow_argHasValue AI_PCF_OCPRef2G4_3Sh => () =>
             {
                 string answer = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(answer))
                     answer = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ICS);
                 return answer;
             };
-            pinToShow_argHasValue AI_PCF_OCPRefV2G4 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefV2G4 => () =>
             {
                 string answer = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(answer))
                     answer = _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.ICS);
                 return answer;
             };
-            pinToShow_argHasValue AI_PCF_OCPRefW2G4 = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefW2G4 => () =>
             {
                 return _Mx_G4_OCP_DAC_Pin(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W", eCurrentReadingTopology.THREE_SHUNT);
             };
 
-            pinToShow_argHasValue AI_PCF_OCPRefG4Name = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefG4Name => () =>
             {
                 // The Name getters return the selected list text. The matching Pin getters pass
                 // that text through G4_OCP_int_ext_pin.
                 return _Mx_G4_OCP_DAC_PinName(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ONE_SHUNT);
             };
-            pinToShow_argHasValue AI_PCF_OCPRefG4Name_3Sh = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefG4Name_3Sh => () =>
             {
                 string answer = _Mx_G4_OCP_DAC_PinName(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(answer))
                     answer = _Mx_G4_OCP_DAC_PinName(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ICS);
                 return answer;
             };
-            pinToShow_argHasValue AI_PCF_OCPRefVG4Name = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefVG4Name => () =>
             {
                 string answer = _Mx_G4_OCP_DAC_PinName(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(answer))
                     answer = _Mx_G4_OCP_DAC_PinName(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.ICS);
                 return answer;
             };
-            pinToShow_argHasValue AI_PCF_OCPRefWG4Name = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefWG4Name => () =>
             {
                 return _Mx_G4_OCP_DAC_PinName(1, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W", eCurrentReadingTopology.THREE_SHUNT);
             };
-            pinToShow_argHasValue AI_PCF_OCPRef2G4Name = () =>
+            pinToShow_argHasValue AI_PCF_OCPRef2G4Name => () =>
             {
                 return _Mx_G4_OCP_DAC_PinName(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ONE_SHUNT);
             };
-            pinToShow_argHasValue AI_PCF_OCPRef2G4Name_3Sh = () =>
+            pinToShow_argHasValue AI_PCF_OCPRef2G4Name_3Sh => () =>
             {
                 string answer = _Mx_G4_OCP_DAC_PinName(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(answer))
                     answer = _Mx_G4_OCP_DAC_PinName(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", eCurrentReadingTopology.ICS);
                 return answer;
             };
-            pinToShow_argHasValue AI_PCF_OCPRefV2G4Name = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefV2G4Name => () =>
             {
                 string answer = _Mx_G4_OCP_DAC_PinName(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.THREE_SHUNT);
                 if (string.IsNullOrEmpty(answer))
                     answer = _Mx_G4_OCP_DAC_PinName(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V", eCurrentReadingTopology.ICS);
                 return answer;
             };
-            pinToShow_argHasValue AI_PCF_OCPRefW2G4Name = () =>
+            pinToShow_argHasValue AI_PCF_OCPRefW2G4Name => () =>
             {
                 return _Mx_G4_OCP_DAC_PinName(2, "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W", eCurrentReadingTopology.THREE_SHUNT);
             };
 
-            pinToShow_argHasValue startStopBtn_Title = () =>
+            pinToShow_argHasValue startStopBtn_Title => () =>
             {
                 // Gives an empty title when there is no start/stop button.
                 return (this.startStopBtn != null) ? this.startStopBtn.gpio.pin_var.Title : "";
             };
-            pinToShow_argHasValue startStopBtn_Value = () =>
+            pinToShow_argHasValue startStopBtn_Value => () =>
             {
                 return this.startStopBtn.gpio.gpio_pin;
             };
-        }
 
         #endregion
     }

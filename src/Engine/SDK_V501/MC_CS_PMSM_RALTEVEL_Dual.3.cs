@@ -1,6 +1,5 @@
 using System;
 using System.Dynamic;
-using Iocomp.Instrumentation.WF2005.Std;
 using LORBEREX;
 
 
@@ -43,7 +42,7 @@ namespace LORBEREX.Engine.SDK_V501
                 // Every setting matched by the motor's "AI - PCF" pattern depends on the MCU
                 // family, the current-sensing enable, the current reading topology and the
                 // shared-resources choice. Changing any of these re-checks the whole group.
-                o.Dependencies_Add(new MC_Var[] { mcu_var, cse_var, crt_var, srm_var });
+                o.Dependencies_Add(new MC_Var[] { mcu_var, cse_var, crt_var, srm_var }, MC_Var.eChangedWhat.DataValue);
             });
             // The order is fixed: index 0 is PGA, 1 is HW OCP and 2 is over-current protection.
             // The blocks below use these positions directly, so reordering the array would rewire
@@ -168,7 +167,7 @@ namespace LORBEREX.Engine.SDK_V501
                     o.Dependencies_Add(new string[]
                                       { RefName(motor, "Mx - AI - PCF - Sens - OPAMP - Setting - Type Gain"), 
                                         RefName(motor, "Mx - AI - PCF - Sens - OPAMP - Setting - Feedback net filtering"), 
-                                      });
+                                      }, MC_Var.eChangedWhat.DataValue);
                 }
                 if(o.Name.IndexOf("Inverting") != -1)
                 {

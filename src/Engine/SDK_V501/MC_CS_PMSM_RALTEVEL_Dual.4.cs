@@ -36,7 +36,7 @@ namespace LORBEREX.Engine.SDK_V501
 				// Only the error level of the duplicate configuration setting is watched here, not
 				// its value, so M2 sensing is checked again when that setting becomes valid or
 				// invalid.
-				item.Dependencies_Add(dcf_var, MC_Var.eChangedWhat.ErrorLevel);
+				item.Dependencies_Add(dcf_var, MC_Var.eChangedWhat.LaytEnable);
 				// Each M2 sensing setting also watches its M1 namesake, built by swapping the "M2
 				// - " prefix for "M1 - ", so the M2 check runs again whenever the matching M1
 				// value changes. Renaming an M1 setting without its M2 twin breaks this link by
@@ -60,7 +60,7 @@ namespace LORBEREX.Engine.SDK_V501
 
 			// The OVP actions watch the error level of the OVP setting rather than its value, so
 			// they are checked again whenever OVP itself becomes valid or invalid.
-			ovp_act_var.Dependencies_Add(ovp_var, MC_Var.eChangedWhat.ErrorLevel);
+			ovp_act_var.Dependencies_Add(ovp_var, MC_Var.eChangedWhat.LaytEnable);
 			ovp_act_var.Dependencies_Add(ps_vse_var_m1, MC_Var.eChangedWhat.DataValue);
 			ovp_act_var.Dependencies_Add(ps_vse_var_m2, MC_Var.eChangedWhat.DataValue);
 			ovp_act_var.DepFea_Add("Data", Params_DepCheck_AI_BVF_Pro_Conf);
@@ -71,7 +71,7 @@ namespace LORBEREX.Engine.SDK_V501
 				// Protection settings follow the OVP setting by error level and the OVP actions by
 				// value, so either kind of change brings them back to
 				// Params_DepCheck_AI_BVF_Pro_Setting.
-				item.Dependencies_Add(ovp_var, MC_Var.eChangedWhat.ErrorLevel);
+				item.Dependencies_Add(ovp_var, MC_Var.eChangedWhat.LaytEnable);
 				item.Dependencies_Add(ovp_act_var, MC_Var.eChangedWhat.DataValue);
 
 				switch (item.Name)
@@ -106,7 +106,7 @@ namespace LORBEREX.Engine.SDK_V501
 			Params_LookupRegex("M0 - AI - BVF - Protection - COMP_EMB", RegexOptions.None).ForEach(delegate(MC_Var item)
 			{
 				item.Dependencies_Add(mcu_var, MC_Var.eChangedWhat.DataValue);
-				item.Dependencies_Add(ovp_var, MC_Var.eChangedWhat.ErrorLevel);
+				item.Dependencies_Add(ovp_var, MC_Var.eChangedWhat.LaytEnable);
 				item.Dependencies_Add(ovp_act_var, MC_Var.eChangedWhat.DataValue);
 
 				switch (item.Name)
@@ -194,7 +194,7 @@ namespace LORBEREX.Engine.SDK_V501
 						// The TF ADC peripheral follows the BVF ADC peripheral of the same motor
 						// only by error level, so it is checked again when that selection becomes
 						// valid or invalid, not on every value change.
-						item.Dependencies_Add(RefName(motor, "AI - BVF - Sens - Setting - ADC Peripheral selection"), MC_Var.eChangedWhat.ErrorLevel);
+						item.Dependencies_Add(RefName(motor, "AI - BVF - Sens - Setting - ADC Peripheral selection"), MC_Var.eChangedWhat.LaytEnable);
 				break;
 					case "AI - TF - Sens - Pin - ADC Channel":
 						item.Dependencies_Add(RefName(motor, "AI - TF - Sens - Setting - ADC Peripheral selection"), MC_Var.eChangedWhat.DataValue);
@@ -211,7 +211,7 @@ namespace LORBEREX.Engine.SDK_V501
 
             // PFC enable is read only from the M1 power stage; the PFC settings are shared under
             // the "M0" prefix rather than kept per motor.
-            ContainerBool pfc = (M1Chain.PS as MC_PowerStage).pfc;
+            Common.PFC pfc = (M1Chain.PS as MC_PowerStage).pfc;
             MC_Var pfc_en_var = pfc.useIt_var;
 
             Params_LookupRegex("M0 - AI - PFC", RegexOptions.None).ForEach(delegate (MC_Var item)
@@ -225,8 +225,8 @@ namespace LORBEREX.Engine.SDK_V501
                         // The PFC ADC peripheral watches the error level of both motors' BVF ADC
                         // peripheral selections, while the PFC ADC channel below watches their
                         // values.
-                        item.Dependencies_Add(RefName(1, "AI - BVF - Sens - Setting - ADC Peripheral selection"), MC_Var.eChangedWhat.ErrorLevel);
-                        item.Dependencies_Add(RefName(2, "AI - BVF - Sens - Setting - ADC Peripheral selection"), MC_Var.eChangedWhat.ErrorLevel);
+                        item.Dependencies_Add(RefName(1, "AI - BVF - Sens - Setting - ADC Peripheral selection"), MC_Var.eChangedWhat.LaytEnable);
+                        item.Dependencies_Add(RefName(2, "AI - BVF - Sens - Setting - ADC Peripheral selection"), MC_Var.eChangedWhat.LaytEnable);
                         break;
                     case "M0 - AI - PFC - Sens - Pin - ADC Channel":
                         item.Dependencies_Add(RefName(1, "AI - BVF - Sens - Setting - ADC Peripheral selection"), MC_Var.eChangedWhat.DataValue);
@@ -324,17 +324,17 @@ namespace LORBEREX.Engine.SDK_V501
             var varOpampPinNoInv = Params_Lookup("AI_PFC_Sens_OPAMP_Pin_NoInv", false);
             varOpampPinNoInv.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
             varOpampPinNoInv.Dependencies_Add("AI_PFC_Sens_OPAMP_Selection", MC_Var.eChangedWhat.DataValue);
-            varOpampPinNoInv.DepFea_Add("Data", Params_DepCheck_AI_PFC_Sens_OPAMP_Pin_NoInv);
+            varOpampPinNoInv.DepFea_Add("Data", AI_PFC_Sens_OPAMP_Pin);
 
             var varOpampPinInv = Params_Lookup("AI_PFC_Sens_OPAMP_Pin_Inv", false);
             varOpampPinInv.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
             varOpampPinInv.Dependencies_Add("AI_PFC_Sens_OPAMP_Selection", MC_Var.eChangedWhat.DataValue);
-            varOpampPinInv.DepFea_Add("Data", Params_DepCheck_AI_PFC_Sens_OPAMP_Pin_Inv);
+            varOpampPinInv.DepFea_Add("Data", AI_PFC_Sens_OPAMP_Pin_1);
 
             var varOpampPinOut = Params_Lookup("AI_PFC_Sens_OPAMP_Pin_Out", false);
             varOpampPinOut.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
             varOpampPinOut.Dependencies_Add("AI_PFC_Sens_OPAMP_Selection", MC_Var.eChangedWhat.DataValue);
-            varOpampPinOut.DepFea_Add("Data", Params_DepCheck_AI_PFC_Sens_OPAMP_Pin_Out);
+            varOpampPinOut.DepFea_Add("Data", AI_PFC_Sens_OPAMP_Pin_2);
 
             // The protection pins form a chain: non-inverting pin, then comparator pin, then
             // output pin. Each is checked again when the pin before it changes.
@@ -343,28 +343,28 @@ namespace LORBEREX.Engine.SDK_V501
             varProtPinNoInv.Dependencies_Add("AI_PFC_CST_PGA", MC_Var.eChangedWhat.DataValue);
             varProtPinNoInv.Dependencies_Add("AI_PFC_OCP_Embedded_HW", MC_Var.eChangedWhat.DataValue);
             varProtPinNoInv.Dependencies_Add("AI_PFC_Sens_OPAMP_Pin_NoInv", MC_Var.eChangedWhat.DataValue);
-            varProtPinNoInv.DepFea_Add("Data", Params_DepCheck_AI_PFC_Protection_Pin_NoInv);
+            varProtPinNoInv.DepFea_Add("Data", AI_PFC_Sens_Protection_Pin);
 
             var varProtPinComp = Params_Lookup("AI_PFC_Protection_Pin_Comp", false);
             varProtPinComp.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
             varProtPinComp.Dependencies_Add("AI_PFC_CST_PGA", MC_Var.eChangedWhat.DataValue);
             varProtPinComp.Dependencies_Add("AI_PFC_OCP_Embedded_HW", MC_Var.eChangedWhat.DataValue);
             varProtPinComp.Dependencies_Add("AI_PFC_Protection_Pin_NoInv", MC_Var.eChangedWhat.DataValue);
-            varProtPinComp.DepFea_Add("Data", Params_DepCheck_AI_PFC_Protection_Pin_Comp);
+            varProtPinComp.DepFea_Add("Data", AI_PFC_Sens_Protection_Pin_1);
 
             var varProtPinOut = Params_Lookup("AI_PFC_Protection_Pin_Out", false);
             varProtPinOut.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
             varProtPinOut.Dependencies_Add("AI_PFC_CST_PGA", MC_Var.eChangedWhat.DataValue);
             varProtPinOut.Dependencies_Add("AI_PFC_OCP_Embedded_HW", MC_Var.eChangedWhat.DataValue);
             varProtPinOut.Dependencies_Add("AI_PFC_Protection_Pin_Comp", MC_Var.eChangedWhat.DataValue);
-            varProtPinOut.DepFea_Add("Data", Params_DepCheck_AI_PFC_Protection_Pin_Out);
+            varProtPinOut.DepFea_Add("Data", AI_PFC_Sens_Protection_Pin_2);
 
             var varProtPinInv = Params_Lookup("AI_PFC_Protection_Pin_Inv", false);
             varProtPinInv.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
             varProtPinInv.Dependencies_Add("AI_PFC_CST_PGA", MC_Var.eChangedWhat.DataValue);
             varProtPinInv.Dependencies_Add("AI_PFC_OCP_Embedded_HW", MC_Var.eChangedWhat.DataValue);
             varProtPinInv.Dependencies_Add("AI_PFC_Protection_InvertingInput", MC_Var.eChangedWhat.DataValue);
-            varProtPinInv.DepFea_Add("Data", Params_DepCheck_AI_PFC_Protection_Pin_Inv);
+            varProtPinInv.DepFea_Add("Data", AI_PFC_Sens_Protection_Pin_3);
 
             // Current threshold and comparator input threshold each list the other and share the
             // same gain and shunt inputs, so a change to either one, or to the network gain or
@@ -378,7 +378,7 @@ namespace LORBEREX.Engine.SDK_V501
             varProtCurrentThreshold.Dependencies_Add("AI_PFC_Protection_Comparator_Input_Threshold", MC_Var.eChangedWhat.DataValue);
             varProtCurrentThreshold.Dependencies_Add((PS as MC_PowerStage).pfc.networkGain, MC_Var.eChangedWhat.DataValue);
             varProtCurrentThreshold.Dependencies_Add((PS as MC_PowerStage).pfc.shuntResistor, MC_Var.eChangedWhat.DataValue);
-            varProtCurrentThreshold.DepFea_Add("Data", Params_DepCheck_AI_PFC_Protection_CurrentThreshold);
+            varProtCurrentThreshold.DepFea_Add("Data", AI_PFC_Sens_Protection_Setting);
 
             var varProtCompInputThreshold = Params_Lookup("AI_PFC_Protection_Comparator_Input_Threshold", false);
             varProtCompInputThreshold.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
@@ -389,21 +389,21 @@ namespace LORBEREX.Engine.SDK_V501
             varProtCompInputThreshold.Dependencies_Add("AI_PFC_Protection_CurrentThreshold", MC_Var.eChangedWhat.DataValue);
             varProtCompInputThreshold.Dependencies_Add((PS as MC_PowerStage).pfc.networkGain, MC_Var.eChangedWhat.DataValue);
             varProtCompInputThreshold.Dependencies_Add((PS as MC_PowerStage).pfc.shuntResistor, MC_Var.eChangedWhat.DataValue);
-            varProtCompInputThreshold.DepFea_Add("Data", Params_DepCheck_AI_PFC_Protection_Comparator_Input_Threshold);
+            varProtCompInputThreshold.DepFea_Add("Data", AI_PFC_Sens_Protection_Setting_1);
 
             // The AC voltage ADC follows the current sensing ADC, so the two are checked together
             // when the current sensing ADC is reassigned.
             var varAcVoltageAdc = Params_Lookup("AI_PFC_ACVoltage_ADC", false);
             varAcVoltageAdc.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
             varAcVoltageAdc.Dependencies_Add("AI_PFC_CS_ADC", MC_Var.eChangedWhat.DataValue);
-            varAcVoltageAdc.DepFea_Add("Data", Params_DepCheck_AI_PFC_ACVoltage_ADC);
+            varAcVoltageAdc.DepFea_Add("Data", PFC_ACVoltage_ADC_Channel);
 
             var varAcVoltagePinAdcChannel = Params_Lookup("AI_PFC_ACVoltage_Pin_ADC_Channel", false);
             varAcVoltagePinAdcChannel.Dependencies_Add(mcu_new.family_var, MC_Var.eChangedWhat.DataValue);
             varAcVoltagePinAdcChannel.Dependencies_Add("AI_PFC_CST_PGA", MC_Var.eChangedWhat.DataValue);
             varAcVoltagePinAdcChannel.Dependencies_Add("AI_PFC_ACVoltage_ADC", MC_Var.eChangedWhat.DataValue);
             varAcVoltagePinAdcChannel.Dependencies_Add("AI_PFC_Sens_OPAMP_Pin_Out", MC_Var.eChangedWhat.DataValue);
-            varAcVoltagePinAdcChannel.DepFea_Add("Data", Params_DepCheck_AI_PFC_ACVoltage_Pin_ADC_Channel);
+            varAcVoltagePinAdcChannel.DepFea_Add("Data", PFC_ACVoltage_ADC_Channel_1);
         }
 
 		/// <summary>

@@ -24,347 +24,110 @@ namespace LORBEREX.Engine.SDK_V501
         public void PinFunctionCreate()
         {
             {
-                // Each pinToShow receives the variable name (var_0) and its current value (var_1).
-                // Every predicate here first requires the variable to be exactly "CS#", and then
-                // tests a substring of the value.
-                pinToShow pft_1 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("DAC");
-                // pfc_used and pfc match exactly the same values. They are kept as separate
-                // delegates, so the PFC ADC entries and the PFC op-amp and comparator entries can
-                // be changed independently.
-                pinToShow pfc_used = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("No");
-                pinToShow pfc = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("No");
+                // The predicates and value getters come from the stage's pin expressions (the
+                // "Expression" region); each reads the settings when the pin manager calls it.
+                // pft_1 shows the start/stop button, pft_0 the gate driver SPI pins.
+                pinToShow pft_1 = startStopBtn_used;
+                // pfc_used shows the PFC ADC entries, pfc the PFC comparator entries.
+                pinToShow pfc_used = this.pfc_used;
+                pinToShow pfc = () => pfc_used() && Params_Lookup("AI_PFC_OCP_Embedded_HW", false).ToBoolean();
 
-                // isG4 tests the core availability parameter, not the family. It is true only when
-                // that parameter reads exactly "Dual".
-                Func<bool> isG4 = () =>
-                    {
-                        return (Mx_ReadParamValue("MCU_Number_core_availability", false) == "Dual");
-                    };
+                Func<bool> isG4 = this.isG4;
 
-                // This is true only on a dual-core part whose selected MCU name starts with "G4",
-                // and only for CS# variables whose value mentions DAC. All three conditions are
-                // read again on every call, so the result follows later parameter changes.
-                pinToShow pft_0 = (var_0, var_1) => isG4() && var_0 == "CS#"
-                                    && Mx_ReadParamValue("General - MCU Selection", false).StartsWith("G4")
-                                    && var_1.Contains("DAC");
+                pinToShow pft_0 = new pinToShow(is_DCP_DAC);
 
-                // Maps a GPIO pin name to a DAC channel name. For DAC1 the channel is built
-                // directly from the pin's "IP Channel" parameter. For other instances it is
-                // extracted from the pin name reported by the target description. It returns null
-                // when that instance has no such pin.
-                Func<string, string> _Mx_pin_DAC = (pin_name) =>
-                    {
-                        string dac = Mx_ReadParamValue(pin_name + " - IP Instance", true);
+                // The encoder index (Z) channel of a motor: encoder main sensor, control mode tag 2
+                // and a motor with an index pin.
+                Func<MC_MotorChain, bool> index_used = (chain) => chain != null && chain.DM != null && chain.M != null
+                                    && chain.DM.Params_Lookup("Main - Sensor selection", false).ToInt() == (int)eTypeSensor.ENCODER
+                                    && chain.DM.Params_Lookup("Control mode", false).ToMCList().SelectedTag == 2
+                                    && chain.M.Params_Lookup("Has_Index_pin", false).ToBoolean();
 
-                        // The comparison is an exact string match, so an instance read as anything
-                        // other than "DAC1" goes through the target lookup below.
-                        if (dac == "DAC1")
-                            return "DAC_CH" + Mx_ReadParamValue(pin_name + " - IP Channel", true);
-
-                        // The chain dereferences the IP and the Instance results without checks.
-                        // Only the final pin-name result is tested for null.
-                        string x = TheMainApp.Projectmanager.TargetInfo.IP("DAC").Instance(dac).HasPinName(pin_name);
-
-                        // null tells callers that the pin is not routed to this DAC instance.
-                        if (x == null) return null;
-
-                        // Takes the characters from index 6 up to the next underscore at or after
-                        // index 6. For x = "abcdefXYZ_tail" the result is "XYZ". x must contain an
-                        // underscore at index 6 or later: if it does not, IndexOf returns -1, the
-                        // length becomes negative and Substring throws.
-                        return x.Substring(6, x.IndexOf('_', 6) - 6);
-                    };
-
-                // Reports whether the over-current protection DAC output for the given shunt is
-                // enabled and usable in this stage. It is true only when the flag at the indexed
-                // slot is set, a pin is assigned, and that slot has no CurTypevars or its
-                // CurTypevars contain "CS#". Every other combination, including unknown shunt
-                // numbers, returns false.
-                Func<int, eCurrentReadingTopology, eInputType, bool> _Mx_G4_OCP_Inv_Input_extenal_dac = (sh_number, ct, it) =>
-                    {
-                        if (sh_number == 1 && ct == eCurrentReadingTopology.THREE_SHUNT && it == eInputType.External)
-                        {
-                            // The three-shunt inverting-input table is read at slot 1. The
-                            // single-shunt protection DAC branches below read slot 0.
-                            var y = nth(MC_Pins.M1_OCP_INV_INPUT_dac_out);
-                            if (y.IsUsed && y.HasValue)
-                            {
-                                var x = y.Value[1].Value;
-                                if (x && y.pin != null) return (y.Value[1].CurTypevars == null || y.Value[1].CurTypevars.Contains("CS#"));
-                            }
-                        }
-                        else if (sh_number == 2 && ct == eCurrentReadingTopology.THREE_SHUNT && it == eInputType.External)
-                        {
-                            var y = nth(MC_Pins.M2_OCP_INV_INPUT_dac_out);
-                            if (y.IsUsed && y.HasValue)
-                            {
-                                var x = y.Value[1].Value;
-                                if (x && y.pin != null) return (y.Value[1].CurTypevars == null || y.Value[1].CurTypevars.Contains("CS#"));
-                            }
-                        }
-                        else if (sh_number == 1 && ct == eCurrentReadingTopology.ONE_SHUNT || ct == eCurrentReadingTopology.THREE_SHUNT && it == eInputType.External)
-                        {
-                            var y = nth(MC_Pins.M1_OC_PROT_DAC_output);
-                            if (y.IsUsed && y.HasValue)
-                            {
-                                var x = y.Value[0].Value;
-                                if (x && y.pin != null) return (y.Value[0].CurTypevars == null || y.Value[0].CurTypevars.Contains("CS#"));
-                            }
-                        }
-                        else if (sh_number == 2 && ct == eCurrentReadingTopology.ONE_SHUNT || ct == eCurrentReadingTopology.THREE_SHUNT && it == eInputType.External)
-                        {
-                            var y = nth(MC_Pins.M2_OC_PROT_DAC_output);
-                            if (y.IsUsed && y.HasValue)
-                            {
-                                var x = y.Value[0].Value;
-                                if (x && y.pin != null) return (y.Value[0].CurTypevars == null || y.Value[0].CurTypevars.Contains("CS#"));
-                            }
-                        }
-
-                        return false;
-                    };
-
-                // True only when the DACInt query succeeds and the External query does not. With
-                // eInputType.DACInt the two three-shunt branches of the helper never match, so t1
-                // can be 1 only for ONE_SHUNT.
-                Func<int, eCurrentReadingTopology, bool> _is_OCP_DAC = (sn, ct) =>
-                    {
-                        if (sn == 1)
-                        {
-                            // The same helper is queried twice for the same shunt, once per input
-                            // type, so its parameter and pin lookups run twice.
-                            var t1 = _Mx_G4_OCP_Inv_Input_extenal_dac(1, ct, eInputType.DACInt) ? 1 : 0;
-                            var t2 = _Mx_G4_OCP_Inv_Input_extenal_dac(1, ct, eInputType.External) ? 1 : 0;
-
-                            return t1 == 1 && t2 == 0;
-                        }
-                        else if (sn == 2)
-                        {
-                            var t1 = _Mx_G4_OCP_Inv_Input_extenal_dac(2, ct, eInputType.DACInt) ? 1 : 0;
-                            var t2 = _Mx_G4_OCP_Inv_Input_extenal_dac(2, ct, eInputType.External) ? 1 : 0;
-
-                            return t1 == 1 && t2 == 0;
-                        }
-
-                        return false;
-                    };
-
-                // This is the mirror of _is_OCP_DAC: true only when External succeeds and DACInt
-                // fails. Shunt numbers other than 1 and 2 give false.
-                Func<int, eCurrentReadingTopology, bool> _is_OCP_external = (sn, ct) =>
-                    {
-                        if (sn == 1)
-                        {
-                            var t1 = _Mx_G4_OCP_Inv_Input_extenal_dac(1, ct, eInputType.DACInt) ? 1 : 0;
-                            var t2 = _Mx_G4_OCP_Inv_Input_extenal_dac(1, ct, eInputType.External) ? 1 : 0;
-
-                            return t1 == 0 && t2 == 1;
-                        }
-                        else if (sn == 2)
-                        {
-                            var t1 = _Mx_G4_OCP_Inv_Input_extenal_dac(2, ct, eInputType.DACInt) ? 1 : 0;
-                            var t2 = _Mx_G4_OCP_Inv_Input_extenal_dac(2, ct, eInputType.External) ? 1 : 0;
-
-                            return t1 == 0 && t2 == 1;
-                        }
-
-                        return false;
-                    };
-
-
-                // Resolves what drives the OCP comparator threshold for a shunt. It returns the
-                // DAC channel name ("DAC_CHx") when the internal DAC path applies and the pin maps
-                // to a DAC. Otherwise it returns the comparator's CurTypevars, "" when that
-                // comparator is unused, and "ERROR" for a shunt number other than 1 or 2.
-                Func<int, string, eCurrentReadingTopology, string> _Mx_G4_OCP_DAC_PinName = (sn, pn, ct) =>
-                        {
-                            if (sn == 1)
-                            {
-                                // _Mx_pin_DAC is evaluated twice when the test passes, so the
-                                // parameter and target lookups run twice. Is_IP_DAC receives null
-                                // when the pin is not found on that DAC instance.
-                                if (_Mx_G4_OCP_Inv_Input_extenal_dac(1, ct, eInputType.DACInt)
-                                    && Is_IP_DAC(_Mx_pin_DAC(pn)))
-                                    return _Mx_pin_DAC(pn); //DAC_CHx
-
-                                // comp_interna_x is indexed from zero, so shunt numbers start at
-                                // 1. Shunt 1 maps to element 0.
-                                var y = nth(MC_Pins.comp_interna_x[sn - 1]);
-
-                                string z;
-                                if (y.IsUsed && y.HasValue)
-                                    z = y.CurTypevars;
-                                else
-                                    return ""; //no OC Protection
-
-                                // z is the comparator's CurTypevars and may be null if the pin
-                                // record holds none.
-                                return z;
-                            }
-                            else if (sn == 2)
-                            {
-                                if (_Mx_G4_OCP_Inv_Input_extenal_dac(2, ct, eInputType.DACInt)
-                                    && Is_IP_DAC(_Mx_pin_DAC(pn)))
-                                    return _Mx_pin_DAC(pn); //DAC_CHx
-
-                                var y = nth(MC_Pins.comp_interna_x[sn - 1]);
-
-                                string z;
-                                if (y.IsUsed && y.HasValue)
-                                    z = y.CurTypevars;
-                                else
-                                    return ""; //no OC Protection
-
-                                return z;
-                            }
-
-                            // This is reached only for shunt numbers other than 1 and 2. The
-                            // literal "ERROR" is returned as the pin name.
-                            return "ERROR";
-
-                        };
-
-                // This has the same logic as _Mx_G4_OCP_DAC_PinName, but the shunt number is
-                // compared against Constants.M1_shunt_number and Constants.M2_shunt_number instead
-                // of literal 1 and 2. Its results therefore follow those constants.
-                Func<int, string, eCurrentReadingTopology, string> _Mx_G4_OCP_DAC_Pin = (sn, pn, ct) =>
-                    {
-                        if (sn == Constants.M1_shunt_number)
-                        {
-                            // sn is passed on unchanged, so the OCP helper's shunt-number tests
-                            // see the constant's value.
-                            if (_Mx_G4_OCP_Inv_Input_extenal_dac(sn, ct, eInputType.DACInt) && Is_IP_DAC(_Mx_pin_DAC(pn)))
-                                return _Mx_pin_DAC(pn); //DAC_CHx
-                            var y = nth(MC_Pins.comp_interna_x[sn - 1]);
-
-                            string z;
-                            if (y.IsUsed && y.HasValue)
-                                z = y.CurTypevars;
-                            else
-                                return ""; //no OC Protection
-
-                            return z;
-                        }
-                        else if (sn == Constants.M2_shunt_number)
-                        {
-                            if (_Mx_G4_OCP_Inv_Input_extenal_dac(sn, ct, eInputType.DACInt)
-                                && Is_IP_DAC(_Mx_pin_DAC(pn)))
-                                return _Mx_pin_DAC(pn); //DAC_CHx
-                            // The index sn - 1 assumes the constant shunt numbers are 1-based,
-                            // matching comp_interna_x.
-                            var y = nth(MC_Pins.comp_interna_x[sn - 1]);
-
-                            string z;
-                            if (y.IsUsed && y.HasValue)
-                                z = y.CurTypevars;
-                            else
-                                return ""; //no OC Protection
-
-                            return z;
-                        }
-
-                        return "ERROR";
-                    };
+                // The FreeRTOS timer of the drive management.
+                pinToShow freeRTOS_used = () => M1Chain != null && M1Chain.DM is MC_DriveManagement && (M1Chain.DM as MC_DriveManagement).freeRTOS.useIt;
 
                 // Both motors use the same test. Separate delegates let the M1 and M2
-                // inverting-input groups be adjusted independently.
-                pinToShow unl_comp_on_vs_pin_pc7 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Inverting input");
-                pinToShow unl_comp_on_vs_pin_pc7_m2 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Inverting input");
+                // inverting-input groups be adjusted independently: off G4 the three phase
+                // comparators share one inverting input.
+                pinToShow unl_comp_on_vs_pin_pc7 = M1_G2_accurate_Curr_Vtest_reference;
+                pinToShow unl_comp_on_vs_pin_pc7_m2 = M2_G2_accurate_Curr_Vtest_reference;
 
-                // DAC1 to DAC8 match on the exact variable name and value, not on "CS#". The first
-                // four serve Motor 1 ("M1 DAC") and the last four serve Motor 2 ("M2 DAC"), one
-                // per DAC instance.
-                pinToShow DAC1 = (var_0, var_1) => var_0 == "M1 DAC" && var_1 == "DAC1";
-                pinToShow DAC2 = (var_0, var_1) => var_0 == "M1 DAC" && var_1 == "DAC2";
-                pinToShow DAC3 = (var_0, var_1) => var_0 == "M1 DAC" && var_1 == "DAC3";
-                pinToShow DAC4 = (var_0, var_1) => var_0 == "M1 DAC" && var_1 == "DAC4";
+                // DAC1 to DAC8 show the G4 OCP DAC pins: the first four serve Motor 1 ("M1 DAC")
+                // and the last four serve Motor 2 ("M2 DAC"), phases U, V, W and single shunt.
+                pinToShow DAC1 = M1_G4_embedded_HW_OCP_Inv_Input_DAC_3Sh;
+                pinToShow DAC2 = M1_G4_embedded_HW_OCP_Inv_Input_DACv_3Sh;
+                pinToShow DAC3 = M1_G4_embedded_HW_OCP_Inv_Input_DACw_3Sh;
+                pinToShow DAC4 = M1_G4_embedded_HW_OCP_Inv_Input_DAC_1Sh;
 
-                pinToShow DAC5 = (var_0, var_1) => var_0 == "M2 DAC" && var_1 == "DAC1";
-                pinToShow DAC6 = (var_0, var_1) => var_0 == "M2 DAC" && var_1 == "DAC2";
-                pinToShow DAC7 = (var_0, var_1) => var_0 == "M2 DAC" && var_1 == "DAC3";
-                pinToShow DAC8 = (var_0, var_1) => var_0 == "M2 DAC" && var_1 == "DAC4";
+                pinToShow DAC5 = M2_G4_embedded_HW_OCP_Inv_Input_DAC_3Sh;
+                pinToShow DAC6 = M2_G4_embedded_HW_OCP_Inv_Input_DACv_3Sh;
+                pinToShow DAC7 = M2_G4_embedded_HW_OCP_Inv_Input_DACw_3Sh;
+                pinToShow DAC8 = M2_G4_embedded_HW_OCP_Inv_Input_DAC_1Sh;
 
-                // Contains("Inv") also matches any value containing "Inv input phase V" or "Inv
-                // input phase W". A value that satisfies pf6 or the phase W predicates therefore
-                // also satisfies pf2, pf5 and pf8.
-                pinToShow pf2 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Inv");
-                pinToShow pf3 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Output");
+                // External inverting inputs on G4: U and V also with ICS, W with three shunt
+                // only, and the single shunt. pf5 and pf9 are the single-shunt inverting inputs
+                // off G4.
+                pinToShow pf2 = M1_G4_embedded_HW_OCP_Inv_Input_External_1Sh;
+                pinToShow pf3 = M2_G4_embedded_HW_OCP_Inv_Input_External_1Sh;
 
-                pinToShow M1_G4_embedded_HW_OCP_Inv_Input_External_3Sh = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Inv input phase W");
+                pinToShow M1_G4_embedded_HW_OCP_Inv_Input_External_3Sh = this.M1_G4_embedded_HW_OCP_Inv_Input_External_3Sh;
 
-                pinToShow pf5 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Inv");
-                pinToShow pf6 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Inv input phase V");
-                pinToShow M2_G4_embedded_HW_OCP_Inv_Input_External_3Sh = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Inv input phase W");
-                pinToShow pf8 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("Inv");
-                pinToShow pf9 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("No");
+                pinToShow pf5 = M1_G2_embedded_HW_OCP_Inv_Input_DAC_1Sh;
+                pinToShow pf6 = M1_G4_embedded_HW_OCP_Inv_Input_External_ICS;
+                pinToShow M2_G4_embedded_HW_OCP_Inv_Input_External_3Sh = this.M2_G4_embedded_HW_OCP_Inv_Input_External_3Sh;
+                pinToShow pf8 = M2_G4_embedded_HW_OCP_Inv_Input_External_ICS;
+                pinToShow pf9 = M2_G2_embedded_HW_OCP_Inv_Input_DAC_1Sh;
 
-                pinToShow_arg usingDAC_CHx = (x, y) => { };
+                pinToShow_arg usingDAC_CHx = this.usingDAC_CHx;
 
-                // ACC1 and ACC2 check the target family reported by the project manager. pft_0
-                // instead checks the MCU selection parameter and the core availability parameter,
-                // so the two can disagree.
-                pinToShow ACC1 = (var_0, var_1) => var_0 == "CS#"
-                                    && TheMainApp.Projectmanager.TargetInfo.Family.StartsWith("G4")
-                                    && var_1.Contains("DAC1");
+                // ACC1 and ACC2 show the DAC output channels while they are used.
+                pinToShow ACC1 = usingDAC_CH1;
 
-                pinToShow ACC2 = (var_0, var_1) => var_0 == "CS#"
-                                    && TheMainApp.Projectmanager.TargetInfo.Family.StartsWith("G4")
-                                    && var_1.Contains("DAC2");
+                pinToShow ACC2 = usingDAC_CH2;
 
-                // en1, en3 and en4 match on "CH3", and en2, en5 and en6 match on "CH2". The
-                // lambdas have identical bodies in pairs, but each driver entry keeps its own
-                // delegate.
-                pinToShow en1 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("CH3");
-                pinToShow en2 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("CH2");
-                pinToShow en3 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("CH3");
-                pinToShow en4 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("CH3");
+                // en1 to en3 are the driver enable pins of motor 1, en4 to en6 of motor 2.
+                pinToShow en1 = _M1_driver_signal_enable_1Sh_CH1;
+                pinToShow en2 = _M1_driver_signal_enable_1Sh_CH2;
+                pinToShow en3 = _M1_driver_signal_enable_1Sh_CH3;
+                pinToShow en4 = _M2_driver_signal_enable_1Sh_CH1;
 
-                pinToShow en5 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("CH2");
-                pinToShow en6 = (var_0, var_1) => var_0 == "CS#" && var_1.Contains("CH2");
+                pinToShow en5 = _M2_driver_signal_enable_1Sh_CH2;
+                pinToShow en6 = _M2_driver_signal_enable_1Sh_CH3;
 
-                // The driver enable entries join the shared group only while the value does not
-                // contain "CH2". The CH2 entries then match their own predicates, en2 and en5.
-                pinGroup g1 = (x, y) => (x == "CS#" && !y.Contains("CH2"));
-                pinGroup g2 = (x, y) => (x == "CS#" && !y.Contains("CH2"));
+                // The driver enable entries join the motor's enable group when two of them share
+                // a pin.
+                pinGroup g1 = new pinGroup(M1_DRV_SIGNAL_ENABLE_GRP_Value);
+                pinGroup g2 = new pinGroup(M2_DRV_SIGNAL_ENABLE_GRP_Value);
 
-                // Each pin helper yields the GPIO name of one OCP inverting-input pin, or the text
-                // "ERROR" when the motor's comparator is unused. That text is then passed on as a
-                // pin name, so parameter lookups are made for "ERROR - IP Instance".
-                Func<string> pf0PU = () => MC_Pins.comp_interna_x[Constants.M1_shunt_number - 1].IsUsed ? MC_Pins.M1_OCP_INV_INPUT_dac_out[0].pin.GpioPin.ToString() : "ERROR";
+                // The names of the DAC channels that drive the OCP comparator threshold (the
+                // selected inverting input), for each phase and the single shunt of each motor.
+                Func<string> pf0PU = () => AI_PCF_OCPRefG4Name_3Sh();
 
-                Func<string> pf1PV = () => MC_Pins.comp_interna_x[Constants.M1_shunt_number - 1].IsUsed ? MC_Pins.M1_OCP_INV_INPUT_dac_out[1].pin.GpioPin.ToString() : "ERROR";
+                Func<string> pf1PV = () => AI_PCF_OCPRefVG4Name();
 
-                Func<string> pf2PW = () => MC_Pins.comp_interna_x[Constants.M1_shunt_number - 1].IsUsed ? MC_Pins.M1_OCP_INV_INPUT_dac_out[2].pin.GpioPin.ToString() : "ERROR";
+                Func<string> pf2PW = () => AI_PCF_OCPRefWG4Name();
 
-                Func<string> pf9PS = () => MC_Pins.comp_interna_x[Constants.M1_shunt_number - 1].IsUsed ? MC_Pins.M1_ocp_inv_input_ext[0].pin.GpioPin.ToString() : "ERROR";
+                Func<string> pf9PS = () => AI_PCF_OCPRefG4Name();
 
-                // These are the Motor 2 counterparts of the four helpers above. They are gated on
-                // comparator M2_shunt_number - 1.
-                Func<string> pf3PU = () => MC_Pins.comp_interna_x[Constants.M2_shunt_number - 1].IsUsed ? MC_Pins.M2_OCP_INV_INPUT_dac_out[0].pin.GpioPin.ToString() : "ERROR";
+                Func<string> pf3PU = () => AI_PCF_OCPRef2G4Name_3Sh();
 
-                Func<string> pf4PV = () => MC_Pins.comp_interna_x[Constants.M2_shunt_number - 1].IsUsed ? MC_Pins.M2_OCP_INV_INPUT_dac_out[1].pin.GpioPin.ToString() : "ERROR";
+                Func<string> pf4PV = () => AI_PCF_OCPRefV2G4Name();
 
-                Func<string> pf5PW = () => MC_Pins.comp_interna_x[Constants.M2_shunt_number - 1].IsUsed ? MC_Pins.M2_OCP_INV_INPUT_dac_out[2].pin.GpioPin.ToString() : "ERROR";
+                Func<string> pf5PW = () => AI_PCF_OCPRefW2G4Name();
 
-                Func<string> pf10PS = () => MC_Pins.comp_interna_x[Constants.M2_shunt_number - 1].IsUsed ? MC_Pins.M2_ocp_inv_input_ext[0].pin.GpioPin.ToString() : "ERROR";
+                Func<string> pf10PS = () => AI_PCF_OCPRef2G4Name();
 
-                // The single-shunt channel helpers always query with ONE_SHUNT, and the phase
-                // helpers always query with THREE_SHUNT. The topology passed here picks which
-                // branch of the OCP helper can match.
-                Func<string> dacCh_M1_S = () => _Mx_G4_OCP_DAC_Pin(Constants.M1_shunt_number, pf9PS(), eCurrentReadingTopology.ONE_SHUNT);
-                // The phase U helper goes through _Mx_G4_OCP_DAC_PinName, while V, W and S go
-                // through _Mx_G4_OCP_DAC_Pin. The two differ only in how the shunt number is
-                // compared.
-                Func<string> dacCh_M1_U = () => _Mx_G4_OCP_DAC_PinName(Constants.M1_shunt_number, pf0PU(), eCurrentReadingTopology.THREE_SHUNT);
-                Func<string> dacCh_M1_V = () => _Mx_G4_OCP_DAC_Pin(Constants.M1_shunt_number, pf1PV(), eCurrentReadingTopology.THREE_SHUNT);
-                Func<string> dacCh_M1_W = () => _Mx_G4_OCP_DAC_Pin(Constants.M1_shunt_number, pf2PW(), eCurrentReadingTopology.THREE_SHUNT);
+                // The pins of those DAC channels. The phase helpers fall back to ICS when the
+                // three-shunt lookup is empty (W excepted).
+                Func<string> dacCh_M1_S = () => AI_PCF_OCPRefG4();
+                Func<string> dacCh_M1_U = () => AI_PCF_OCPRefG4_3Sh();
+                Func<string> dacCh_M1_V = () => AI_PCF_OCPRefVG4();
+                Func<string> dacCh_M1_W = () => AI_PCF_OCPRefWG4();
 
-                // This is the Motor 2 set, built with the same pattern and topology choices as
-                // Motor 1.
-                Func<string> dacCh_M2_S = () => _Mx_G4_OCP_DAC_Pin(Constants.M2_shunt_number, pf10PS(), eCurrentReadingTopology.ONE_SHUNT);
-                Func<string> dacCh_M2_U = () => _Mx_G4_OCP_DAC_PinName(Constants.M2_shunt_number, pf3PU(), eCurrentReadingTopology.THREE_SHUNT);
-                Func<string> dacCh_M2_V = () => _Mx_G4_OCP_DAC_Pin(Constants.M2_shunt_number, pf4PV(), eCurrentReadingTopology.THREE_SHUNT);
-                Func<string> dacCh_M2_W = () => _Mx_G4_OCP_DAC_Pin(Constants.M2_shunt_number, pf5PW(), eCurrentReadingTopology.THREE_SHUNT);
+                Func<string> dacCh_M2_S = () => AI_PCF_OCPRef2G4();
+                Func<string> dacCh_M2_U = () => AI_PCF_OCPRef2G4_3Sh();
+                Func<string> dacCh_M2_V = () => AI_PCF_OCPRefV2G4();
+                Func<string> dacCh_M2_W = () => AI_PCF_OCPRefW2G4();
 
                 // Entries are grouped by motor and function. The string id ahead of each
                 // descriptor identifies that entry. The list is turned into an array once all
@@ -374,7 +137,7 @@ namespace LORBEREX.Engine.SDK_V501
 
                  //Motor 1
                  new MC_PinManager.MC_Func_notVar(pft_1, "A01",
-                    MC_PinManager.MC_Func.eType.DirectPin,"DIO - BTN",new pinInfo(()=>isG3()?"MCO":"MCO1") ,new pinInfo(()=>isG3()?"":"MCO2"), null),
+                    MC_PinManager.MC_Func.eType.DirectPin,"DIO - BTN",new pinInfo(startStopBtn_Title) ,new pinInfo(startStopBtn_Value), null),
                 new MC_PinManager.MC_Func("A11",MC_PinManager.MC_Func.eType.Timer,
                     "M1 - DIO - MCT",
                     "M1 - DIO - MCT - Timer","M1 - DIO - MCT - Remap",
@@ -382,7 +145,7 @@ namespace LORBEREX.Engine.SDK_V501
                     "CH1,CH2,CH3,CH1N,CH2N,CH3N",
                     ""
                     ),
-                new MC_PinManager.MC_Func1(pft_1,"A13",MC_PinManager.MC_Func.eType.Timer,
+                new MC_PinManager.MC_Func1(motor1_pfc_ocp,"A13",MC_PinManager.MC_Func.eType.Timer,
                     "M1 - DIO - MCT",
                     "M1 - DIO - MCT - Timer","M1 - DIO - MCT - remap",
                     "var:0:CS#",
@@ -413,7 +176,7 @@ namespace LORBEREX.Engine.SDK_V501
                     "PWMOutput,ACMainsSynch,OvercurrentSignal",
                     ""
                     ),
-                new MC_PinManager.MC_Func_Channel_PinName(pft_0,"A43",MC_PinManager.MC_Func.eType.Timer,
+                new MC_PinManager.MC_Func_Channel_PinName(() => index_used(M1Chain),"A43",MC_PinManager.MC_Func.eType.Timer,
                     "M1 - DIO - EIT",
                     "M1 - DIO - EIT - Timer",
                     "M1 - DIO - EIT - Remap",
@@ -422,7 +185,7 @@ namespace LORBEREX.Engine.SDK_V501
                     "CH3",
                     null
                     ),
-                new MC_PinManager.MC_Func_notVar(pft_0,"A42",MC_PinManager.MC_Func.eType.Timer,
+                new MC_PinManager.MC_Func_notVar(freeRTOS_used,"A42",MC_PinManager.MC_Func.eType.Timer,
                     "FreeRTOS",
                     new pinInfo(() => "PC6"),
                     new pinInfo(() => GetControlStageByType("MC Bus Voltage Speed Sensing") != null ? "" : "PB12"),
@@ -447,7 +210,7 @@ namespace LORBEREX.Engine.SDK_V501
                     "CH1,CH2,CH3,CH1N,CH2N,CH3N",
                     ""
                     ),
-                new MC_PinManager.MC_Func1(pft_1,"A23",MC_PinManager.MC_Func.eType.Timer,
+                new MC_PinManager.MC_Func1(motor2_pfc_ocp,"A23",MC_PinManager.MC_Func.eType.Timer,
                     "M2 - DIO - MCT",
                     "M2 - DIO - MCT - Timer","M2 - DIO - MCT - remap",
                     "var:0:CS#",
@@ -469,7 +232,7 @@ namespace LORBEREX.Engine.SDK_V501
                     "CH1,CH2,CH3",
                     ""
                     ),
-                new MC_PinManager.MC_Func_Channel_PinName(pft_0,"A33",MC_PinManager.MC_Func.eType.Timer,
+                new MC_PinManager.MC_Func_Channel_PinName(() => index_used(M2Chain),"A33",MC_PinManager.MC_Func.eType.Timer,
                     "M2 - DIO - EIT",
                     "M2 - DIO - EIT - Timer",
                     "M2 - DIO - EIT - Remap",
@@ -885,17 +648,17 @@ namespace LORBEREX.Engine.SDK_V501
                 ),
 
                 //PFC
-                new MC_PinManager.MC_Func1(pfc,"C1",MC_PinManager.MC_Func.eType.OPAMP,
+                new MC_PinManager.MC_Func1(pfc_cst_pga,"C1",MC_PinManager.MC_Func.eType.OPAMP,
                 "AI_PFC_Sens_OPAMP_Selection",
                 "AI_PFC_Sens_OPAMP_Pin_NoInv",
                 "",
                 "var:0:CS#","No inverting"),
-                new MC_PinManager.MC_Func1(pfc,"C2",MC_PinManager.MC_Func.eType.OPAMP,
+                new MC_PinManager.MC_Func1(pfc_cst_pga,"C2",MC_PinManager.MC_Func.eType.OPAMP,
                 "AI_PFC_Sens_OPAMP_Selection",
                 "AI_PFC_Sens_OPAMP_Pin_Inv",
                 "",
                 "var:0:CS#","Inverting"),
-                new MC_PinManager.MC_Func1(pfc,"C3",MC_PinManager.MC_Func.eType.OPAMP,
+                new MC_PinManager.MC_Func1(pfc_cst_pga,"C3",MC_PinManager.MC_Func.eType.OPAMP,
                 "AI_PFC_Sens_OPAMP_Selection",
                 "AI_PFC_Sens_OPAMP_Pin_Out",
                 "",
@@ -906,16 +669,16 @@ namespace LORBEREX.Engine.SDK_V501
                 "AI_PFC_CS_Pin_ADC_Channel",
                 "",
                 "var:0:CS#AI_PFC_CS_ADC",
-                "", new pinShared(()=>PFC_x.Item1)
+                "", new pinShared(pfc_cst_pga)
                 ),
 
-                new MC_PinManager.MC_Func1(pft_0,"E1",MC_PinManager.MC_Func.eType.COMP,
+                new MC_PinManager.MC_Func1(pfc,"E1",MC_PinManager.MC_Func.eType.COMP,
                 "AI_PFC_Protection_Pin_Comp",
                 "AI_PFC_Protection_Pin_NoInv",
                 "",
                 "var:0:CS#",
                 "No Inverting",
-                new pinShared(()=>PFC_x.Item16)
+                new pinShared(pfc_cst_pga)
                 ),
                 new MC_PinManager.MC_Func1(pfc,"E2",MC_PinManager.MC_Func.eType.COMP,
                 "AI_PFC_Protection_Pin_Comp",
@@ -1104,6 +867,20 @@ namespace LORBEREX.Engine.SDK_V501
                 new MC_PinManager.MC_Func_notVar(pft_0,"AB5",MC_PinManager.MC_Func.eType.DirectPin,"SPI",new pinInfo(()=>"PA5"),new pinInfo(()=>"PA6"),null),
             }.ToArray();
             }
+        }
+
+        /// <summary>
+        /// The control stage of the given type among the project's chains, null when there is
+        /// none.
+        /// </summary>
+        private MC_ControlStage GetControlStageByType(string type)
+        {
+            if (theMC_Project == null || theMC_Project.MC_Chains == null) return null;
+            foreach (MC_MotorChain chain in theMC_Project.MC_Chains)
+            {
+                if (chain.CS != null && chain.CS.TypeStr == type) return chain.CS as MC_ControlStage;
+            }
+            return null;
         }
     }
 }

@@ -580,7 +580,7 @@ namespace LORBEREX.Engine.SDK_V501
                     // The exception is shown first and then written to the log with its stack
                     // trace, so the user can export and report it.
                     IDE.MainForm.ExcInfo(e);
-                    UI.MC_Log.Error("Pins generation", -1,
+                    MC_Log.Error("Pins generation", -1,
                         "Please export the log file (using context-menu) and report the following information.\r\n" + e.Message + "\r\n" + e.StackTrace);
                 }
             }

@@ -260,7 +260,7 @@ namespace LORBEREX.Engine.SDK_V501
 
                     // With the auxiliary sensor disabled, Invalid is used. This keeps aux-driven
                     // sections out unless Invalid's value is in their lists.
-                    eTypeSensor auxSensor = dm.Params_Lookup("Aux - Enable auxiliary sensor", false).ToBoolean() ? (eTypeSensor)dm.Params_Lookup("Aux - Sensor selection", false).ToInt() : eTypeSensor.Invalid;
+                    eTypeSensor auxSensor = dm.Params_Lookup("Aux - Enable auxiliary sensor", false).ToBoolean() ? (eTypeSensor)dm.Params_Lookup("Aux - Sensor selection", false).ToInt() : eTypeSensor.UNKNOWN;
 
                     // The topology tag decides only the "icl" section here. Tags 1 and 2 include
                     // it.
@@ -272,7 +272,7 @@ namespace LORBEREX.Engine.SDK_V501
                     // Order here is the order of the returned names. "encoder" and "hall" each
                     // appear twice, once for the main sensor and once for the aux sensor, so a
                     // name can occur twice in the output when both select it. "pfc" is included
-                    // only when the MCU family equals RALTEVEL_MB's family. "ai_opamp" and
+                    // only when the MCU family is F3, the one of the PFC timer. "ai_opamp" and
                     // "ai_protection" are dropped when the HW OCP/OVP threshold setting is 2.
                     var __list =
                                   new List<KeyValuePair<Func<bool>, string>>{
@@ -302,7 +302,7 @@ namespace LORBEREX.Engine.SDK_V501
                                       new KeyValuePair<Func<bool>, string>(()=>{ return ps.Params_Lookup("Implement OCP diasabling",false).ToBoolean(); },"ocp_disabling"),
 
                                       new KeyValuePair<Func<bool>, string>(()=>{ return start_stop_btn.useIt; }, "start_stop"),
-                                       new KeyValuePair<Func<bool>, string>(()=>{ return string.Equals(RALTEVEL_MB.family_name, mcu_new.family_name);}, "pfc"),
+                                       new KeyValuePair<Func<bool>, string>(()=>{ return mcu_new.isF3;}, "pfc"),
                                        
                                        new KeyValuePair<Func<bool>, string>(__, "ai_temperature"),
 

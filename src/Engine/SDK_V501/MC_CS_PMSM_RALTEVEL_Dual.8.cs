@@ -368,7 +368,7 @@ namespace LORBEREX.Engine.SDK_V501
 							item.Enable = boolVar;
 						}
 					}
-					else if (item.Name.IndexOf("Remap") != -1 && MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.MCUDef))
+					else if (item.Name.IndexOf("Remap") != -1 && MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable))
 					{
                         // For remaps, the topology comes from dependency 2 and not dependency 4.
                         eCurrentReadingTopology currentReading = (eCurrentReadingTopology)((staticRule == "EIT" || staticRule == "HIT") ? item.Dependencies[2].ToInt() : 1);
@@ -470,7 +470,7 @@ namespace LORBEREX.Engine.SDK_V501
 				bool enabled = true;
 				bool readOnly = true;
 				bool boolVar = false;
-				if (item != null && param != null && item.Dependencies.Count > 0 && MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.MCUDef))
+				if (item != null && param != null && item.Dependencies.Count > 0 && MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable))
 				{
 					if (SimpleName(item.Name) == "DIO - MCT - Pin - BKIN")
 					{
@@ -681,7 +681,7 @@ namespace LORBEREX.Engine.SDK_V501
 							item.Enable = (item.Dependencies.Count == 1) ? item.Dependencies[0].Enable : false;
 						}
 					}
-					else if (item.Name == "M0 - DIO - Comm - USART - Remap" && MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.MCUDef))
+					else if (item.Name == "M0 - DIO - Comm - USART - Remap" && MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable))
 					{
 						Periph.Usart_pin periph_remaps = new Periph.Usart_pin(mcu_new.pn);
 						System.Collections.Generic.List<string> l = periph_remaps.remap_strList(item.Dependencies[1].ToMCList().SelectedText);
@@ -707,7 +707,7 @@ namespace LORBEREX.Engine.SDK_V501
 				bool enabled = true;
 				bool boolVar = false;
 				bool readOnly = true;
-				if (item != null && item.Dependencies.Count > 0 && MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.MCUDef))
+				if (item != null && item.Dependencies.Count > 0 && MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable))
 				{
 					Periph.Usart_pin mctPin = new Periph.Usart_pin(mcu_new.pn);
 					enabled = item.Dependencies[1].Enable;

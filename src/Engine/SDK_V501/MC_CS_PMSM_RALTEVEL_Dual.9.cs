@@ -35,7 +35,7 @@ namespace LORBEREX.Engine.SDK_V501
                     eCurrentReadingTopology topLEM = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
                     // ONE_SHUNT is never supported here, and ICS counts only when the MCU supports
                     // it.
-                    bool topologySupported = ((topLEM == eCurrentReadingTopology.NONE) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
+                    bool topologySupported = ((topLEM == eCurrentReadingTopology.ONE_SHUNT) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
                     bool OPm = item.Dependencies[3].ToBoolean();
                     int motor_number = MotorFromName(item.Name);
                     MotorDifferent(motor_number);
@@ -163,7 +163,7 @@ namespace LORBEREX.Engine.SDK_V501
                     bool F3X = this.mcu_new.isF3;
                     bool QEmodefeedback = item.Dependencies[1].ToBoolean();
                     eCurrentReadingTopology topLEM = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
-                    bool topologySupported = ((topLEM == eCurrentReadingTopology.NONE) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
+                    bool topologySupported = ((topLEM == eCurrentReadingTopology.ONE_SHUNT) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
                     bool ena = QEmodefeedback && topologySupported;
                     bool sampTimeReadOnly = false;
                     bool top1SHUNT = (topLEM == eCurrentReadingTopology.ONE_SHUNT);
@@ -253,7 +253,7 @@ namespace LORBEREX.Engine.SDK_V501
                                             // Both branches of this conditional make the same
                                             // call, so G431 and other parts get the same list;
                                             // here the list offered when oversampling is off.
-                                            edm = ((micro_id == eIXVIRO32Micro.IXVIRO32G431xx)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, false, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, false, ignore);
+                                            edm = ((micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, false, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, false, ignore);
                                         }
                                         else
                                         {
@@ -261,7 +261,7 @@ namespace LORBEREX.Engine.SDK_V501
                                             // comes from the allocation call with its fourth
                                             // argument true, and the peripheral is then fixed
                                             // read-only.
-                                            edm = ((micro_id == eIXVIRO32Micro.IXVIRO32G431xx)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, true, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, true, ignore);
+                                            edm = ((micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, true, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, true, ignore);
                                             readOnly = true;
                                         }
                                     }
@@ -292,22 +292,22 @@ namespace LORBEREX.Engine.SDK_V501
                                                         //continue using M1 selection
                                                         break;
                                                         case 1: //M1-ADC1 ; M2-ADC2
-                                                            defaultTag = (int)MCU.eADCKind.ADC2; //M2 - ADC2 or M1 - ADC2
+                                                            defaultTag = (int)eADC.ADC2; //M2 - ADC2 or M1 - ADC2
                                                         break;
                                                         case 2: //M1-ADC2 ; M2-ADC1
-                                                            defaultTag = (int)MCU.eADCKind.ADC1; //M2 - ADC1 or M1 - ADC1
+                                                            defaultTag = (int)eADC.ADC1; //M2 - ADC1 or M1 - ADC1
                                                         break;
                                                         case 4: //M1-ADC3 ; M2-ADC4
-                                                            defaultTag = (int)MCU.eADCKind.ADC4; //M2 - ADC4 or M1 - ADC4
+                                                            defaultTag = (int)eADC.ADC4; //M2 - ADC4 or M1 - ADC4
                                                         break;
                                                         case 8: //M1-ADC4 ; M2-ADC3
-                                                        defaultTag = (int)MCU.eADCKind.ADC3; //M2 - ADC3 or M1 - ADC3
+                                                        defaultTag = (int)eADC.ADC3; //M2 - ADC3 or M1 - ADC3
                                                         break;
                                                     }
                                                 }
                                             }
                                         }
-                                        if (micro_id == eIXVIRO32Micro.IXVIRO32G431xx)
+                                        if (micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)
                                         {
                                             edm = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, OPm, ignore);
                                         }
@@ -329,7 +329,7 @@ namespace LORBEREX.Engine.SDK_V501
                                         // tag 1 alone.
                                         if (item.Dependencies[8].ToMCList().SelectedTag == 0) //ProtOnV is NONE 
                                         {
-                                            if(topLEM == eCurrentReadingTopology.NONE)
+                                            if(topLEM == eCurrentReadingTopology.ONE_SHUNT)
                                             {
                                                 edm = new int[] { 1 };
                                             }
@@ -521,7 +521,7 @@ namespace LORBEREX.Engine.SDK_V501
 
                     bool QEmodefeedback = item.Dependencies[1].ToBoolean();
                     eCurrentReadingTopology topLEM = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
-                    bool topologySupported = ((topLEM == eCurrentReadingTopology.NONE) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
+                    bool topologySupported = ((topLEM == eCurrentReadingTopology.ONE_SHUNT) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
                     bool ena = QEmodefeedback && topologySupported;
 
                     bool OPM = item.Dependencies[3].ToBoolean();
@@ -577,7 +577,7 @@ namespace LORBEREX.Engine.SDK_V501
                                     double CurrentDeviation = (Kopamp1 * RpfcParBot) / (Rpfc_top + RpfcParBot);
                                     if (simp_name == "AI - PCF - Protection - COMP_EMB - Setting - Current threshold")
                                     {
-                                        item.ReadOnly = (item.Dependencies[6].ToInt() != (int)eUseProtectionOpAmp.INTERNAL);
+                                        item.ReadOnly = (item.Dependencies[6].ToInt() != (int)eInputType.Internal);
 
                                         bool useOp = item.Dependencies[5].ToBoolean();
 
@@ -605,7 +605,7 @@ namespace LORBEREX.Engine.SDK_V501
                                         item.ReadOnly = (item.Dependencies[6].ToInt() != (int)eInputType.None);
                                         bool useOp = item.Dependencies[5].ToBoolean();
 
-                                        if ((item.Dependencies[6].ToInt() == (int)eUseProtectionOpAmp.INTERNAL) && ena)
+                                        if ((item.Dependencies[6].ToInt() == (int)eInputType.Internal) && ena)
                                         {
                                             double odc = item.Dependencies[7].ToDouble();
                                             // This is the inverse of the formula above: offset
@@ -653,7 +653,7 @@ namespace LORBEREX.Engine.SDK_V501
                                     string compid;
                                     // With a real topology the phase U comparator is used; with
                                     // topology NONE it is the single-input comparator.
-                                    if (item.Dependencies[2].ToInt() != (int)eCurrentReadingTopology.NONE)
+                                    if (item.Dependencies[2].ToInt() != (int)eCurrentReadingTopology.ONE_SHUNT)
                                     {
                                         compid = (motor_number == 1 ? "M1 - " : "M2 - ") + "AI - PCF - Protection - COMP_EMB - Pin - phase U - Comp";
                                         fillOCPInvertingInputPin((eInputType)(item.Dependencies[5].ToInt()), item, micro_id, (eCOMP)(Params_Lookup(compid).ToInt()));
@@ -669,7 +669,7 @@ namespace LORBEREX.Engine.SDK_V501
                             }
                             else if (SimpleName(item.Name) == "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V")
                             {
-                                if (item.Dependencies[2].ToInt() != (int)eCurrentReadingTopology.NONE)
+                                if (item.Dependencies[2].ToInt() != (int)eCurrentReadingTopology.ONE_SHUNT)
                                 {
                                     string compid = (motor_number == 1 ? "M1 - " : "M2 - ") + "AI - PCF - Protection - COMP_EMB - Pin - phase V - Comp";
                                     fillOCPInvertingInputPin((eInputType)(item.Dependencies[5].ToInt()), item, micro_id, (eCOMP)(Params_Lookup(compid).ToInt()));

@@ -278,7 +278,7 @@ namespace LORBEREX.Engine.SDK_V501
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OPAMP2_SELECTION"), new Define_Value("OPAMP_Selection_" + use_ADC2_str)));
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OPAMP_SELECTION"), new Define_Value("OPAMP_Selection_" + use_ADC_str)));
 
-                bool bAmp_External_Setting = Params_LookupWithException(prefix + "AI - PCF - Sens - OPAMP - Setting - Type Gain").ToInt() == (int)eMC_OPAMP_Type.External;
+                bool bAmp_External_Setting = Params_LookupWithException(prefix + "AI - PCF - Sens - OPAMP - Setting - Type Gain").ToInt() == (int)eInputType.External;
                 bool bFilter_Setting = Params_LookupWithException(prefix + "AI - PCF - Sens - OPAMP - Setting - Feedback net filtering").ToBoolean();
 
                 // An external gain or feedback filtering both route the inverting input to a pin.
@@ -325,7 +325,7 @@ namespace LORBEREX.Engine.SDK_V501
                         lst.Add(new KeyValuePair<string, IDefine>(defineKey("OPAMP2_NONINVERTINGINPUT_PHA_GPIO_PORT"), new Define_Value("GPIOA")));
                         lst.Add(new KeyValuePair<string, IDefine>(defineKey("OPAMP2_NONINVERTINGINPUT_PHA_GPIO_PIN"), new Define_Value("GPIO_Pin_1")));
 
-                        if (current_reading_topology == eCurrentReadingTopology.SINGLE_SHUNT)
+                        if (current_reading_topology == eCurrentReadingTopology.ONE_SHUNT)
                         {
                             lst.Add(new KeyValuePair<string, IDefine>(defineKey("OPAMP2_NONINVERTINGINPUT_PHB"), new Define_Value("OPAMP2_NonInvertingInput_PD14")));
                             lst.Add(new KeyValuePair<string, IDefine>(defineKey("OPAMP2_NONINVERTINGINPUT_PHB_GPIO_PORT"), new Define_Value("GPIOD")));
@@ -597,7 +597,7 @@ namespace LORBEREX.Engine.SDK_V501
                                     }
                                 }
                                 else
-                                if (current_reading_topology == eCurrentReadingTopology.SINGLE_SHUNT)
+                                if (current_reading_topology == eCurrentReadingTopology.ONE_SHUNT)
                                 {
                                     //1)Comp_invInput current channel
                                     string[] string_comp = (Params_LookupWithException(prefix + "AI - PCF - Protection - COMP_EMB - Pin - Inverting input")).ToMCList().SelectedText.Split('_');

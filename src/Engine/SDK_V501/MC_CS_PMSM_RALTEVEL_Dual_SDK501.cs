@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using System.Text.RegularExpressions;
-using Iocomp;
-using Iocomp.Instrumentation;
 using LORBEREX.IDE;
 using LORBEREX.Engine.Common;
 
@@ -110,7 +108,24 @@ namespace LORBEREX.Engine.SDK_V501
             start_stop_btn = new Start_StopButton(2);
             serial_communication = new SerialCommunication();
             _mcu = new MCU();
+            // Subscribed before base.initNewObject runs, as in the single stage.
+            _mcu.MCU_Changed += MCU_Changed;
             base.initNewObject();
+        }
+
+        /// <summary>
+        /// Passes the new MCU part number and each motor's current-reading topology text to that
+        /// motor's RTOS setup. A motor without chain is skipped.
+        /// </summary>
+        private void MCU_Changed(object sender, EventArgs e)
+        {
+            foreach (MC_MotorChain chain in new MC_MotorChain[] { M1Chain, M2Chain })
+            {
+                if (chain == null) continue;
+                (chain.DM as MC_DM_PMSM).freeRTOS.on_mcu_changed(mcu_new.pn,
+                    LORBEREX.Utility.Utils.current_sensing_str
+                    ((eCurrentReadingTopology)((MC_List)(object)chain.PS.Params_Lookup("Current reading topology", false)).SelectedTag));
+            }
         }
         public override void createNewObject()
         {

@@ -42,8 +42,8 @@ namespace LORBEREX.Engine.SDK_V501
                                     (eTypeSensor)dm.Params_Lookup("Aux - Sensor selection", false).ToInt();
                                 eCurrentReadingTopology sel_ps_topology = (eCurrentReadingTopology)((MC_List)ps.Params_Lookup("Current reading topology", false)).SelectedTag;
 
-                                bool isDIO_Internal57ChannelPresent = Params_Lookup("DIO - HIT - Timer", false).ToMCList().SelectedTag == (int)Tune_ST_Enums.DIO_TIM_INTERNAL_TIMER.TIM7;
-                                bool isDIO_External57ChannelPresent = Params_Lookup("DIO - EIT - Timer", false).ToMCList().SelectedTag == (int)Tune_ST_Enums.DIO_TIM_EXTERNAL_TIMER.TIM7;
+                                bool isDIO_Internal57ChannelPresent = Params_Lookup("DIO - HIT - Timer", false).ToMCList().SelectedTag == (int)eTIM.TIM7;
+                                bool isDIO_External57ChannelPresent = Params_Lookup("DIO - EIT - Timer", false).ToMCList().SelectedTag == (int)eTIM.TIM7;
                                 // Conditions are delegates, evaluated only when the list is
                                 // filtered, so they read the settings current at that moment.
                                 List<KeyValuePair<Func<bool>, string>> parList = new List<KeyValuePair<Func<bool>, string>>()
@@ -64,7 +64,7 @@ namespace LORBEREX.Engine.SDK_V501
                                             new KeyValuePair<Func<bool>,string>(() => EN_AXE_FDBK() || EN_HW_PROT_ONLY(), "dbo"),
                                             new KeyValuePair<Func<bool>,string>(() => EN_AXE_FDBK(), "ocp_disabling"),
                                             new KeyValuePair<Func<bool>,string>(()=> { return start_stop_btn.useIt;}, "start_stop"),
-                                            new KeyValuePair<Func<bool>,string>(()=> { return Params_Lookup(Params_ST.I_TEMP_SENS_EN, false).ToBoolean();}, "ai_temperature"),
+                                            new KeyValuePair<Func<bool>,string>(()=> { return ps.temperatureSensing.useIt;}, "ai_temperature"),
                                             new KeyValuePair<Func<bool>,string>(()=> { return Params_Lookup("AI - PCF - PGA", false).ToBoolean();}, "ai_opamp"),
                                             new KeyValuePair<Func<bool>,string>(()=> { return Params_Lookup("AI - PCF - HW OCP", false).ToBoolean();}, "ai_protection"),
                                             new KeyValuePair<Func<bool>,string>(HAS_PFC, "pfc"),
@@ -78,6 +78,48 @@ namespace LORBEREX.Engine.SDK_V501
                         };
             }
         }
+
+        #region fn_Filter conditions
+        /// <summary>
+        /// True when the sensor is the main one or the enabled auxiliary one.
+        /// </summary>
+        private bool SensorUsed(eTypeSensor sensor)
+        {
+            MC_Object dm = Chain.DM;
+            return (eTypeSensor)dm.Params_Lookup("Main - Sensor selection", false).ToInt() == sensor
+                || (dm.Params_Lookup("Aux - Enable auxiliary sensor", false).ToBoolean() && (eTypeSensor)dm.Params_Lookup("Aux - Sensor selection", false).ToInt() == sensor);
+        }
+
+        private bool EN_ENCODER { get { return SensorUsed(eTypeSensor.ENCODER); } }
+
+        private bool EN_HALL() { return SensorUsed(eTypeSensor.HALL_SENSORS); }
+
+        /// <summary>
+        /// The driver enabling signals are used, so the enabler pins stand for the complemented
+        /// outputs.
+        /// </summary>
+        private bool EN_EMUL() { return Chain.PS.Params_Lookup("U Driver enabling signal enable", false).ToBoolean(); }
+
+        /// <summary>
+        /// The over-current protection disabling network acts on over voltage.
+        /// </summary>
+        private bool EN_AXE_FDBK()
+        {
+            return Chain.PS.Params_Lookup("Over-current protection disabling network", false).ToBoolean()
+                && Chain.DM.Params_Lookup("On over voltage", false).ToInt() == (int)eOverc_OV.TURN_ON_LOW_SIDES;
+        }
+
+        /// <summary>
+        /// The hardware protections of the power stage: dissipative brake or inrush current limiter.
+        /// </summary>
+        private bool EN_HW_PROT_ONLY()
+        {
+            MC_PowerStage ps = Chain.PS as MC_PowerStage;
+            return ps.Params_Lookup("Dissipative brake enable", false).ToBoolean() || ps.inrushCurrentLimiter.useIt;
+        }
+
+        private bool HAS_PFC() { return (Chain.PS as MC_PowerStage).pfc.useIt; }
+        #endregion
 
         /// <summary>
         /// Re-runs the MCU-change checks when the MCU value itself changes. The checks are
@@ -121,7 +163,7 @@ namespace LORBEREX.Engine.SDK_V501
             // Comparator inputs are collected only when hardware OCP is on and the inverting input
             // is set to NON_DAC. Otherwise the list stays empty and the DAC functions are left as
             // they are.
-            bool isOCP_configured_with_port = Params_Lookup("AI - PCF - Protection - COMP_EMB - Setting - Inverting input", false).ToInt() == (int)Tune_ST_Enums.PROT_COMP_EMB_SET_INV_INSEL.NON_DAC;
+            bool isOCP_configured_with_port = Params_Lookup("AI - PCF - Protection - COMP_EMB - Setting - Inverting input", false).ToInt() == (int)eInputType.DAC;
             List<string> Protection_comparators_input = new List<string>();
             if (isOCP_configured_with_port && Params_Lookup("AI - PCF - HW OCP", false).ToBoolean())
             {
@@ -134,8 +176,8 @@ namespace LORBEREX.Engine.SDK_V501
             // are disabled so that the DAC is not used for output as well.
             if (Protection_comparators_input.Exists(el => el == "DAC1_CH1") || Protection_comparators_input.Exists(el => el == "DAC1_CH2"))
             {
-                Params_LookupWithException("AO - DAC_CH1 - Function").ToMCList().SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.Disable;
-                Params_LookupWithException("AO - DAC_CH2 - Function").ToMCList().SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.Disable;
+                Params_LookupWithException("AO - DAC_CH1 - Function").ToMCList().SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
+                Params_LookupWithException("AO - DAC_CH2 - Function").ToMCList().SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
             }
         }
         #endregion 
@@ -244,17 +286,17 @@ namespace LORBEREX.Engine.SDK_V501
                     {
                         if (ch1_tag == (int)MC_Base_Tools.DAC_Tool.eFunction.OVP)
                         {
-                            item_func_ch2.SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.Disable;
+                            item_func_ch2.SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                             MC_Log.Warning("Selection", -1, "OVP can't be selected in both channels, to select it in the ch2 before unselect it in the ch1 ", "");
                         }
-                        if (ch1_tag == (int)MC_Base_Tools.DAC_Tool.eFunction.PFC_OCP)
+                        if (ch1_tag == (int)MC_Base_Tools.DAC_Tool.eFunction.OCP_PFC)
                         {
-                            item_func_ch2.SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.Disable;
+                            item_func_ch2.SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                             MC_Log.Warning("Selection", -1, "PFC OCP can't be selected in both channels, to select it in the ch2 before unselect it in the ch1 ", "");
                         }
                         if (ch1_tag == (int)MC_Base_Tools.DAC_Tool.eFunction.OCP)
                         {
-                            item_func_ch2.SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.Disable;
+                            item_func_ch2.SelectedTag = (int)MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                             MC_Log.Warning("Selection", -1, "OCP can't be selected in both channels", "");
                         }
                     }
@@ -280,7 +322,7 @@ namespace LORBEREX.Engine.SDK_V501
                         {
                             item_func_ch1_motor.ReadOnly = true;
                         }
-                        item_func_ch1_motor.Enable = ch1_enable && ch1_tag != (int)MC_Base_Tools.DAC_Tool.eFunction.Disable;
+                        item_func_ch1_motor.Enable = ch1_enable && ch1_tag != (int)MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                     }
 
                     item_func_ch2_motor = Params_LookupWithException("AO - DAC_CH2 - Motor").ToMCList();
@@ -294,7 +336,7 @@ namespace LORBEREX.Engine.SDK_V501
                         {
                             item_func_ch2_motor.ReadOnly = true;
                         }
-                        item_func_ch2_motor.Enable = ch2_enable && ch2_tag != (int)MC_Base_Tools.DAC_Tool.eFunction.Disable;
+                        item_func_ch2_motor.Enable = ch2_enable && ch2_tag != (int)MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                     }
 
                     // variables
@@ -340,7 +382,7 @@ namespace LORBEREX.Engine.SDK_V501
                         // set_DAC_pin sees the updated function.
                         if (PerifUtils.getChannels(mcu_new.pn, dac_emu_timer).Count == 1 && ch1_tag == ch2_tag && ch1_tag == (int)MC_Base_Tools.DAC_Tool.eFunction.Debug)
                         {
-                            ch2_tag = (int)MC_Base_Tools.DAC_Tool.eFunction.Disable;
+                            ch2_tag = (int)MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                             item_func_ch2.DirectValue = ch2_tag;
                         }
                         set_DAC_pin(item_ch2_Pin, (MC_Base_Tools.DAC_Tool.eFunction)ch2_tag, dac_ps_topology, 2, ch2_enable);
@@ -457,7 +499,7 @@ namespace LORBEREX.Engine.SDK_V501
                     item.InitializeIfNeedPersistent(tagItems, strItem, -1, MC_PinManager.MCU_GPIO_Tag(str_channel1_selected_pin));
                 }
             }
-            else if ((ch_enable == false) || (ch_function == MC_Base_Tools.DAC_Tool.eFunction.Disable))
+            else if ((ch_enable == false) || (ch_function == MC_Base_Tools.DAC_Tool.eFunction.NotUsed))
             {
                 item.InitializeIfNeedPersistent(new int[] { 0 }, new string[] { "--" }, 0, -1);
             }
@@ -468,7 +510,7 @@ namespace LORBEREX.Engine.SDK_V501
                 item.InitializeIfNeedPersistent(tagItems, strItem, 0, -1);
             }
             // The pin is editable only for an enabled channel with a function other than Disable.
-            item.Enable = (ch_enable == true) && (ch_function != MC_Base_Tools.DAC_Tool.eFunction.Disable);
+            item.Enable = (ch_enable == true) && (ch_function != MC_Base_Tools.DAC_Tool.eFunction.NotUsed);
         }
 
         /// <summary>
@@ -507,14 +549,14 @@ namespace LORBEREX.Engine.SDK_V501
                                     // or the enabled auxiliary one (dep 3, dep 2) is
                                     // THREE_INSTANCES.
                                     en_each_item = (itemDepCount == 5) &&
-                                        ((item.Dependencies[1].ToInt() == (int)Tune_ST_Enums.CURRENT_FDBK_BUS_CALIBRATION_PHASE.CURR_FDBK_THREE_INSTANCES)
-                                        || (item.Dependencies[3].ToBoolean() && (item.Dependencies[2].ToInt() == (int)Tune_ST_Enums.CURRENT_FDBK_BUS_CALIBRATION_PHASE.CURR_FDBK_THREE_INSTANCES)));
+                                        ((item.Dependencies[1].ToInt() == (int)eTypeSensor.HALL_SENSORS)
+                                        || (item.Dependencies[3].ToBoolean() && (item.Dependencies[2].ToInt() == (int)eTypeSensor.HALL_SENSORS)));
                                     break;
                                 case "EIT":
                                     // EIT mirrors HIT but for ONE_INSTANCE.
                                     en_each_item = (itemDepCount == 5) &&
-                                        ((item.Dependencies[1].ToInt() == (int)Tune_ST_Enums.CURRENT_FDBK_BUS_CALIBRATION_PHASE.CURR_FDBK_ONE_INSTANCE)
-                                        || (item.Dependencies[3].ToBoolean() && (item.Dependencies[2].ToInt() == (int)Tune_ST_Enums.CURRENT_FDBK_BUS_CALIBRATION_PHASE.CURR_FDBK_ONE_INSTANCE)));
+                                        ((item.Dependencies[1].ToInt() == (int)eTypeSensor.ENCODER)
+                                        || (item.Dependencies[3].ToBoolean() && (item.Dependencies[2].ToInt() == (int)eTypeSensor.ENCODER)));
                                     break;
                                 case "PFC":
                                     // PFC timers are offered only on F1 and F303, with PFC
@@ -529,7 +571,7 @@ namespace LORBEREX.Engine.SDK_V501
                             // Only HIT and EIT take the topology from dep 4. Every other block
                             // uses the fixed three-shunt value.
                             eCurrentReadingTopology crt = (eCurrentReadingTopology)((type == "EIT" || type == "HIT") ?
-                                    item.Dependencies[4].ToInt() : (int)eCurrentReadingTopology.OnlyThreeShuntBusVoltage);
+                                    item.Dependencies[4].ToInt() : (int)eCurrentReadingTopology.THREE_SHUNT);
 
 
                             Timer_pin module_timer = new Timer_pin(mcu_new.pn,type,Utils.current_sensing_str(crt));
@@ -557,7 +599,7 @@ namespace LORBEREX.Engine.SDK_V501
                     {
                         // Remaps react to updates as well as data changes, because a new timer
                         // (dep 1) changes the remap choices.
-                        if (MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.UpdatedValue))
+                        if (MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable))
                         {
                             if (type.CompareTo("PFC") != -1)
                             {
@@ -567,7 +609,7 @@ namespace LORBEREX.Engine.SDK_V501
                             // The topology index is 2 here, not 4 as in the timer branch, because
                             // remap items carry their own dependency layout.
                             eCurrentReadingTopology crt = (eCurrentReadingTopology)((type == "EIT" || type == "HIT") ?
-                                    item.Dependencies[2].ToInt() : (int)eCurrentReadingTopology.OnlyThreeShuntBusVoltage);
+                                    item.Dependencies[2].ToInt() : (int)eCurrentReadingTopology.THREE_SHUNT);
 
                             Timer_pin module_timer = new Timer_pin(mcu_new.pn,type,Utils.current_sensing_str(crt));
                             List<string> remap_list = module_timer.remap_strList(item.Dependencies[1].ToMCList().SelectedText);
@@ -679,7 +721,7 @@ namespace LORBEREX.Engine.SDK_V501
                 bool en_this = true, en_each_GPIO = true, readonly_each_GPIO = false;
                 if (item != null && param != null && item.Dependencies.Count > 0)
                 {
-                    if (MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.UpdatedValue))
+                    if (MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable))
                     {
                         if (item.Name == "DIO - MCT - Pin - BKIN")
                         {
@@ -698,7 +740,7 @@ namespace LORBEREX.Engine.SDK_V501
                         }
                         Timer_pin module_timer = new Timer_pin(mcu_new.pn);
                         // A disabled selection counts as _None_.
-                        int timer_pos = (item.Dependencies[2].Enable) ? item.Dependencies[2].ToInt() : (int)Params_DIO_TIM.DIO_TIM_TIMER_SELECTION._None_;
+                        int timer_pos = (item.Dependencies[2].Enable) ? item.Dependencies[2].ToInt() : (int)eTIM.UNK;
                         // A selected timer position (>= 0) fixes the pin: the list is rebuilt
                         // fully and locked. Otherwise the user's choice is kept.
                         readonly_each_GPIO = (timer_pos >= 0);
@@ -794,10 +836,10 @@ namespace LORBEREX.Engine.SDK_V501
                         switch (item.Name)
                         {
                             case "DIO - DBO - Port":
-                                en_this = item.Dependencies[1].ToInt() == (int)Tune_ST_Enums.DEVICE_SEGMENT.LowSegment;
+                                en_this = item.Dependencies[1].ToInt() == (int)eOverc_OV.TURN_ON_R_BRAKE;
                                 break;
                             case "DIO - OCPD - Port":
-                                en_this = item.Dependencies[1].ToInt() == (int)Tune_ST_Enums.DEVICE_SEGMENT.HighSegment;
+                                en_this = item.Dependencies[1].ToInt() == (int)eOverc_OV.TURN_ON_LOW_SIDES;
                                 break;
                         }
                     }

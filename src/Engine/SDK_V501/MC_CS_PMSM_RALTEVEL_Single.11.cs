@@ -38,7 +38,7 @@ namespace LORBEREX.Engine.SDK_V501
                     // && binds tighter than ||, so ICS counts as usable only when the MCU supports
                     // it, while NONE and THREE_SHUNT are always usable. ONE_SHUNT is never usable
                     // here.
-                    bool usable = (type == eCurrentReadingTopology.NONE || type == eCurrentReadingTopology.THREE_SHUNT || type == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
+                    bool usable = (type == eCurrentReadingTopology.ONE_SHUNT || type == eCurrentReadingTopology.THREE_SHUNT || type == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
                     bool isAvailable = item.Dependencies[3].ToBoolean();
                     bool is_1_shunt = type == eCurrentReadingTopology.ONE_SHUNT;
 					bool is_3_shunt = type == eCurrentReadingTopology.THREE_SHUNT;
@@ -59,7 +59,7 @@ namespace LORBEREX.Engine.SDK_V501
                                     texts = MC_Base_Tools.OPAMPText(values);
                                     // With no current-reading topology on an F302, OPAMP1 is the
                                     // default. Every other case starts from NONE.
-                                    if (type == eCurrentReadingTopology.NONE && mcu_new.isF302)
+                                    if (type == eCurrentReadingTopology.ONE_SHUNT && mcu_new.isF302)
                                         item.ToMCList().InitializeIfNeedPersistent(values, texts, (int)eOPAMP.OPAMP1);
                                     else item.ToMCList().InitializeIfNeedPersistent(values, texts, (int)eOPAMP.NONE);
                                     break;
@@ -506,7 +506,7 @@ namespace LORBEREX.Engine.SDK_V501
 
                                     // With a DAC or internal reference, the bus voltage threshold
                                     // is derived rather than typed in. For example, 1.5 × 20 = 30.
-                                    item.ReadOnly = (item.Dependencies[3].ToInt() != (int)eInputType.Resistors);
+                                    item.ReadOnly = (item.Dependencies[3].ToInt() != (int)eInputType.External);
 
                                     if (item.ReadOnly)
                                         item.DirectValue = item.Dependencies[4].ToDouble() * item.Dependencies[5].ToDouble();
@@ -520,7 +520,7 @@ namespace LORBEREX.Engine.SDK_V501
                                     // zero divisor yields Infinity or NaN and raises no exception.
                                     item.ReadOnly = (item.Dependencies[3].ToInt() != (int)eInputType.DAC);
 
-                                    if (item.Dependencies[3].ToInt() == (int)eInputType.Resistors)
+                                    if (item.Dependencies[3].ToInt() == (int)eInputType.External)
                                         item.DirectValue = item.Dependencies[4].ToDouble() / item.Dependencies[5].ToDouble();
                                     break;
 

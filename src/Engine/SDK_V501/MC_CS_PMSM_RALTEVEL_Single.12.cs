@@ -795,5 +795,87 @@ namespace LORBEREX.Engine.SDK_V501
             return base.Params_Init();
         }
         #endregion
+
+        #region Params_Init contexts
+        /// <summary>
+        /// State shared by the Params_Init handlers; the handlers read the field values at the
+        /// time they run.
+        /// </summary>
+        private class im
+        {
+            public MC_CS_PMSM_RALTEVEL_Single bcu;
+            public int[] list_tag;
+            public string[] list_str;
+            public MC_List mc_list_value;
+            public eIXVIRO32Micro mcu;
+            public string gpio;
+            public bool enable;
+            public bool pga_check;
+            public bool mcu_hw_ocp_check;
+            public eADC adc_def;
+            public int adc_ch_def;
+            public eCOMP comp;
+
+            public void bcv(MC_Var obj) { bcu.setPgaCheck(obj, enable, mcu, pga_check); }
+
+            public void bcw(MC_Var obj) { bcu.setHwOcpCheck(obj, enable, mcu_hw_ocp_check); }
+
+            public void bcx(MC_Var item) { bcu.initCurrentSensingAdcChannel(item, mcu, ref list_tag, ref list_str, ref adc_def, ref adc_ch_def); }
+
+            public void bcy(MC_Var item) { bcu.setPgaReadOnly(item, enable, pga_check); }
+
+            public void bcz(MC_Var obj) { bcu.setPgaEnable(obj, enable, pga_check); }
+
+            public void bda(MC_Var obj) { bcu.setHwOcpEnable(obj, enable, mcu_hw_ocp_check); }
+
+            public void bdb(MC_Var obj) { bcu.initDefaultGpio(obj, list_tag, list_str, ref gpio); }
+        }
+
+        private class ip
+        {
+            public im bde;
+            public eADC ADC_Sel_def;
+
+            public void bdf(MC_Var obj) { bde.bcu.initAdcSelection(obj, bde.list_tag, bde.list_str, ADC_Sel_def, bde.pga_check); }
+        }
+
+        private class iq
+        {
+            public im bdg;
+            public eOPAMP opamp_sel;
+            public eOPAMP opampX_sel;
+            public eOPAMP opampY_sel;
+            public eOPAMP opampZ_sel;
+            public eInputType gain_type_def;
+            public bool feedback_net_filtering;
+            public string ch;
+            public string prot_name_no_inv_base;
+            public string prot_name_p_comp_base;
+            public string prot_name_output_base;
+            public string prot_name_no_inv;
+            public string prot_name_p_comp;
+            public string prot_name_output;
+
+            public void bdh(MC_Var item)
+            {
+                bdg.bcu.initOpampPin(item, bdg.mcu, opamp_sel, opampX_sel, opampY_sel, opampZ_sel, gain_type_def, feedback_net_filtering, ref bdg.list_str, ref bdg.list_tag, ref bdg.mc_list_value);
+            }
+
+            public void bdi(string phase)
+            {
+                bdg.bcu.initProtectionPins(phase, bdg.mcu, opamp_sel, opampX_sel, prot_name_no_inv_base, prot_name_p_comp_base, prot_name_output_base,
+                    ref bdg.list_str, ref bdg.list_tag, ref bdg.mc_list_value, ref bdg.gpio, ref bdg.comp);
+            }
+        }
+
+        private class ir
+        {
+            public im bdj;
+            public MC_Var ovp_var;
+            public MC_Var out_var;
+
+            public void bdk(MC_Var item) { bdj.bcu.setOvpItemEnable(item, ovp_var, out_var, bdj.enable); }
+        }
+        #endregion
     }
 }

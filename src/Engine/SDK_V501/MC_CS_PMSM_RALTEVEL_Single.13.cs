@@ -22,20 +22,20 @@ namespace LORBEREX.Engine.SDK_V501
 			text_array = MC_Base_Tools.ADCSamplingTimesTextArray(tag_array);
 			// The lists are initialized either by tag (defaultIndex -1) or by position (defaultTag
 			// -1), and always with one of the two set to -1.
-			Params_Lookup("AI_PFC_CS_Sampling_Time").ToMCList().Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: 75);
+			Params_Lookup("AI_PFC_CS_Sampling_Time").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: 75);
 
 			eADC adc_selection;
 			eADC default_adc = eADC.ADC4;
 			tag_array = MC_PinPeripheral.ADCs_Allocation_int(mcu_id, "PFC");
 			text_array = MC_Base_Tools.ADCTextArray(tag_array);
-			Params_Lookup("AI_PFC_CS_ADC").ToMCList().Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: (int)default_adc);
+			Params_Lookup("AI_PFC_CS_ADC").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: (int)default_adc);
 
 			ePinNameADC pinAdcNameEval = (ePinNameADC)MC_Base_Tools.PinNameFromString("CH_S");
 			// default_tag_index is an out value and becomes the default tag of the channel list
 			// two lines down.
 			tag_array = MC_PinPeripheral.ADCChannelsAdaptationEx(mcu_id, 0, default_adc, eCurrentReadingTopology.ONE_SHUNT, pinAdcNameEval, "PFC_S", out adc_selection, out default_tag_index);
 			text_array = MC_Base_Tools.ADCChannelsText(tag_array, 11, mcu_id);
-			Params_Lookup("AI_PFC_CS_Pin_ADC_Channel").ToMCList().Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: default_tag_index);
+			Params_Lookup("AI_PFC_CS_Pin_ADC_Channel").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: default_tag_index);
 			#endregion
 
 			#region OPAMP
@@ -44,24 +44,24 @@ namespace LORBEREX.Engine.SDK_V501
 			tag_array = Array.ConvertAll(opamp_array, value => (int)value);
 			text_array = Array.ConvertAll(opamp_array, value => MC_Base_Tools.OPAMPText(value));
 			// !!! dependency
-			Params_Lookup("AI_PFC_Sens_OPAMP_Selection").ToMCList().Initialize(tag_array, text_array, defaultIndex: 0, defaultTag: -1);
-			Params_Lookup("AI_PFC_Sens_OPAMP_Gain").ToMCList().Initialize(new int[] { (int)eInputType.Internal, (int)eInputType.External, }, new string[] { eInputType.Internal.ToString(), eInputType.External.ToString(), }, defaultIndex: -1, defaultTag: (int)eInputType.External);
+			Params_Lookup("AI_PFC_Sens_OPAMP_Selection").ToMCList().Initialize(tag_array, text_array, index_def: 0, tag_def: -1);
+			Params_Lookup("AI_PFC_Sens_OPAMP_Gain").ToMCList().Initialize(new int[] { (int)eInputType.Internal, (int)eInputType.External, }, new string[] { eInputType.Internal.ToString(), eInputType.External.ToString(), }, index_def: -1, tag_def: (int)eInputType.External);
 			// No texts are passed, so the list is given only the gain values as tags.
-			Params_Lookup("AI_PFC_Sens_OPAMP_Internal_gain_factor").ToMCList().Initialize(new int[] { 2, 4, 8, 16, }, null, defaultIndex: 0, defaultTag: -1);
+			Params_Lookup("AI_PFC_Sens_OPAMP_Internal_gain_factor").ToMCList().Initialize(new int[] { 2, 4, 8, 16, }, null, index_def: 0, tag_def: -1);
 			// !!! dependency
 			string name;
 			// Each op-amp pin list is built for default_opamp, so changing the default op-amp also
 			// changes the pins offered here.
 			text_array = MC_PinPeripheral.OPAMP_Pin(mcu_id, 0, default_opamp, ePinType.NO_INV, pinAdcNameEval, out name, "OPAMP");
 			tag_array = MC_PinManager.MCU_GPIOs_Tag(text_array);
-			Params_Lookup("AI_PFC_Sens_OPAMP_Pin_NoInv").ToMCList().Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: MC_PinManager.MCU_GPIO_Tag(name));
+			Params_Lookup("AI_PFC_Sens_OPAMP_Pin_NoInv").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: MC_PinManager.MCU_GPIO_Tag(name));
 			text_array = MC_PinPeripheral.OPAMP_Pin(mcu_id, 0, default_opamp, ePinType.INV, pinAdcNameEval, out name, "OPAMP");
 			tag_array = MC_PinManager.MCU_GPIOs_Tag(text_array);
-			Params_Lookup("AI_PFC_Sens_OPAMP_Pin_Inv").ToMCList().Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: MC_PinManager.MCU_GPIO_Tag(name));
+			Params_Lookup("AI_PFC_Sens_OPAMP_Pin_Inv").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: MC_PinManager.MCU_GPIO_Tag(name));
 			text_array = MC_PinPeripheral.OPAMP_Pin(mcu_id, 0, default_opamp, ePinType.OUT, pinAdcNameEval, out name, "OPAMP");
 			tag_array = MC_PinManager.MCU_GPIOs_Tag(text_array);
 			MC_List mcList = Params_Lookup("AI_PFC_Sens_OPAMP_Pin_Out").ToMCList();
-			mcList.Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: MC_PinManager.MCU_GPIO_Tag(name));
+			mcList.Initialize(tag_array, text_array, index_def: -1, tag_def: MC_PinManager.MCU_GPIO_Tag(name));
 			// The output pin is shown but cannot be edited.
 			mcList.ReadOnly = true;
 			#endregion
@@ -80,15 +80,15 @@ namespace LORBEREX.Engine.SDK_V501
 			// Tags are the positions 0x0 to 0xF, and the text is the value shown for each
 			// position, so both arrays must keep 16 entries in the same order.
 			text_array = new string[] { (0x0).ToString(), (0x2).ToString(), (0x4).ToString(), (0x8).ToString(), (0x18).ToString(), (0x20).ToString(), (0x30).ToString(), (0x40).ToString(), (0x60).ToString(), (0x80).ToString(), (0xA0).ToString(), (0xC0).ToString(), (0x100).ToString(), (0x140).ToString(), (0x180).ToString(), (0x200).ToString(), };
-			Params_Lookup("AI_PFC_Protection_DigitalFilter").ToMCList().Initialize(tag_array, text_array, defaultIndex: 0, defaultTag: -1);
-			Params_Lookup("AI_PFC_Protection_InvertingInput").ToMCList().Initialize(inverting_input_1sh_sources, inverting_input_1sh_source_texts, defaultIndex: 0, defaultTag: -1);
-			Params_Lookup("AI_PFC_Protection_Pin_Comp").ToMCList().Initialize(true, comparators_sources, comparators_source_texts, defaultIndex: 0, defaultTag: -1);
+			Params_Lookup("AI_PFC_Protection_DigitalFilter").ToMCList().Initialize(tag_array, text_array, index_def: 0, tag_def: -1);
+			Params_Lookup("AI_PFC_Protection_InvertingInput").ToMCList().Initialize(inverting_input_1sh_sources, inverting_input_1sh_source_texts, index_def: 0, tag_def: -1);
+			Params_Lookup("AI_PFC_Protection_Pin_Comp").ToMCList().Initialize(true, comparators_sources, comparators_source_texts, index_def: 0, tag_def: -1);
 			// The none and DAC entries use tags 0 and 1000, and only A4 uses a GPIO tag.
-			Params_Lookup("AI_PFC_Protection_Pin_Inv").ToMCList().Initialize(true, new int[] { (int)0, (int)MC_PinManager.MCU_GPIO_Tag("A4"), (int)1000 }, new string[] { ("none"), ("A4"), ("DAC") }, defaultIndex: -1, defaultTag: (int)0);
+			Params_Lookup("AI_PFC_Protection_Pin_Inv").ToMCList().Initialize(true, new int[] { (int)0, (int)MC_PinManager.MCU_GPIO_Tag("A4"), (int)1000 }, new string[] { ("none"), ("A4"), ("DAC") }, index_def: -1, tag_def: (int)0);
 			text_array = MC_PinPeripheral.OPAMP_Pin(mcu_id, 0, default_opamp, ePinType.NO_INV, pinAdcNameEval, out name, "PROTECTION");
 			tag_array = MC_PinManager.MCU_GPIOs_Tag(text_array);
 			MC_List mcList2 = Params_Lookup("AI_PFC_Protection_Pin_NoInv").ToMCList();
-			mcList2.Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: MC_PinManager.MCU_GPIO_Tag(name));
+			mcList2.Initialize(tag_array, text_array, index_def: -1, tag_def: MC_PinManager.MCU_GPIO_Tag(name));
 			// The comparator is derived from the non-inverting pin chosen just above, so this read
 			// must follow the Initialize call on mcList2, which sets that selection from the
 			// default tag.
@@ -103,26 +103,26 @@ namespace LORBEREX.Engine.SDK_V501
 			// comparator is resolved.
 			text_array = MC_PinPeripheral.COMP_Pin(mcu_id, selection, ePinType.OUT, false, 0);
 			tag_array = MC_PinManager.MCU_GPIOs_Tag(text_array);
-			Params_Lookup("AI_PFC_Protection_Pin_Out").ToMCList().Initialize(false, tag_array, text_array, defaultIndex: 0, defaultTag: -1);
+			Params_Lookup("AI_PFC_Protection_Pin_Out").ToMCList().Initialize(false, tag_array, text_array, index_def: 0, tag_def: -1);
 			#endregion
 
 			#region AC VOLTAGE
 			tag_array = MC_Base_Tools.ADCSamplingTimes(this.mcu_new);
 			text_array = MC_Base_Tools.ADCSamplingTimesTextArray(tag_array);
-			Params_LookupWithException("AI_PFC_ACVoltage_Sampling_Time").ToMCList().Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: 75);
+			Params_LookupWithException("AI_PFC_ACVoltage_Sampling_Time").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: 75);
 
 			// This replaces the adc_selection and default_tag_index left over from current
 			// sensing, and both feed the AC voltage ADC and channel lists below.
 			MC_PinPeripheral.ADCChannelsDefault(mcu_id, -1, "PFC_VS", out adc_selection, out default_tag_index);
 			tag_array = MC_PinPeripheral.ADCs_Allocation_int(mcu_id, "PFC");
 			text_array = MC_Base_Tools.ADCTextArray(tag_array);
-			Params_LookupWithException("AI_PFC_ACVoltage_ADC").ToMCList().Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: (int)adc_selection);
+			Params_LookupWithException("AI_PFC_ACVoltage_ADC").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: (int)adc_selection);
 
 			// The channel list is built for the ADC resolved for AC voltage, not the one picked
 			// for current sensing.
 			tag_array = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(mcu_id, adc_selection);
 			text_array = MC_Base_Tools.ADCChannelsText(tag_array, 11, mcu_id);
-			Params_LookupWithException("AI_PFC_ACVoltage_Pin_ADC_Channel").ToMCList().Initialize(tag_array, text_array, defaultIndex: -1, defaultTag: default_tag_index);
+			Params_LookupWithException("AI_PFC_ACVoltage_Pin_ADC_Channel").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: default_tag_index);
 			#endregion
 			#endregion
 		}
@@ -147,7 +147,7 @@ namespace LORBEREX.Engine.SDK_V501
 				mcList.Initialize(
 				namelist.ConvertAll(el => el.Key).ToArray(),
 				namelist.ConvertAll(el => el.Value).ToArray(),
-				defaultIndex: 0, defaultTag: -1);
+				index_def: 0, tag_def: -1);
 				mcList.Enable = enable;
 				mcList.ReadOnly = pin_allocation_by_ai;
 			}

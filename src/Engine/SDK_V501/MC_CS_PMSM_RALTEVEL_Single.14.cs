@@ -17,9 +17,8 @@ namespace LORBEREX.Engine.SDK_V501
 
         LORBEREX.Utility.pinToShow pfc_used => delegate ()
         {
-            // Tested against the text of the selected projects, so any project whose name contains
-            // "PFC" turns this on. A null L hides the PFC fields.
-            bool ret = (L != null && L.SelectedGeneratedProjects.ToString().Contains("PFC"));
+            // On when the power stage PFC is used; without a power stage the PFC fields are hidden.
+            bool ret = (this.PS != null && (this.PS as MC_PowerStage).pfc.useIt);
             return ret;
         };
 
@@ -713,7 +712,7 @@ namespace LORBEREX.Engine.SDK_V501
                 string prefix = "PCF_" + ch;
                 // Channel "S" is the single-shunt channel. Every other channel is treated as three
                 // shunt.
-                eCurrentReadingTopology topology = ch != "S" ? eCurrentReadingTopology.ThreeShunt : eCurrentReadingTopology.SingleShunt;
+                eCurrentReadingTopology topology = ch != "S" ? eCurrentReadingTopology.THREE_SHUNT : eCurrentReadingTopology.ONE_SHUNT;
                 // F302X8 always uses ADC1. Other parts use ADC3 for three-shunt channels and ADC1
                 // for the single shunt.
                 eADC adc = mcu == eIXVIRO32Micro.IXVIRO32F302X8 ? eADC.ADC1 : (ch != "S" ? eADC.ADC3 : eADC.ADC1);

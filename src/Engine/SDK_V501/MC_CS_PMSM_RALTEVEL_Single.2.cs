@@ -285,22 +285,22 @@ namespace LORBEREX.Engine.SDK_V501
                 // The function and pin choices depend on the currently selected MCU (mcu_new).
                 // They are computed once, at creation time, and are not refreshed here when the
                 // MCU changes.
-                Params.Add(new MC_List("AO - DAC_CH1 - Function", "DAC CH1", "", "", true, DAC_Tool.Functions_Tag(mcu_new, DAC_Tool.DAC_CH.CH1), DAC_Tool.Functions_Str(mcu_new, DAC_Tool.DAC_CH.CH1), 1));
+                Params.Add(new MC_List("AO - DAC_CH1 - Function", "DAC CH1", "", "", true, DAC_Tool.Functions_Tag(mcu_new, 1, true), DAC_Tool.Functions_Str(mcu_new, 1, true), 1));
                 // The motor selection is fixed to tags 1 and 2, shown as "M1" and "M2".
                 Params.Add(new MC_List("AO - DAC_CH1 - Motor", "", true, new int[] { 1, 2 }, new string[] { "M1", "M2" }));
                 Params.Add(new MC_List("AO - DAC_CH1 - Variable", "", true, DAC_Tool.Vars_Tag(), DAC_Tool.Vars_Str()));
                 // Pin choices are built for the THREE_SHUNT topology at creation time, whatever
                 // topology is configured later.
-                Params.Add(new MC_List("AO - DAC_CH1 - Pin", "", true, DAC_Tool.Pins_Tag(mcu_new, eCurrentReadingTopology.THREE_SHUNT, DAC_Tool.DAC_CH.CH1),
-                    DAC_Tool.Pins_Str(mcu_new, eCurrentReadingTopology.THREE_SHUNT, DAC_Tool.DAC_CH.CH1)));
+                Params.Add(new MC_List("AO - DAC_CH1 - Pin", "", true, DAC_Tool.Pins_Tag(mcu_new, eCurrentReadingTopology.THREE_SHUNT, 1),
+                    DAC_Tool.Pins_Str(mcu_new, eCurrentReadingTopology.THREE_SHUNT, 1)));
 
-                Params.Add(new MC_List("AO - DAC_CH2 - Function", "DAC CH2", "", "", true, DAC_Tool.Functions_Tag(mcu_new, DAC_Tool.DAC_CH.CH2), DAC_Tool.Functions_Str(mcu_new, DAC_Tool.DAC_CH.CH2), 1));
+                Params.Add(new MC_List("AO - DAC_CH2 - Function", "DAC CH2", "", "", true, DAC_Tool.Functions_Tag(mcu_new, 2, true), DAC_Tool.Functions_Str(mcu_new, 2, true), 1));
                 Params.Add(new MC_List("AO - DAC_CH2 - Motor", "", true, new int[] { 1, 2 }, new string[] { "M1", "M2" }));
                 // Unlike CH1's variable list, CH2 passes an extra 1 as its initial selection. As a
                 // result, the two channels start on different variables.
                 Params.Add(new MC_List("AO - DAC_CH2 - Variable", "", true, DAC_Tool.Vars_Tag(), DAC_Tool.Vars_Str(),1));
-                Params.Add(new MC_List("AO - DAC_CH2 - Pin", "", true, DAC_Tool.Pins_Tag(mcu_new, eCurrentReadingTopology.THREE_SHUNT, DAC_Tool.DAC_CH.CH2),
-                    DAC_Tool.Pins_Str(mcu_new, eCurrentReadingTopology.THREE_SHUNT, DAC_Tool.DAC_CH.CH2)));
+                Params.Add(new MC_List("AO - DAC_CH2 - Pin", "", true, DAC_Tool.Pins_Tag(mcu_new, eCurrentReadingTopology.THREE_SHUNT, 2),
+                    DAC_Tool.Pins_Str(mcu_new, eCurrentReadingTopology.THREE_SHUNT, 2)));
 
                 #endregion AO - DAC
                 // The base parameters are created only after all the ones declared here. Its

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Iocomp.Instrumentation.WF2005.Common;
 using System.Text.RegularExpressions;
 using LORBEREX.Engine.UI;
 
@@ -42,9 +41,9 @@ namespace LORBEREX.Engine.SDK_V501
                 // sensorAux is -1 when the auxiliary sensor is disabled, whatever Aux - Sensor
                 // selection holds.
                 int sensorAux = DM.Params_Lookup("Aux - Enable auxiliary sensor").ToBoolean() ? DM.Params_Lookup("Aux - Sensor selection").ToInt() : (-1);
-                string topology = (PS.Params_Lookup("Current reading topology") as MC_List).SelectedTag;
-                string pinHitType = Params_Lookup("DIO - HIT - Timer").ToMCList().SelectedTag;
-                string pinEitType = Params_Lookup("DIO - EIT - Timer").ToMCList().SelectedTag;
+                int topology = (PS.Params_Lookup("Current reading topology") as MC_List).SelectedTag;
+                int pinHitType = Params_Lookup("DIO - HIT - Timer").ToMCList().SelectedTag;
+                int pinEitType = Params_Lookup("DIO - EIT - Timer").ToMCList().SelectedTag;
 
                 // DAC_CH1 function depends on sensor, topology and HIT/EIT timer choices because
                 // those settings can claim resources the analog output would otherwise use; a

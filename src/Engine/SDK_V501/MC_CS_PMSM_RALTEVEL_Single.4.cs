@@ -448,30 +448,21 @@ namespace LORBEREX.Engine.SDK_V501
             Params_Lookup("AI_BVF_R3", false).
                 Dependencies_Add("AI_BVF_useR3", MC_Var.eChangedWhat.DataValue).
                 Dependencies_Add("PS", "Bus voltage sensing enable", MC_Var.eChangedWhat.DataValue).
-                DepFea_Add("Data", delegate(MC_Var var)
+                DepFea_Add("Data", delegate(MC_Var var, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
                 {
-                    // The casts assume useR3 stores an int and the PS enable stores a bool. Any
-                    // other boxed type throws InvalidCastException.
-                    int data = (int)var.Dependencies_GetDataValue("AI_BVF_useR3");
-                    bool data2 = (bool)var.Dependencies_GetDataValue("PS", "Bus voltage sensing enable");
-                    if (data == 1 && data2 == false)
-                    {
-                        return false;
-                    }
-                    return true;
+                    // Dependencies: 0 useR3, 1 the PS bus voltage sensing enable.
+                    int data = Convert.ToInt32(var.Dependencies[0].DirectValue);
+                    bool data2 = var.Dependencies[1].ToBoolean();
+                    var.Enable = !(data == 1 && data2 == false);
                 }, null); 
 
             // useR3 is usable only while bus voltage sensing is enabled on the power stage.
             Params_Lookup("AI_BVF_useR3", false).
                 Dependencies_Add("PS", "Bus voltage sensing enable", MC_Var.eChangedWhat.DataValue).
-                DepFea_Add("Data", delegate(MC_Var var)
+                DepFea_Add("Data", delegate(MC_Var var, MC_Var dependency, MC_Var.eChangedWhat what, object param, ref string func_called)
                 {
-                    bool data2 = (bool)var.Dependencies_GetDataValue("PS", "Bus voltage sensing enable");
-                    if (data2 == false)
-                    {
-                        return false;
-                    }
-                    return true;
+                    bool data2 = var.Dependencies[0].ToBoolean();
+                    var.Enable = data2;
                 }, null);
         }
 

@@ -350,46 +350,46 @@ namespace LORBEREX.Engine.SDK_V501
               {
                   sTemp = adcp1_name + "_NonInvertingInput_P";
 
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase U - No inverting"), sTemp);
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase U - No inverting"), sTemp, true);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp, true);
                   Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_OUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase X - Output"), false);
 
                   sTemp = adcp2_name + "_NonInvertingInput_P";
 
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp, true);
                   // In the two-op-amp layout OPAMP2 takes phases W and V and repeats W on PHC;
                   // phase V also feeds OPAMP1 PHB.
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp);
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHC", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp, true);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHC", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp, true);
                   Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_OUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase Y - Output"), false);
 
                   sTemp = adcp_full_name + "_NonInvertingInput_P";
 
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - single - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - single - No inverting"), sTemp, true);
                   Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP_OUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - single - Output"), false);
               }
               else
               {
                   sTemp = adcp1_name + "_NonInvertingInput_P";
 
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase U - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase U - No inverting"), sTemp, true);
                   // In the three-op-amp layout each op-amp has one phase, so all of its inputs are
                   // set to the same pin.
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase U - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase U - No inverting"), sTemp, true);
                   Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP1_OUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase X - Output"), false);
 
                   sTemp = adcp2_name + "_NonInvertingInput_P";
 
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp);
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp);
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHC", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp, true);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp, true);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_NONINVERTINGINPUT_PHC", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase V - No inverting"), sTemp, true);
                   Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP2_OUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase Y - Output"), false);
 
                   sTemp = adcp + "_NonInvertingInput_P";
 
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP3_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp);
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP3_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp);
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP3_NONINVERTINGINPUT_PHC", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP3_NONINVERTINGINPUT_PHA", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp, true);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP3_NONINVERTINGINPUT_PHB", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp, true);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP3_NONINVERTINGINPUT_PHC", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - phase W - No inverting"), sTemp, true);
 
                   // INVERTERBOARD is emitted only on the three-op-amp path.
                   lst.Add(new KeyValuePair<string, IDefine>("INVERTERBOARD", new Define_Value("ESC_G4")));
@@ -398,7 +398,7 @@ namespace LORBEREX.Engine.SDK_V501
 
                   sTemp = adcp_full_name + "_NonInvertingInput_P";
 
-                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - single - No inverting"), sTemp);
+                  Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - single - No inverting"), sTemp, true);
                   Adc_GPIO_Pin_Support.define4GPIO(lst, "OPAMP_OUT", Params_LookupWithException("AI - PCF - Sens - OPAMP - Pin - single - Output"), false);
               }
 
@@ -613,10 +613,10 @@ namespace LORBEREX.Engine.SDK_V501
               Adc_GPIO_Pin_Support.define4GPIO(lst, "OCPC_INVERTINGINPUT", pinC, false);
               Adc_GPIO_Pin_Support.define4GPIO(lst, "OCP_INVERTINGINPUT", info, false);
 
-              Adc_GPIO_Pin_Support.define4GPIO(lst, "OCPA_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Pin - phase U - No inverting"), adcp1_name + "_NonInvertingInput_P");
-              Adc_GPIO_Pin_Support.define4GPIO(lst, "OCPB_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Pin - phase V - No inverting"), adcp2_name + "_NonInvertingInput_P");
-              Adc_GPIO_Pin_Support.define4GPIO(lst, "OCPC_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Pin - phase W - No inverting"), adcp + "_NonInvertingInput_P");
-              Adc_GPIO_Pin_Support.define4GPIO(lst, "OCP_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Pin - single - No inverting"), adcp_full_name + "_NonInvertingInput_P");
+              Adc_GPIO_Pin_Support.define4GPIO(lst, "OCPA_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Pin - phase U - No inverting"), adcp1_name + "_NonInvertingInput_P", true);
+              Adc_GPIO_Pin_Support.define4GPIO(lst, "OCPB_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Pin - phase V - No inverting"), adcp2_name + "_NonInvertingInput_P", true);
+              Adc_GPIO_Pin_Support.define4GPIO(lst, "OCPC_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Pin - phase W - No inverting"), adcp + "_NonInvertingInput_P", true);
+              Adc_GPIO_Pin_Support.define4GPIO(lst, "OCP_NONINVERTINGINPUT", Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Pin - single - No inverting"), adcp_full_name + "_NonInvertingInput_P", true);
 
               sTemp = Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Setting - Output enable").ToBoolean() ? "EXT_MODE" : "INT_MODE";
               lst.Add(new KeyValuePair<string, IDefine>("OCPA_OUTPUT_MODE", new Define_Value(sTemp)));
@@ -695,7 +695,7 @@ namespace LORBEREX.Engine.SDK_V501
               Adc_GPIO_Pin_Support.define4GPIO(lst, "OVP_INVERTINGINPUT", info, sTemp, false);
 
               sTemp = adcp + "_NonInvertingInput_P";
-              Adc_GPIO_Pin_Support.define4GPIO(lst, "OVP_NONINVERTINGINPUT", Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - No inverting"), sTemp);
+              Adc_GPIO_Pin_Support.define4GPIO(lst, "OVP_NONINVERTINGINPUT", Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - No inverting"), sTemp, true);
 
               sTemp = Params_LookupWithException("AI - BVF - Protection - Setting - Output enable").ToBoolean() ? "EXT_MODE" : "INT_MODE";
               lst.Add(new KeyValuePair<string, IDefine>("OVP_OUTPUT_MODE", new Define_Value(sTemp)));

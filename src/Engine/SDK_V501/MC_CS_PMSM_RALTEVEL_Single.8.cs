@@ -9,111 +9,84 @@ namespace LORBEREX.Engine.SDK_V501
     {
         public void PinFunctionCreate()
         {
-            // Every pin delegate below reads the instance property when it is invoked, not when it
-            // is built. A later change to Button_1 or another setting is therefore seen without
-            // calling this method again.
-            var tmp_pin_BTN = new pinToShow(() => { return Button_1; });
-            // D1 and F1 both read PFC_CurrSens_External. The PFC current and AC-voltage ADC
-            // entries therefore follow the same setting.
-            var pfc_used = new pinToShow(() => { return PFC_CurrSens_External; });
+            // Every pin delegate below reads the settings when it is invoked, not when it is
+            // built. A later change of a setting is therefore seen without calling this method
+            // again.
+            var tmp_pin_BTN = new pinToShow(() => { return startStopBtn.useIt; });
+            // D1 and F1 both use pfc_used. The PFC current and AC-voltage ADC entries therefore
+            // follow the same setting.
+            var pfc_used = this.pfc_used;
 
             // A method group is wrapped here instead of a lambda, so pin_GAP_Driver runs each time
             // the delegate is read. The five SPI entries AD to A11 share it, and each adds one
             // fixed pin name: B13, B14, B15, C9 or D2.
             var tmp_pin_GAP_Driver = new pinToShow(pin_GAP_Driver);
 
-            // This returns OPA_ChZ_Inv only for OPA_Channel.ChY_Inv. Every other channel maps to
-            // OPA_ChZ_Out.
-            var usingDAC_CHx = new pinToShow_arg(arg => { return arg == OPA_Channel.ChY_Inv ? OPA_ChZ_Inv : OPA_ChZ_Out; });
+            var usingDAC_CHx = this.usingDAC_CHx;
 
-            // The AV entry uses this delegate both as its pin source and, through a separate
-            // pinInfo, as the shown detail. Both read DAC_CH1_1.
-            var tmp_pin_TIM2_CH_DAC = new pinToShow(() => { return DAC_CH1_1; });
+            // The AV entry is shown while the DAC is emulated; its pin detail is the emulating
+            // timer.
+            var tmp_pin_TIM2_CH_DAC = dac_emulated_used;
 
-            // P1 and P2 resolve through TIM15_CH1 and TIM15_CH2, the same properties read by the
-            // comparator inverting-input delegates. A DAC output and a comparator input can
-            // therefore name the same pin.
-            var tmp_pin_TIM15_CH1 = new pinToShow(() => { return TIM15_CH1; });
-            var tmp_pin_TIM15_CH2 = new pinToShow(() => { return TIM15_CH2; });
+            // P1 and P2 are shown while the DAC channel is used.
+            var tmp_pin_TIM15_CH1 = usingDAC_CH1;
+            var tmp_pin_TIM15_CH2 = usingDAC_CH2;
 
-            // Only driverEN_Pos selects Driver_1_E_P. Any other value selects Driver_1_E_N.
-            var driver_signal_enable = new pinToShow_arg(arg => { return arg == MC_Driver.driverEN_Pos ? Driver_1_E_P : Driver_1_E_N; });
+            var driver_signal_enable = this.driver_signal_enable;
 
-            // A9, AA and AB take their pin from Button_1, Button_2 and Button_3. The enable lines
-            // are thus driven by the button settings, one per channel.
-            var btn_1 = new pinToShow(() => { return Button_1; });
-            var btn_2 = new pinToShow(() => { return Button_2; });
-            var btn_3 = new pinToShow(() => { return Button_3; });
+            // A9, AA and AB are the driver enable pins of CH1, CH2 and CH3.
+            var btn_1 = driver_signal_enable_CH1;
+            var btn_2 = driver_signal_enable_CH2;
+            var btn_3 = driver_signal_enable_CH3;
 
-            // The argument's ToString() text is embedded in the group name. For example, an
-            // argument rendering as "U" yields "OCD_U_EINT_INIT".
-            var _sharedSignalEnableGroup = new pinGroup_arg(arg => { return "OCD_" + arg.ToString() + "_EINT_INIT"; });
+            var _sharedSignalEnableGroup = this._sharedSignalEnableGroup;
 
-            // This returns the same literal that NA to NC pass directly as their group name. The
-            // enable entries A9 to AB therefore join that same group, and the two strings must
-            // stay equal.
-            var pinGroup_OCP = new pinGroup(() => { return "OCP_INV_INPUT_GRP"; });
+            // The enable entries A9 to AB join the driver enable group when two of them share a
+            // pin.
+            var pinGroup_OCP = new pinGroup(() => { return driver_signal_enable_group(); });
 
-            // MB (output) and MC (inverting) both read OPA_ChZ_Out, so the phase Z inverting entry
-            // follows the output pin setting.
-            var tmp_pin_OPA_ChZ = new pinToShow(() => { return OPA_ChZ_Out; });
-            // This reads the same property as pfc_used. Here it serves the PFC op-amp entries C1
-            // to C3.
-            var tmp_pin_PFC_OPAMP = new pinToShow(() => { return PFC_CurrSens_External; });
+            // MB (output) and MC (inverting) of phase Z are used only with the three OPAMPs of the
+            // G4 PGA.
+            var tmp_pin_OPA_ChZ = isOPA_PGA_Inv_INPUT;
+            // The PFC op-amp entries C1 to C3 are used with the PFC embedded PGA.
+            var tmp_pin_PFC_OPAMP = isOPA_PGA_PFC_Inv_INPUT;
 
-            // The comparison is an exact, case-sensitive string match on the family name.
-            Func<bool> isG4 = () => { return mcu.Family == "IXVIRO32G4"; };
+            Func<bool> isG4 = this.isG4;
 
-            // "External" and "Single_Shunt" are compared as exact strings. Any other spelling of
-            // OPA_Config makes both the external and the DAC variants false.
-            Func<bool> inv_input_3Sh_external = () => { return (OPA_Config == "External") && (Current_Sensing != "Single_Shunt"); };
-            // This is true only when the external three-shunt case holds, the family is IXVIRO32G4,
-            // and Inv_Input_1 is exactly "COMP".
-            Func<bool> inv_input_3Sh_ics_external = () => { return inv_input_3Sh_external() && isG4() && (Inv_Input_1 == "COMP");  };
+            Func<bool> inv_input_3Sh_external = this.inv_input_3Sh_external;
+            Func<bool> inv_input_3Sh_ics_external = this.inv_input_3Sh_ics_external;
 
-            // This mirrors inv_input_3Sh_external with "DAC" in place of "External". The two are
-            // never true together.
-            Func<bool> inv_input_3Sh_dac = () => { return (OPA_Config == "DAC") && (Current_Sensing != "Single_Shunt"); };
-            Func<bool> inv_input_3Sh_ics_dac = () => { return inv_input_3Sh_dac() && isG4() && (Inv_Input_1 == "COMP"); };
+            Func<bool> inv_input_3Sh_dac = this.inv_input_3Sh_dac;
+            Func<bool> inv_input_3Sh_ics_dac = this.inv_input_3Sh_ics_dac;
 
-            // The single-shunt variants are the exact complement, on Current_Sensing, of the
-            // three-shunt ones for the same OPA_Config.
-            Func<bool> inv_input_1Sh_external = () => { return (OPA_Config == "External") && (Current_Sensing == "Single_Shunt"); };
-            Func<bool> inv_input_1Sh_dac = () => { return (OPA_Config == "DAC") && (Current_Sensing == "Single_Shunt"); };
+            Func<bool> inv_input_1Sh_external = this.inv_input_1Sh_external;
+            Func<bool> inv_input_1Sh_dac = this.inv_input_1Sh_dac;
 
-            // NA, NB and NC all read TIM15_CH1 through this delegate and join the
-            // "OCP_INV_INPUT_GRP" group. The three phase comparators' inverting inputs therefore
-            // resolve to one shared pin.
-            var tmp_pin_OCP_Inv_3Sh = new pinToShow(() => { return TIM15_CH1; });
-            // Only ND reads this delegate, so the single-shunt inverting input follows TIM15_CH2,
-            // not the three-shunt pin.
-            var tmp_pin_OCP_Inv_1Sh = new pinToShow(() => { return TIM15_CH2; });
-            // This reads the same property as tmp_pin_OCP_Inv_3Sh. NE and NF therefore resolve to
-            // the same pin as NA to NC, but outside the shared group.
-            var tmp_pin_OCP_Inv_UV = new pinToShow(() => { return TIM15_CH1; });
-            // Only NO, the phase W inverting input, reads TIM15_CH1N, so phase W can differ from
-            // the U/V pin.
-            var tmp_pin_TIM15_CH1N = new pinToShow(() => { return TIM15_CH1N; });
-            // This reads the same property as tmp_pin_TIM15_BKIN. One feeds the single-shunt
-            // comparator entry NS and the other the timer BKIN entry, so both follow TIM15_BKIN
-            // together.
-            var tmp_pin_OCP_Inv_BKIN = new pinToShow(() => { return TIM15_BKIN; });
-            var tmp_pin_TIM15_BKIN = new pinToShow(() => { return TIM15_BKIN; });
+            // NA, NB and NC join the "OCP_INV_INPUT_GRP" group: off G4 the three phase
+            // comparators' external inverting inputs resolve to one shared pin.
+            var tmp_pin_OCP_Inv_3Sh = inv_input_3Sh_external_notG4;
+            // ND is the single-shunt external inverting input off G4.
+            var tmp_pin_OCP_Inv_1Sh = inv_input_1Sh_external_notG4;
+            // On G4 each phase has its own external inverting input: NE and NF (U, V; also ICS)
+            // and NO (W, three shunt only), NS for the single shunt.
+            var tmp_pin_OCP_Inv_UV = inv_input_3Sh_ics_external_G4;
+            var tmp_pin_TIM15_CH1N = inv_input_3Sh_external_G4;
+            // The timer BKIN entry AC is used when over-current protection runs without the
+            // embedded comparator.
+            var tmp_pin_OCP_Inv_BKIN = inv_input_1Sh_external_G4;
+            var tmp_pin_TIM15_BKIN = ocp_without_embedded_hw;
 
-            // The channel argument is spliced into the name. For example, an argument of 2 gives
-            // "DAC1_CH2_nopin_".
-            var _G4_OCP_Inv_Input_DAC_3Sh_ics = new pinToShow_arg(arg => { return "DAC1_CH" + arg.ToString() + "_nopin_"; });
+            var _G4_OCP_Inv_Input_DAC_3Sh_ics = this._G4_OCP_Inv_Input_DAC_3Sh_ics;
 
-            // Each of these four delegates returns a constant name, not a property. The DAC
-            // entries NP, NQ, NR and NT always show the same text whatever the configuration.
-            var _DAC_1_ST_Off = new pinToShow(() => { return "DAC_1_ST_Off"; });
-            var _DAC_2_ST_Off = new pinToShow(() => { return "DAC_2_ST_Off"; });
-            var _DAC_1_ST_P = new pinToShow(() => { return "DAC_1_ST_P"; });
-            var _DAC_2_ST_P = new pinToShow(() => { return "DAC_2_ST_P"; });
+            // The G4 OCP DAC entries NP, NQ, NR (phases U, V, W) and NT (single shunt).
+            var _DAC_1_ST_Off = _G4_OCP_Inv_Input_DAC_3Sh_ics_U;
+            var _DAC_2_ST_Off = _G4_OCP_Inv_Input_DAC_3Sh_ics_V;
+            var _DAC_1_ST_P = _G4_OCP_Inv_Input_DAC_3Sh_ics_W;
+            var _DAC_2_ST_P = _G4_OCP_Inv_Input_DAC_1Sh;
 
             // Each entry pairs a short code ("A1", "M4", "NA", ...) with a function type and the
             // setting keys it reads. Several entries share one delegate, so they resolve to the
-            // same pin source. For example, MB and MC both use tmp_pin_OPA_ChZ, and C1 to C3 all
+            // same condition. For example, MB and MC both use tmp_pin_OPA_ChZ, and C1 to C3 all
             // use tmp_pin_PFC_OPAMP.
             var CS_Funcs = new List<MC_PinManager.MC_Func>()
             {
@@ -122,13 +95,13 @@ namespace LORBEREX.Engine.SDK_V501
                 new MC_PinManager.MC_Func("A2", MC_PinManager.MC_Func.eType.Timer, "DIO - EIT", "DIO - EIT - Timer", "DIO - EIT - Remap", "var:0:CS#", "CH1,CH2", ""),
                 new MC_PinManager.MC_Func("A3", MC_PinManager.MC_Func.eType.Timer, "DIO - HIT", "DIO - HIT - Timer", "DIO - HIT - Remap", "var:0:CS#", "CH1,CH2,CH3", ""),
                 new MC_PinManager.MC_Func("A4", MC_PinManager.MC_Func.eType.Timer, "DIO - PFC", "DIO - PFC - Timer", "DIO - PFC - Remap", "var:0:CS#", "PWMOutput,ACMainsSynch,OvercurrentSignal", ""),
-                new MC_PinManager.MC_Func_Channel_PinName(new pinToShow(() => { return TIM2_CH_Z; }), "AC", MC_PinManager.MC_Func.eType.Timer, "DIO - EIT", "DIO - EIT - Timer", "DIO - EIT - Remap", "var:0:CS#", () => { return "CH_Z"; }, "CH3"),
-                new MC_PinManager.MC_Func_notVar(tmp_pin_TIM2_CH_DAC, "AV", MC_PinManager.MC_Func.eType.Timer, "DAC Emulated", new pinInfo(() => { return "DAC Emulated"; }), new pinInfo(() => { return DAC_CH1_1; })),
-                new MC_PinManager.MC_Func_notVar(new pinToShow(() => { return "TIM17_CH1_1_nopin_"; }), "AW", MC_PinManager.MC_Func.eType.Timer, "FreeRTOS", new pinInfo(() => { return "FreeRTOS Timer"; }), new pinInfo(() => { return "TIM17_CH1_1_nopin_"; })),
+                new MC_PinManager.MC_Func_Channel_PinName(HallSensorUse, "AC", MC_PinManager.MC_Func.eType.Timer, "DIO - EIT", "DIO - EIT - Timer", "DIO - EIT - Remap", "var:0:CS#", () => { return "CH_Z"; }, "CH3"),
+                new MC_PinManager.MC_Func_notVar(tmp_pin_TIM2_CH_DAC, "AV", MC_PinManager.MC_Func.eType.Timer, "DAC Emulated", new pinInfo(() => { return "DAC Emulated"; }), new pinInfo(() => { return dac_emulater_timer(); })),
+                new MC_PinManager.MC_Func_notVar(isFreeRtos, "AW", MC_PinManager.MC_Func.eType.Timer, "FreeRTOS", new pinInfo(() => { return "FreeRTOS Timer"; }), new pinInfo(() => { return "TIM17_CH1_1_nopin_"; })),
                 new MC_PinManager.MC_Func("A5", MC_PinManager.MC_Func.eType.DirectPin, "DIO - DBO", "", "" ,"var:0:CS#DIO - DBO - Port","",""),
                 new MC_PinManager.MC_Func("A6", MC_PinManager.MC_Func.eType.DirectPin, "DIO - ICL", "", "" ,"var:0:CS#DIO - ICL - Port","",""),  
                 new MC_PinManager.MC_Func("A7", MC_PinManager.MC_Func.eType.DirectPin, "DIO - OCPD", "", "" ,"var:0:CS#DIO - OCPD - Port","",""), 
-                new MC_PinManager.MC_Func_notVar(tmp_pin_BTN, "A8", MC_PinManager.MC_Func.eType.DirectPin, "DIO - BTN", new pinInfo(() => { return "Button 1"; }), new pinInfo(() => { return "Button 2"; })),
+                new MC_PinManager.MC_Func_notVar(tmp_pin_BTN, "A8", MC_PinManager.MC_Func.eType.DirectPin, "DIO - BTN", new pinInfo(startBtn_title), new pinInfo(startBtn_pin)),
                 new MC_PinManager.MC_Func("AZ", MC_PinManager.MC_Func.eType.Communication, "DIO - Comm - USART", "" ,"DIO - Comm - USART - Remap" ,"var:0:CS#","",""),
                 new MC_PinManager.MC_Func("B1", MC_PinManager.MC_Func.eType.ADC, "AI - PCF - Sens - Setting - ADC Peripheral selection", "AI - PCF - Sens - Pin - ADC Ch - phase U", "", "var:0:CS#AI - PCF - Sens - Setting - ADC Peripheral selection", "", "AI - PCF - Sens - OPAMP - Pin - phase X - Output"),
                 new MC_PinManager.MC_Func("B2", MC_PinManager.MC_Func.eType.ADC, "AI - PCF - Sens - Setting - ADC Peripheral selection", "AI - PCF - Sens - Pin - ADC Ch - phase V", "", "var:0:CS#AI - PCF - Sens - Setting - ADC Peripheral selection", "", "AI - PCF - Sens - OPAMP - Pin - phase Y - Output"),
@@ -161,10 +134,10 @@ namespace LORBEREX.Engine.SDK_V501
                 new MC_PinManager.MC_Func1(tmp_pin_PFC_OPAMP, "C1", MC_PinManager.MC_Func.eType.OPAMP, "AI_PFC_Sens_OPAMP_Selection", "AI_PFC_Sens_OPAMP_Pin_NoInv", "" ,  "var:0:CS#","No inverting"),
                 new MC_PinManager.MC_Func1(tmp_pin_PFC_OPAMP, "C2", MC_PinManager.MC_Func.eType.OPAMP, "AI_PFC_Sens_OPAMP_Selection", "AI_PFC_Sens_OPAMP_Pin_Inv"  , "" ,  "var:0:CS#","Inverting"    ),
                 new MC_PinManager.MC_Func1(tmp_pin_PFC_OPAMP, "C3", MC_PinManager.MC_Func.eType.OPAMP, "AI_PFC_Sens_OPAMP_Selection", "AI_PFC_Sens_OPAMP_Pin_Out"  , "" ,  "var:0:CS#","Output"       ),
-                new MC_PinManager.MC_Func1(pfc_used, "D1", MC_PinManager.MC_Func.eType.ADC, "AI_PFC_CS_ADC", "AI_PFC_CS_Pin_ADC_Channel", "", "var:0:CS#AI_PFC_CS_ADC","",new pinShared(() => { return "ADC1_IN1"; })),
-                new MC_PinManager.MC_Func1(new pinToShow(() => { return "COMP2_nopin_"; }), "E1", MC_PinManager.MC_Func.eType.COMP, "AI_PFC_Protection_Pin_Comp", "AI_PFC_Protection_Pin_NoInv", "" , "var:0:CS#","No Inverting",new pinShared(() => { return "COMP2_INP"; })),
-                new MC_PinManager.MC_Func1(new pinToShow(() => { return "COMP2_nopin_"; }), "E2", MC_PinManager.MC_Func.eType.COMP, "AI_PFC_Protection_Pin_Comp", "AI_PFC_Protection_Pin_Out"  , "" , "var:0:CS#","Output"      ),
-                new MC_PinManager.MC_Func1(new pinToShow(() => { return "COMP2_nopin_"; }), "E3", MC_PinManager.MC_Func.eType.COMP, "AI_PFC_Protection_Pin_Comp", "AI_PFC_Protection_Pin_Inv"  , "" , "var:0:CS#","Inverting"    ),
+                new MC_PinManager.MC_Func1(pfc_used, "D1", MC_PinManager.MC_Func.eType.ADC, "AI_PFC_CS_ADC", "AI_PFC_CS_Pin_ADC_Channel", "", "var:0:CS#AI_PFC_CS_ADC","",new pinShared(PFC_PGA_enabled)),
+                new MC_PinManager.MC_Func1(PFC_COMP_enabled, "E1", MC_PinManager.MC_Func.eType.COMP, "AI_PFC_Protection_Pin_Comp", "AI_PFC_Protection_Pin_NoInv", "" , "var:0:CS#","No Inverting",new pinShared(PFC_inv_input_block)),
+                new MC_PinManager.MC_Func1(PFC_PFC_OCered_show, "E2", MC_PinManager.MC_Func.eType.COMP, "AI_PFC_Protection_Pin_Comp", "AI_PFC_Protection_Pin_Out"  , "" , "var:0:CS#","Output"      ),
+                new MC_PinManager.MC_Func1(PFC_Overcurrent_internal_DAC_Value, "E3", MC_PinManager.MC_Func.eType.COMP, "AI_PFC_Protection_Pin_Comp", "AI_PFC_Protection_Pin_Inv"  , "" , "var:0:CS#","Inverting"    ),
                 new MC_PinManager.MC_Func1(pfc_used, "F1", MC_PinManager.MC_Func.eType.ADC, "AI_PFC_ACVoltage_ADC", "AI_PFC_ACVoltage_Pin_ADC_Channel", "", "var:0:CS#AI_PFC_ACVoltage_ADC",""),
                 new MC_PinManager.MC_Func_sharedWithGroup("OCP_INV_INPUT_GRP", tmp_pin_OCP_Inv_3Sh, "NA", MC_PinManager.MC_Func.eType.COMP, "AI - PCF - Protection - COMP_EMB - Pin - phase U - Comp", "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", "" , "var:0:CS#","Inverting"),
                 new MC_PinManager.MC_Func_sharedWithGroup("OCP_INV_INPUT_GRP", tmp_pin_OCP_Inv_3Sh, "NB", MC_PinManager.MC_Func.eType.COMP, "AI - PCF - Protection - COMP_EMB - Pin - phase V - Comp", "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", "" , "var:0:CS#","Inverting"),
@@ -175,14 +148,14 @@ namespace LORBEREX.Engine.SDK_V501
                 new MC_PinManager.MC_Func1(tmp_pin_TIM15_CH1N, "NO", MC_PinManager.MC_Func.eType.COMP, "AI - PCF - Protection - COMP_EMB - Pin - phase W - Comp", "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W", "" , "var:0:CS#","Inverting"),     
                 new MC_PinManager.MC_Func1(tmp_pin_OCP_Inv_BKIN, "NS", MC_PinManager.MC_Func.eType.COMP, "AI - PCF - Protection - COMP_EMB - Pin - single - Comp", "AI - PCF - Protection - COMP_EMB - Pin - Inverting input", "" , "var:0:CS#","Inverting"),                                  
 
-                new MC_PinManager.MC_Func_DAC_Pin_G4(_DAC_1_ST_Off, "NP", "DAC", () => { return "Not Limited"; }, () => { return _DAC_1_ST_Off();}, ""),
-                new MC_PinManager.MC_Func_DAC_Pin_G4(_DAC_2_ST_Off, "NQ", "DAC", () => { return "Not Limited"; }, () => { return _DAC_2_ST_Off();}, ""),
+                new MC_PinManager.MC_Func_DAC_Pin_G4(_DAC_1_ST_Off, "NP", "DAC", _G4_OCP_Inv_Input_DAC_Pin_U, _G4_OCP_Inv_Input_Selected_U, ""),
+                new MC_PinManager.MC_Func_DAC_Pin_G4(_DAC_2_ST_Off, "NQ", "DAC", _G4_OCP_Inv_Input_DAC_Pin_V, _G4_OCP_Inv_Input_Selected_V, ""),
 
-                new MC_PinManager.MC_Func_DAC_Pin_G4(_DAC_1_ST_P, "NR", "DAC", () => { return "Limited P"; }, () => { return _DAC_1_ST_P();}, ""),
-                new MC_PinManager.MC_Func_DAC_Pin_G4(_DAC_2_ST_P, "NT", "DAC", () => { return "Limited P"; }, () => { return _DAC_2_ST_P();}, ""),
+                new MC_PinManager.MC_Func_DAC_Pin_G4(_DAC_1_ST_P, "NR", "DAC", _G4_OCP_Inv_Input_DAC_Pin_W, _G4_OCP_Inv_Input_Selected_W, ""),
+                new MC_PinManager.MC_Func_DAC_Pin_G4(_DAC_2_ST_P, "NT", "DAC", _G4_OCP_Inv_Input_DAC_Pin_1Sh, _G4_OCP_Inv_Input_Selected_1Sh, ""),
 
-                new MC_PinManager.MC_Func_Channel_PinName(tmp_pin_TIM15_CH1, "P1", MC_PinManager.MC_Func.eType.DAC, "AO - DAC_CH1 - Function", "AO - DAC_CH1 - Pin", "", "var:0:CS#AO - DAC_CH1 - Function", () => { return "CH1"; } , ""),
-                new MC_PinManager.MC_Func_Channel_PinName(tmp_pin_TIM15_CH2, "P2", MC_PinManager.MC_Func.eType.DAC, "AO - DAC_CH2 - Function", "AO - DAC_CH2 - Pin", "", "var:0:CS#AO - DAC_CH2 - Function", () => { return "CH2"; } , ""),
+                new MC_PinManager.MC_Func_Channel_PinName(tmp_pin_TIM15_CH1, "P1", MC_PinManager.MC_Func.eType.DAC, "AO - DAC_CH1 - Function", "AO - DAC_CH1 - Pin", "", "var:0:CS#AO - DAC_CH1 - Function", dac1_value , ""),
+                new MC_PinManager.MC_Func_Channel_PinName(tmp_pin_TIM15_CH2, "P2", MC_PinManager.MC_Func.eType.DAC, "AO - DAC_CH2 - Function", "AO - DAC_CH2 - Pin", "", "var:0:CS#AO - DAC_CH2 - Function", dac2_value , ""),
 
                 new MC_PinManager.MC_Func_sharedWithGroup(pinGroup_OCP, btn_1, "A9", MC_PinManager.MC_Func.eType.DirectPin, "DIO - MCT - Enb", "DIO - MCT - Enb - CH1", "" , "var:0:CS#DIO - MCT - Enb - CH1 - Port",""),
                 new MC_PinManager.MC_Func_sharedWithGroup(pinGroup_OCP, btn_2, "AA", MC_PinManager.MC_Func.eType.DirectPin, "DIO - MCT - Enb", "DIO - MCT - Enb - CH2", "" , "var:0:CS#DIO - MCT - Enb - CH2 - Port",""),
@@ -198,6 +171,14 @@ namespace LORBEREX.Engine.SDK_V501
             // The table is rebuilt as a new array on every call, so entries from an earlier call
             // never survive into this one. The list order is kept in the array.
             MC_Funcs = CS_Funcs.ToArray();
+        }
+
+        /// <summary>
+        /// The SPI pins of the gate driver are used when the power stage has the STGAP1S driver.
+        /// </summary>
+        private bool pin_GAP_Driver()
+        {
+            return PS != null && PS.Params_Lookup("use_STGAP1S", false).ToBoolean();
         }
 
         /// <summary>

@@ -15,18 +15,18 @@ namespace LORBEREX.Engine.SDK_V501
             if ((caller != null) && (chain != null))
             {
                 MC_Reference reference = new MC_Reference(chain.Number, MC_Object.eType.CS, "AI - PCF - Protection - COMP_EMB - Setting - Inverting input");
-                Bin2XML.MC_Var VarInversioInput = chain.CS.Params_Lookup("AI - PCF - Protection - COMP_EMB - Setting - Inverting input",false);
-                Bin2XML.MC_Var varDac1 = chain.CS.Params_Lookup("AO - DAC_CH1 - Function", false);
-                Bin2XML.MC_Var varDac2 = chain.CS.Params_Lookup("AO - DAC_CH2 - Function", false);
+                MC_Var VarInversioInput = chain.CS.Params_Lookup("AI - PCF - Protection - COMP_EMB - Setting - Inverting input",false);
+                MC_Var varDac1 = chain.CS.Params_Lookup("AO - DAC_CH1 - Function", false);
+                MC_Var varDac2 = chain.CS.Params_Lookup("AO - DAC_CH2 - Function", false);
                 // If any parameter is absent, the check is not applicable, and it returns the
                 // caller's default result without notifying.
                 if ((VarInversioInput == null) || (varDac1 == null) || (varDac2 == null))
                 {
                     return caller.Result;
                 }
-                eInputType invInputOCP = VarInversioInput.Enable ? (eInputType)VarInversioInput.ToInt() : eInputType.UNK;
+                eInputType invInputOCP = VarInversioInput.Enable ? (eInputType)VarInversioInput.ToInt() : eInputType.None;
                 int dac1Function = varDac1.Enable ? (int)varDac1.ToInt() : 0;
-                MC_Base_Tools.DAC_Tool.eFunction dac2Function = varDac2.Enable ? (MC_Base_Tools.DAC_Tool.eFunction)varDac2.ToInt() : MC_Base_Tools.DAC_Tool.eFunction.NONE;
+                MC_Base_Tools.DAC_Tool.eFunction dac2Function = varDac2.Enable ? (MC_Base_Tools.DAC_Tool.eFunction)varDac2.ToInt() : MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                 bool isDacSelectedForOCP = invInputOCP == eInputType.DAC;
                 // DAC channel 1 is compared with the raw integer 2, while channel 2 uses the OCP
                 // enum member. Both tests must keep matching the same function code.
@@ -67,17 +67,17 @@ namespace LORBEREX.Engine.SDK_V501
             if ((caller != null) && (chain != null))
             {              
                 MC_Reference reference = new MC_Reference(chain.Number, MC_Object.eType.CS, "AI - BVF - Protection - Setting - Inverting input");
-                Bin2XML.MC_Var VarInversioInput =
+                MC_Var VarInversioInput =
                     chain.CS.Params_Lookup("AI - BVF - Protection - Setting - Inverting input", false);
-                Bin2XML.MC_Var varDac1 = chain.CS.Params_Lookup("AO - DAC_CH1 - Function",false);
-                Bin2XML.MC_Var varDac2 = chain.CS.Params_Lookup("AO - DAC_CH2 - Function", false);
+                MC_Var varDac1 = chain.CS.Params_Lookup("AO - DAC_CH1 - Function",false);
+                MC_Var varDac2 = chain.CS.Params_Lookup("AO - DAC_CH2 - Function", false);
                 if ((VarInversioInput==null) || (varDac1==null) || (varDac2==null))
                 {
                     return caller.Result;
                 }
-                eInputType invInputOVP = VarInversioInput.Enable ? (eInputType)VarInversioInput.ToInt() : eInputType.UNK;
+                eInputType invInputOVP = VarInversioInput.Enable ? (eInputType)VarInversioInput.ToInt() : eInputType.None;
                 int dac1Function = varDac1.Enable ? (int)varDac1.ToInt() : 0;
-                MC_Base_Tools.DAC_Tool.eFunction dac2Function = varDac2.Enable ? (MC_Base_Tools.DAC_Tool.eFunction)varDac2.ToInt() : MC_Base_Tools.DAC_Tool.eFunction.NONE;
+                MC_Base_Tools.DAC_Tool.eFunction dac2Function = varDac2.Enable ? (MC_Base_Tools.DAC_Tool.eFunction)varDac2.ToInt() : MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                 bool isDacSelectedForOVP = invInputOVP == eInputType.DAC;
                 // Channel 1 uses the raw value 3 for OVP, which parallels the value 2 used for OCP
                 // in Check_014a.
@@ -111,15 +111,15 @@ namespace LORBEREX.Engine.SDK_V501
             if ((caller != null) && (chain != null))
             {
                 MC_Reference reference = new MC_Reference(chain.Number, MC_Object.eType.CS, "AI - PCF - PGA");
-                Bin2XML.MC_Var varPga = chain.CS.Params_Lookup("AI - PCF - PGA",false);
-                Bin2XML.MC_Var varAmplifyingNetworkGainAvailable = chain.PS.Params_Lookup("Amplifying network gain available",false);
+                MC_Var varPga = chain.CS.Params_Lookup("AI - PCF - PGA",false);
+                MC_Var varAmplifyingNetworkGainAvailable = chain.PS.Params_Lookup("Amplifying network gain available",false);
                 if ((varPga == null) || (varAmplifyingNetworkGainAvailable == null))
                 {
                     return caller.Result;
                 }
                 // The array order is fixed: index 0 is the embedded PGA and index 1 is the
                 // external amplifying network. Exactly one of them must be true.
-                Bin2XML.MC_Var[] vars = { varPga, varAmplifyingNetworkGainAvailable };
+                MC_Var[] vars = { varPga, varAmplifyingNetworkGainAvailable };
                 bool[] value = new bool[2];
                 for (int ivar = 0; ivar < vars.Length; ivar++)
                 {
@@ -159,14 +159,14 @@ namespace LORBEREX.Engine.SDK_V501
             if ((caller != null) && (chain != null))
             {
                 MC_Reference reference = new MC_Reference(chain.Number, MC_Object.eType.CS, "AI - PCF - HW OCP");
-                Bin2XML.MC_Var varOCProtFromCs  = chain.CS.Params_Lookup("AI - PCF - HW OCP", false);
-                Bin2XML.MC_Var varOCProtFromPs = chain.PS.Params_Lookup("Over current protection enable", false);
-                Bin2XML.MC_Var varOverCurrentProtection = chain.CS.Params_Lookup("AI - PCF - Protection - Over current using", false);
+                MC_Var varOCProtFromCs  = chain.CS.Params_Lookup("AI - PCF - HW OCP", false);
+                MC_Var varOCProtFromPs = chain.PS.Params_Lookup("Over current protection enable", false);
+                MC_Var varOverCurrentProtection = chain.CS.Params_Lookup("AI - PCF - Protection - Over current using", false);
                 if  ((varOCProtFromCs == null) || (varOCProtFromPs == null) || (varOverCurrentProtection == null))
                 {
                     return caller.Result;
                 }
-                Bin2XML.MC_Var[] vars = { varOCProtFromCs, varOCProtFromPs, varOverCurrentProtection };
+                MC_Var[] vars = { varOCProtFromCs, varOCProtFromPs, varOverCurrentProtection };
                 bool[] value = new bool[3];
                 for (int ivar = 0; ivar < vars.Length; ivar++)
                 {
@@ -218,15 +218,15 @@ namespace LORBEREX.Engine.SDK_V501
             string message = "";
             if ((caller != null) && (chain != null))
             {
-                Bin2XML.MC_Var FamilyMicro = (chain.CS as MC_ControlStage).mcu_new.family_var;
-                Bin2XML.MC_Var varSensorSelection = chain.DM.Params_Lookup("Main - Sensor selection", false);
-                Bin2XML.MC_Var varAuxSensorEnable = chain.DM.Params_Lookup("Aux - Enable auxiliary sensor", false);
-                Bin2XML.MC_Var varAuxSensorSelection = chain.DM.Params_Lookup("Aux - Sensor selection", false);
+                MC_Var FamilyMicro = (chain.CS as MC_ControlStage).mcu_new.family_var;
+                MC_Var varSensorSelection = chain.DM.Params_Lookup("Main - Sensor selection", false);
+                MC_Var varAuxSensorEnable = chain.DM.Params_Lookup("Aux - Enable auxiliary sensor", false);
+                MC_Var varAuxSensorSelection = chain.DM.Params_Lookup("Aux - Sensor selection", false);
 
                 if (FamilyMicro == null || varSensorSelection == null || varAuxSensorEnable == null || varAuxSensorSelection == null) { return caller.Result; }
 
                 eTypeSensor mainSensor = (eTypeSensor)varSensorSelection.ToInt();
-                eTypeSensor auxSensor = (varAuxSensorEnable.ToBoolean()) ? (eTypeSensor)varAuxSensorSelection.ToInt() : eTypeSensor.UNK;
+                eTypeSensor auxSensor = (varAuxSensorEnable.ToBoolean()) ? (eTypeSensor)varAuxSensorSelection.ToInt() : eTypeSensor.UNKNOWN;
 
                 // The topology is looked up on this object's own PS, not on chain.PS, and the
                 // result is dereferenced with no null test, unlike the lookups guarded above.
@@ -235,7 +235,7 @@ namespace LORBEREX.Engine.SDK_V501
                 // or encoder and the topology is one shunt. An auxiliary sensor counts only while
                 // "Aux - Enable auxiliary sensor" is true; otherwise it is treated as UNK and can
                 // never match.
-                if (mcu_new.isF030 && (mainSensor == eTypeSensor.HALL_SENSORS || mainSensor == eTypeSensor.ENCODER || auxSensor == eTypeSensor.HALL_SENSORS || auxSensor == eTypeSensor.ENCODER) && currentReadingTopology == eCurrentReadingTopology.ONE_SHUNT_LEM)
+                if (mcu_new.isF030 && (mainSensor == eTypeSensor.HALL_SENSORS || mainSensor == eTypeSensor.ENCODER || auxSensor == eTypeSensor.HALL_SENSORS || auxSensor == eTypeSensor.ENCODER) && currentReadingTopology == eCurrentReadingTopology.ONE_SHUNT)
                 {
                     message = "Selected library doesn't support Hall or Quadrature Encoder sensors for " + mcu_new.pn + " and one shunt current reading topology selected";
                     result = caller.Result;
@@ -254,10 +254,10 @@ namespace LORBEREX.Engine.SDK_V501
             string message = "";
             if ((caller != null) && (chain != null))
             {
-                Bin2XML.MC_Var FamilyMicro = mcu_new.family_var;
-                Bin2XML.MC_Var varCurrentReadingTopology = chain.PS.Params_Lookup("Current reading topology", false);
-                Bin2XML.MC_Var varSensorTimerQuadratureEncoder = chain.CS.Params_Lookup("DIO - EIT - Timer", false);
-                Bin2XML.MC_Var varSensorTimerHallSensors = chain.CS.Params_Lookup("DIO - HIT - Timer", false);
+                MC_Var FamilyMicro = mcu_new.family_var;
+                MC_Var varCurrentReadingTopology = chain.PS.Params_Lookup("Current reading topology", false);
+                MC_Var varSensorTimerQuadratureEncoder = chain.CS.Params_Lookup("DIO - EIT - Timer", false);
+                MC_Var varSensorTimerHallSensors = chain.CS.Params_Lookup("DIO - HIT - Timer", false);
 
                 if (FamilyMicro == null || varCurrentReadingTopology == null || varSensorTimerQuadratureEncoder == null || varSensorTimerHallSensors == null) { return caller.Result; }
 
@@ -353,7 +353,7 @@ namespace LORBEREX.Engine.SDK_V501
             if ((caller != null) && (chain != null))
             {
                 MC_Reference reference = new MC_Reference(chain.Number, MC_Object.eType.CS, "DIO - Comm - USART");
-                Bin2XML.MC_Var varUsartPort = chain.CS.Params_Lookup("DIO - Comm - USART",false);
+                MC_Var varUsartPort = chain.CS.Params_Lookup("DIO - Comm - USART",false);
                 // There is no null guard on this lookup, so the USART parameter must exist in the
                 // control stage.
                 int nUsart = varUsartPort.ToMCList().SelectedTag;
@@ -386,8 +386,8 @@ namespace LORBEREX.Engine.SDK_V501
                 // lookups must use the same prefix.
                 string motorAddress = chain.theProject.Type == MC_Project.eType.SINGLE ? "" : "M" + chain.MotorNum + " - ";
                 MC_Reference reference = new MC_Reference(chain.Number, MC_Object.eType.CS, motorAddress + "AI - PCF - Protection - COMP_EMB - Setting - Current threshold");
-                Bin2XML.MC_Var hwOCPthreshold = chain.CS.Params_Lookup(motorAddress + "AI - PCF - Protection - COMP_EMB - Setting - Current threshold",false);
-                Bin2XML.MC_Var hwOCPmulticonstant = chain.CS.Params_Lookup(motorAddress + "AI - PCF - Protection - COMP_EMB - Setting - Comparator input threshold",false);
+                MC_Var hwOCPthreshold = chain.CS.Params_Lookup(motorAddress + "AI - PCF - Protection - COMP_EMB - Setting - Current threshold",false);
+                MC_Var hwOCPmulticonstant = chain.CS.Params_Lookup(motorAddress + "AI - PCF - Protection - COMP_EMB - Setting - Comparator input threshold",false);
                 double comStreshold = Math.Round(hwOCPthreshold.ToDouble(), 3);
                 double comMulticonstant = Math.Round(hwOCPmulticonstant.ToDouble(), 3);  
                 // LastOffsetCalculated is indexed by chain number, so an offset must already be
@@ -490,9 +490,9 @@ namespace LORBEREX.Engine.SDK_V501
             try
             {
                 // input data
-                Bin2XML.MC_Double varShuntRes = (Bin2XML.MC_Double)Chain.PS.Params_LookupWithException("Shunt resistor(s) value");
-                Bin2XML.MC_List optypeList = Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Type Gain").ToMCList();
-                Bin2XML.MC_List varOpinternalgain = Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Internal gain factor").ToMCList();
+                MC_Double varShuntRes = (MC_Double)Chain.PS.Params_LookupWithException("Shunt resistor(s) value");
+                MC_List optypeList = Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Type Gain").ToMCList();
+                MC_List varOpinternalgain = Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Internal gain factor").ToMCList();
 
                 eInputType optype = (eInputType)optypeList.SelectedTag;
                 // -1 marks the internal gain factor as disabled. The fixed-resistor branch below
@@ -582,7 +582,7 @@ namespace LORBEREX.Engine.SDK_V501
                 // The overall gain is written before the saved inputs. If saving fails later, the
                 // gain parameter has already been updated.
                 Fcalc.Calculate();
-                ((Bin2XML.MC_Double)(Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Overall network gain"))).Value = Fcalc.Output.OverallGain;
+                ((MC_Double)(Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Overall network gain"))).Value = Fcalc.Output.OverallGain;
 
                 // The inputs are read back after Calculate so that whatever the calculator used is
                 // what gets persisted.

@@ -6,7 +6,6 @@ using System.Security;
 using System.Xml;
 using LORBEREX.Engine.Common;
 using System.Xml.Schema;
-using Inst = Iocomp.Instrumentation;
 
 namespace LORBEREX.Engine.SDK_V501
 {

@@ -279,7 +279,7 @@ namespace LORBEREX.Engine.SDK_V501
                 eCurrentReadingTopology topo = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
                 // Only no topology, three-shunt, or ICS on an MCU that supports ICS keep these
                 // options available. One-shunt is excluded here.
-                bool isThreeOrOne = (topo == eCurrentReadingTopology.NONE)
+                bool isThreeOrOne = (topo == eCurrentReadingTopology.ONE_SHUNT)
                  || (topo == eCurrentReadingTopology.THREE_SHUNT)
                  || (topo == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
                 // By default the hardware protection options are available only on F3, G431 and
@@ -303,7 +303,7 @@ namespace LORBEREX.Engine.SDK_V501
                     // is cleared for any real topology.
                     if (mcu_new.pn == "IXVIRO32F302R8")
                     { //fixed value
-                        if (topo != eCurrentReadingTopology.NONE) item.DirectValue = false;
+                        if (topo != eCurrentReadingTopology.ONE_SHUNT) item.DirectValue = false;
                         result = topo == eCurrentReadingTopology.ONE_SHUNT;
                     }
                     else if (!isF3 && !mcu_new.isG431 && !mcu_new.isG474)
@@ -356,7 +356,7 @@ namespace LORBEREX.Engine.SDK_V501
                 bool isF3 = mcu_new.isF3;
                 bool current = item.Dependencies[1].ToBoolean();
                 eCurrentReadingTopology topo = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
-                bool isThreeOrOne = (topo == eCurrentReadingTopology.NONE)
+                bool isThreeOrOne = (topo == eCurrentReadingTopology.ONE_SHUNT)
                  || (topo == eCurrentReadingTopology.THREE_SHUNT)
                  || (topo == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
                 var result = current && isThreeOrOne;
@@ -608,7 +608,7 @@ namespace LORBEREX.Engine.SDK_V501
                 bool isF3 = mcu_new.isF3;
                 bool current = item.Dependencies[1].ToBoolean();
                 eCurrentReadingTopology topo = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
-                bool isThreeOrOne = (topo == eCurrentReadingTopology.NONE)
+                bool isThreeOrOne = (topo == eCurrentReadingTopology.ONE_SHUNT)
                  || (topo == eCurrentReadingTopology.THREE_SHUNT)
                  || (topo == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
                 var use_comp = item.Dependencies[3].ToBoolean(); // AI - PCF - Protection - Use COMP;

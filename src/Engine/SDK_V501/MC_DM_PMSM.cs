@@ -1312,7 +1312,7 @@ namespace LORBEREX.Engine.SDK_V501
             bool enableRegulatorAutomaticCalculation = !Params_Lookup("Torque&Flux - Manual editing enabled", false).ToBoolean();
             // With the ICS topology the maximum measurable current uses the ICS gain. Any other
             // topology uses the amplifier gain times the shunt value.
-            bool SingleShuntTopology = Chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.ICS_SENSORS;
+            bool SingleShuntTopology = Chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.ICS;
             // With manual editing on, none of the Torque and Flux gains are touched.
             if (enableRegulatorAutomaticCalculation)
             {

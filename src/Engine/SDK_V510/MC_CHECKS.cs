@@ -15,9 +15,9 @@ namespace LORBEREX.Engine.SDK_V510 {
         protected override eResult _ValidateDelegate(MC_Check caller, MC_MotorChain chain, eMode mode, bool always) {
             // With always set, a passing check still reports WARNING; failing reports
             // caller.Result.
-            eResult ret = always ? eResult.WARNING : eResult.NONE;
-            if(chain.DM.Params_Lookup("Control mode").ToMCList().SelectedTag == (int)DriveManagement.eControlMode.PosCtrl 
-                && chain.DM.Params_Lookup("Main - Sensor selection").ToMCList().ToInt() != (int)SpeedPosition.eSpeedSensor.quadrature) {
+            eResult ret = always ? eResult.WRN : eResult.NONE;
+            if(chain.DM.Params_Lookup("Control mode").ToMCList().SelectedTag == (int)MC_DriveManagement.eControlMode.PosCtrl 
+                && chain.DM.Params_Lookup("Main - Sensor selection").ToMCList().ToInt() != (int)eTypeSensor.ENCODER) {
                 ret = caller.Result;
                 caller.Notify(caller.Result, mode, "Position Control need to have the `main speed sensor` set to `Quadrature Encoder sensor`",
                     new Var_Link(chain.Number, "DM", "Main - Sensor selection"));
@@ -35,7 +35,7 @@ namespace LORBEREX.Engine.SDK_V510 {
         public MC_Check_G4_Used_DAC_4_OCP(int id, eResult res, MC_Validate val_func = null) : base(id, res, val_func) { }
 
         protected override eResult _ValidateDelegate(MC_Check caller, MC_MotorChain chain, eMode mode, bool always) {
-            eResult ret = always ? eResult.WARNING : eResult.NONE;
+            eResult ret = always ? eResult.WRN : eResult.NONE;
             var problem = "";
             // Returns NONE, even when always is set, unless the control stage is a G474 or G431;
             // other parts are not checked here.
@@ -130,12 +130,12 @@ namespace LORBEREX.Engine.SDK_V510 {
             var lst = new List<string>();
             // With ICS_1ShORT or ICS_2SH, phases U and V always get a comparator entry and
             // ICS_1ShORT adds W. ICS_3SH adds only phase U, so no clash can show within one motor.
-            if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)PowerStage.eCurrentReadingTopology.ICS_1ShORT
-                || chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)PowerStage.eCurrentReadingTopology.ICS_2SH) {
-                if(chain.CS.Params_Lookup(param + "AI - PCF - HW OCP").ToBoolean() && chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt() == (int)ControlStage.eCOMinput2.Comparator_output_OCP) {
+            if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.THREE_SHUNT
+                || chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.ICS) {
+                if(chain.CS.Params_Lookup(param + "AI - PCF - HW OCP").ToBoolean() && chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt() == (int)eInputType.DAC) {
                     lst.Add(chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Pin - phase U - Comp").ToMCList().SelectedText);
                     lst.Add(chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Pin - phase V - Comp").ToMCList().SelectedText);
-                    if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)PowerStage.eCurrentReadingTopology.ICS_1ShORT) {
+                    if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.THREE_SHUNT) {
                         lst.Add(chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Pin - phase W - Comp").ToMCList().SelectedText);
                     }
                     var dist = lst.Distinct().ToList();
@@ -149,8 +149,8 @@ namespace LORBEREX.Engine.SDK_V510 {
                         problem = string.Format("Comparators {0} used {1}for OCP in more than one current channels", string.Join(",", lst.ToArray()), motor == 0 ? "" : "in Motor " + motor);
                     }
                 }
-            } else if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)PowerStage.eCurrentReadingTopology.ICS_3SH
-                && chain.CS.Params_Lookup(param + "AI - PCF - HW OCP").ToBoolean() && chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt() == (int)ControlStage.eCOMinput2.Comparator_output_OCP) {
+            } else if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.ONE_SHUNT
+                && chain.CS.Params_Lookup(param + "AI - PCF - HW OCP").ToBoolean() && chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt() == (int)eInputType.DAC) {
                 lst.Add(chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Pin - phase U - Comp").ToMCList().SelectedText);
             }
             return new KeyValuePair<string, List<string>>(problem, lst);
@@ -163,12 +163,12 @@ namespace LORBEREX.Engine.SDK_V510 {
             };
             var problem = "";
             var lst = new List<string>();
-            if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)PowerStage.eCurrentReadingTopology.ICS_1ShORT
-                || chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)PowerStage.eCurrentReadingTopology.ICS_2SH) {
-                if(chain.CS.Params_Lookup(param + "AI - PCF - HW OCP").ToBoolean() && chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt() == (int)ControlStage.eCOMinput2.Comparator_output_OCP) {
+            if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.THREE_SHUNT
+                || chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.ICS) {
+                if(chain.CS.Params_Lookup(param + "AI - PCF - HW OCP").ToBoolean() && chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt() == (int)eInputType.DAC) {
                     lst.Add(chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Pin - Inverting input").ToMCList().SelectedText);
                     lst.Add(chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase V").ToMCList().SelectedText);
-                    if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)PowerStage.eCurrentReadingTopology.ICS_1ShORT) {
+                    if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.THREE_SHUNT) {
                         lst.Add(chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W").ToMCList().SelectedText);
                     }
                     var dist = lst.Distinct().ToList();
@@ -180,8 +180,8 @@ namespace LORBEREX.Engine.SDK_V510 {
                         problem = string.Format("DAC channels {0} used {1}for OCP in more than one current channels", string.Join(",", lst.ToArray()), motor == 0 ? "" : "in Motor " + motor);
                     }
                 }
-            } else if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)PowerStage.eCurrentReadingTopology.ICS_3SH
-                && chain.CS.Params_Lookup(param + "AI - PCF - HW OCP").ToBoolean() && chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt() == (int)ControlStage.eCOMinput2.Comparator_output_OCP) {
+            } else if(chain.PS.Params_Lookup("Current reading topology").ToInt() == (int)eCurrentReadingTopology.ONE_SHUNT
+                && chain.CS.Params_Lookup(param + "AI - PCF - HW OCP").ToBoolean() && chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt() == (int)eInputType.DAC) {
                 lst.Add(chain.CS.Params_Lookup(param + "AI - PCF - Protection - COMP_EMB - Pin - Inverting input").ToMCList().SelectedText);
             }
             return new KeyValuePair<string, List<string>>(problem, lst);
@@ -197,10 +197,10 @@ namespace LORBEREX.Engine.SDK_V510 {
         public MC_Check_DAC_with_TimEmulated(int id, eResult res, MC_Validate val_func = null) : base(id, res, val_func) { }
 
         protected override eResult _ValidateDelegate(MC_Check caller, MC_MotorChain chain, eMode mode, bool always) {
-            eResult ret = always ? eResult.WARNING : eResult.NONE;
+            eResult ret = always ? eResult.WRN : eResult.NONE;
             var problem = "";
-            if(chain.CS.Params_Lookup("AO - DAC_CH1 - Function").ToInt() == (int)ControlStage.eAO_Function.TimEmulated ||
-                chain.CS.Params_Lookup("AO - DAC_CH2 - Function").ToInt() == (int)ControlStage.eAO_Function.TimEmulated) {
+            if(chain.CS.Params_Lookup("AO - DAC_CH1 - Function").ToInt() == (int)MC_Base_Tools.DAC_Tool.eFunction.Debug ||
+                chain.CS.Params_Lookup("AO - DAC_CH2 - Function").ToInt() == (int)MC_Base_Tools.DAC_Tool.eFunction.Debug) {
                 // tim emulated has been selected with other configuration
                 var cType = (eCurrentReadingTopology)(chain.PS.Params_Lookup("Current reading topology") as MC_List).SelectedTag;
                 // Any conflict reported by the timer-emulation utility ends the check before the
@@ -213,9 +213,9 @@ namespace LORBEREX.Engine.SDK_V510 {
                     var mcu = (chain.CS as MC_ControlStage).mcu_new.pn;
                     // A channel is resolved only for outputs set to TimEmulated; an empty string
                     // means the output is not emulated and never matches.
-                    var ch1 = chain.CS.Params_Lookup("AO - DAC_CH1 - Function").ToInt() == (int)ControlStage.eAO_Function.TimEmulated ? LORBEREX.Engine.Periph.PerifUtils.DAC_FindChannelFromPin(mcu, emuTim, pinCh1) : "";
+                    var ch1 = chain.CS.Params_Lookup("AO - DAC_CH1 - Function").ToInt() == (int)MC_Base_Tools.DAC_Tool.eFunction.Debug ? LORBEREX.Engine.Periph.PerifUtils.DAC_FindChannelFromPin(mcu, emuTim, pinCh1) : "";
                     string pinCh2 = chain.CS.Params_Lookup("AO - DAC_CH2 - Pin").ToMCList().SelectedText;
-                    var ch2 = chain.CS.Params_Lookup("AO - DAC_CH2 - Function").ToInt() == (int)ControlStage.eAO_Function.TimEmulated ? LORBEREX.Engine.Periph.PerifUtils.DAC_FindChannelFromPin(mcu, emuTim, pinCh2) : "";
+                    var ch2 = chain.CS.Params_Lookup("AO - DAC_CH2 - Function").ToInt() == (int)MC_Base_Tools.DAC_Tool.eFunction.Debug ? LORBEREX.Engine.Periph.PerifUtils.DAC_FindChannelFromPin(mcu, emuTim, pinCh2) : "";
                     // A clash needs both outputs emulated and mapped to the same timer channel.
                     if(!string.IsNullOrEmpty(ch1) && !string.IsNullOrEmpty(ch2) && ch1 == ch2) {
                         problem = string.Format("DAC Emulated with timer {0}, it is not possible to use the same channel {1}", emuTim, ch1);
@@ -239,7 +239,7 @@ namespace LORBEREX.Engine.SDK_V510 {
         public MC_Check_NoOverVoltageProtection(int id, eResult res, MC_Validate val_func = null) : base(id, res, val_func) { }
 
         protected override eResult _ValidateDelegate(MC_Check caller, MC_MotorChain chain, eMode mode, bool always) {
-            eResult ret = always ? eResult.WARNING : eResult.NONE;
+            eResult ret = always ? eResult.WRN : eResult.NONE;
             var Mdm = chain.DM as MC_DriveManagement;
             if(chain == null) return ret;
             // Dual projects store the bus-voltage OVP flag under an "M0 - " prefix.
@@ -261,7 +261,7 @@ namespace LORBEREX.Engine.SDK_V510 {
         public MC_Check_NoUnderVoltageProtection(int id, eResult res, MC_Validate val_func = null) : base(id, res, val_func) { }
 
         protected override eResult _ValidateDelegate(MC_Check caller, MC_MotorChain chain, eMode mode, bool always) {
-            eResult ret = always ? eResult.WARNING : eResult.NONE;
+            eResult ret = always ? eResult.WRN : eResult.NONE;
             var Mdm = chain.DM as MC_DriveManagement;
             if(chain == null) return ret;
             // Without bus voltage sensing there is nothing to protect with, so no warning is
@@ -278,7 +278,7 @@ namespace LORBEREX.Engine.SDK_V510 {
         public MC_Check_NoTemperatureProtection(int id, eResult res, MC_Validate val_func = null) : base(id, res, val_func) { }
 
         protected override eResult _ValidateDelegate(MC_Check caller, MC_MotorChain chain, eMode mode, bool always) {
-            eResult ret = always ? eResult.WARNING : eResult.NONE;
+            eResult ret = always ? eResult.WRN : eResult.NONE;
             var powS = chain.PS as MC_PowerStage;
             // Only flags sensing that is enabled without protection; with sensing off there is
             // nothing to report.

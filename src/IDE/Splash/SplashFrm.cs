@@ -15,7 +15,7 @@ namespace LORBEREX.IDE.Splash
       lblVersion.ForeColor = Color.FromArgb(0, 176, 240);
       this.lblVersion.Text = String.Format("v{0}", ver);
 
-      pic.Image = Image.FromFile(Path.Combine(Config.executablePath, "Resources\\splash_image.png"));
+      pic.Image = Image.FromFile(Path.Combine(Config.executablePath, "Resources", "splash_image.png"));
       timer1.Start();
     }
 

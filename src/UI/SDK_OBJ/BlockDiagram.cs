@@ -476,7 +476,7 @@ namespace LORBEREX.UI.SDK_OBJ
 
             // Start-up parameters are offered only for these sensor combinations. Otherwise the
             // menu item is hidden.
-            mnu_startUp.Visible = main_sensor == eTypeSensor.ENCODER || aux_sensor == eTypeSensor.ENCODER || main_sensor == eTypeSensor.NO_MAIN_SENSOR || main_sensor == eTypeSensor.SENS_LESS_OBS_CRD;
+            mnu_startUp.Visible = main_sensor == eTypeSensor.ENCODER || aux_sensor == eTypeSensor.ENCODER || main_sensor == eTypeSensor.SENS_LESS_OBS_PLL || main_sensor == eTypeSensor.SENS_LESS_OBS_CRD;
 
             // The FreeRTOS item is hidden when the current MCU and current-reading topology give
             // no usable timer.

@@ -1,4 +1,3 @@
-using Iocomp.Instrumentation;
 using System;
 using System.Windows.Forms;
 
@@ -26,7 +25,7 @@ namespace LORBEREX.Utility.support
                     SavePowerBoard save_pb_obj = new SavePowerBoard(dlg.name, dlg.description, project.MC_Objects, project.Type == Engine.MC_Project.eType.SINGLE);
                     if (save_pb_obj.save(""))
                     {
-                        Engine.UI.MC_Log.infoLog(
+                        Engine.MC_Log.infoLog(
                             String.Format("Power board saved as {0} ", save_pb_obj.filename), new File_Link(save_pb_obj.filename));
                     }
                 }
@@ -45,7 +44,7 @@ namespace LORBEREX.Utility.support
                     SaveControlBoard save_cb_obj = new SaveControlBoard(dlg.name, dlg.description, project.MC_Objects, project.Type == Engine.MC_Project.eType.SINGLE);
                     if (save_cb_obj.save(""))
                     {
-                        Engine.UI.MC_Log.infoLog(
+                        Engine.MC_Log.infoLog(
                              String.Format("Control board saved as {0} ", save_cb_obj.filename), new File_Link(save_cb_obj.filename));
                     }
                 }
@@ -64,7 +63,7 @@ namespace LORBEREX.Utility.support
                     SaveApplication save_pb_obj = new SaveApplication(dlg.name, dlg.description, project.MC_Objects, project.Type == Engine.MC_Project.eType.SINGLE);
                     if (save_pb_obj.save(""))
                     {
-						Engine.UI.MC_Log.infoLog(
+						Engine.MC_Log.infoLog(
 						   String.Format("Drive saved as {0} ", save_pb_obj.filename), new File_Link(save_pb_obj.filename));
 				}
                 }
@@ -83,7 +82,7 @@ namespace LORBEREX.Utility.support
                     SaveInverter save_sav_obj = new SaveInverter(dlg.name, dlg.description, project.MC_Objects, project.Type == Engine.MC_Project.eType.SINGLE);
                     if (save_sav_obj.save(""))
                     {
-						Engine.UI.MC_Log.infoLog(
+						Engine.MC_Log.infoLog(
 						   String.Format("Inverter saved as {0} ", save_sav_obj.filename), new File_Link(save_sav_obj.filename));
 				}
                 }

@@ -162,7 +162,7 @@ namespace LORBEREX.Engine.Checks.Check_V4x
 
             eCurrentReadingTopology e = (eCurrentReadingTopology)(chain.PS.Params_Lookup("Current reading topology") as MC_List).SelectedTag;
 
-            if (e == eCurrentReadingTopology.ONESHUNT)
+            if (e == eCurrentReadingTopology.ONE_SHUNT)
             {
                 // For an internal PMSM the smaller of Ld and Lq is the worst case. Otherwise Ls is
                 // used. The values are entered in mH and scaled to H.
@@ -483,11 +483,11 @@ namespace LORBEREX.Engine.Checks.Check_V4x
                 {
                     motor1VbusFeedBack = (chain.DM.Params_Lookup("Bus voltage sensing").ToBoolean() ?
                     MC_Base_Tools.ADCFromString(chain.CS.Params_Lookup("M1 - AI - BVF - Sens - Setting - ADC Peripheral selection").ToMCList().SelectedText)
-                    : eADC.ADC_NONE);
+                    : eADC.ADC);
 
                     motor1TemperatureFeedBack = (((chain.PS as MC_PowerStage).temperatureSensing.useIt) ?
                     MC_Base_Tools.ADCFromString(chain.CS.Params_Lookup("M1 - AI - TF - Sens - Setting - ADC Peripheral selection").ToMCList().SelectedText)
-                     : eADC.ADC_NONE);
+                     : eADC.ADC);
                     motor1PFCCurrentFeedBack = MC_Base_Tools.ADCFromString(chain.CS.Params_Lookup("M1 - AI - PCF - Sens - Setting - ADC Peripheral selection")
                         .ToMCList().SelectedText);
                 }
@@ -495,11 +495,11 @@ namespace LORBEREX.Engine.Checks.Check_V4x
                 {
                     motor1VbusFeedBack = (chain.DM.Params_Lookup("Bus voltage sensing").ToBoolean() ?
                     MC_Base_Tools.ADCFromString(chain.CS.Params_Lookup("AI - BVF - Sens - Setting - ADC Peripheral selection").ToMCList().SelectedText)
-                    : eADC.ADC_NONE);
+                    : eADC.ADC);
 
                     motor1TemperatureFeedBack = (((chain.PS as MC_PowerStage).temperatureSensing.useIt) ?
                     MC_Base_Tools.ADCFromString(chain.CS.Params_Lookup("AI - TF - Sens - Setting - ADC Peripheral selection").ToMCList().SelectedText)
-                     : eADC.ADC_NONE);
+                     : eADC.ADC);
                     motor1PFCCurrentFeedBack = MC_Base_Tools.ADCFromString(chain.CS.Params_Lookup("AI - PCF - Sens - Setting - ADC Peripheral selection")
                     .ToMCList().SelectedText);
                 }

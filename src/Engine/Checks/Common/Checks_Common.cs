@@ -16,7 +16,7 @@ namespace LORBEREX.Engine.Checks.Common {
         
         
         public MC_Check_MaxReadableCurrent(int id, MC_Check.eResult res,
-            MC_Reference val, string message)
+            MC_Reference val, string message = "")
             : base(id, res)
         {
             mValRef = val;

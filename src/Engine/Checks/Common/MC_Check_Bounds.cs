@@ -7,7 +7,7 @@ namespace LORBEREX.Engine.Checks.Common
     /// </summary>
     public class MC_Check_Max : MC_Check_Bounds
     {
-        public MC_Check_Max(int id, eResult res, MC_Reference val, MC_Reference max, decimal scale, string message) : base(id, res, val, null, max, scale, message)
+        public MC_Check_Max(int id, eResult res, MC_Reference val, MC_Reference max, decimal scale, string message = "") : base(id, res, val, null, max, scale, message)
         {
         }
     }
@@ -17,7 +17,7 @@ namespace LORBEREX.Engine.Checks.Common
     /// </summary>
     public class MC_Check_Min : MC_Check_Bounds
     {
-        public MC_Check_Min(int id, eResult res, MC_Reference val, MC_Reference min, decimal scale, string message) : base(id, res, val, min, null, scale, message)
+        public MC_Check_Min(int id, eResult res, MC_Reference val, MC_Reference min, decimal scale, string message = "") : base(id, res, val, min, null, scale, message)
         {
         }
     }

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml;
 using LORBEREX.IDE;
 using LORBEREX.Utility;
-using LORBEREX.Engine.UI;
+using LORBEREX.Engine;
 
 
 namespace LORBEREX.IDE.LoadSave.Convert
@@ -222,7 +222,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
                 removeMcu(mcu, lstRemove);
                 // Only projects whose properties type is SINGLE, compared without regard to case,
                 // get STSPIN32F0A; addMcu skips it if tag 9131 is already present.
-                if (XMLTools.getString(xmlDoc.SelectSingleNode("/STWorkBench/project/properties"), "type", "").ToUpper() == "SINGLE")
+                if (XMLTools.getString(xmlDoc.SelectSingleNode("/ZaltaNix/project/properties"), "type", "").ToUpper() == "SINGLE")
                 {
                     addMcu(mcu, new List<KeyValuePair<string, string>>()
                     {
@@ -305,7 +305,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
             {
                 // Throws if the properties node is missing; the exception is swallowed, and the
                 // version is then left unchanged.
-                XmlNode versNode = xmlDoc.SelectSingleNode("/STWorkBench/project/properties").SelectSingleNode("version");
+                XmlNode versNode = xmlDoc.SelectSingleNode("/ZaltaNix/project/properties").SelectSingleNode("version");
                 if (versNode != null) versNode.InnerText = Config.mc_versionStr;
             }
             catch { }

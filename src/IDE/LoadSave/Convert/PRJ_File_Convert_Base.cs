@@ -72,7 +72,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
                     }
                 });
             // update proj file version
-            XmlNode node = xmlDoc.SelectSingleNode("/STWorkBench/project/properties").SelectSingleNode("version");
+            XmlNode node = xmlDoc.SelectSingleNode("/ZaltaNix/project/properties").SelectSingleNode("version");
             if (node != null)
                 node.InnerText = Config.mc_versionStr;
             else
@@ -108,7 +108,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
         /// </summary>
         public string xPathPrefix
         {
-            get { return "/STWorkBench/project/systems/system"; }
+            get { return "/ZaltaNix/project/systems/system"; }
         }
         /// <summary>
         /// -::- Pub method -::-
@@ -258,7 +258,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
             string motorStr = ((motor == 0) ? "" : ("[@type = 'motor " + motor + "']"));
             string varNameStr = ((string.IsNullOrEmpty(varName) || !vars_var) ? "" : string.Format("[@name ='{0}']", varName));
             string varsTagStr = (!vars_var ? "" : string.Format("/{0}", VARS_VAR_TAG));
-            // Example: POWER_TAG, motor 1 and "X" give /STWorkBench/project/systems/system[@type =
+            // Example: POWER_TAG, motor 1 and "X" give /ZaltaNix/project/systems/system[@type =
             // 'motor 1']/power_stage/vars/var[@name ='X'].
             return string.Format("{0}{1}/{2}{3}{4}", xPathPrefix, motorStr, objTag, varsTagStr, varNameStr);
         }

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml;
 
 using LORBEREX.Utility;
-using LORBEREX.Engine.UI;
+using LORBEREX.Engine;
 
 namespace LORBEREX.IDE.LoadSave.Convert
 {

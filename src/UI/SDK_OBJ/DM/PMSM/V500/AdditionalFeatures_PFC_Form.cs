@@ -59,7 +59,7 @@ namespace LORBEREX.UI.SDK_OBJ.DM.PMSM.V500
                 // Stall check applies only to the three sensorless sensor modes. Any other sensor
                 // selection hides it.
                 LORBEREX.Engine.eTypeSensor eSensor = (LORBEREX.Engine.eTypeSensor)(MCObject.DM.Params_Lookup("Main - Sensor selection", false).ToInt());
-                chk_StallCondition.Visible = (eSensor == LORBEREX.Engine.eTypeSensor.SENS_SENSORLESS)
+                chk_StallCondition.Visible = (eSensor == LORBEREX.Engine.eTypeSensor.SENS_LESS_OBS_PLL)
                     || (eSensor == LORBEREX.Engine.eTypeSensor.SENS_LESS_OBS_CRD)
                     || (eSensor == LORBEREX.Engine.eTypeSensor.SENS_LESS_HFI);
             }
@@ -85,13 +85,13 @@ namespace LORBEREX.UI.SDK_OBJ.DM.PMSM.V500
                         }
                         else
                         {
-                            ctrl.MC_Variable = (Engine.MC_Variable)_DM.advancedFeatures.binding(ctrl.MC_BindingName);
+                            ctrl.MC_Variable = (Engine.MC_Var)_DM.advancedFeatures.binding(ctrl.MC_BindingName);
                         }
                     }
                     catch (Exception exc)
                     {
                         IDE.MainForm.ExcInfo(exc);
-                        LORBEREX.Engine.UI.MC_Log.Error("Binding", -1, exc.Message, "");
+                        LORBEREX.Engine.MC_Log.Error("Binding", -1, exc.Message, "");
                     }
                     ctrl.InitCtrl();
                 }

@@ -30,7 +30,7 @@ namespace LORBEREX.UI.SDK_OBJ.PS.TriPhase.V500
 
         private void AmplifyingNetworkGain_Enable(MC_Var sender)
         {
-            eCurrentReadingTopology theTopology = (eCurrentReadingTopology)m_CurrentReadingTopology.MC_Variable.SelectedTag;
+            eCurrentReadingTopology theTopology = (eCurrentReadingTopology)m_CurrentReadingTopology.MC_Variable.ToMCList().SelectedTag;
 
             // The warning fires for THREE_SHUNT or ICS on every call, including when only the
             // amplification checkbox changed.
@@ -41,13 +41,13 @@ namespace LORBEREX.UI.SDK_OBJ.PS.TriPhase.V500
 
             // The Calculate button needs both a topology other than SENSORLESS and amplification
             // on board.
-            btnAmplifyingNetworkGainCalculate.Enabled = (m_CurrentReadingTopology.MC_Variable.SelectedTag != (int)eCurrentReadingTopology.SENSORLESS) && mCtrl_Bool1.MC_Variable.ToBoolean();
+            btnAmplifyingNetworkGainCalculate.Enabled = (m_CurrentReadingTopology.MC_Variable.ToMCList().SelectedTag != (int)eCurrentReadingTopology.SENSORLESS) && mCtrl_Bool1.MC_Variable.ToBoolean();
             return;
         }
 
         private void CurrentReadingTopology_Changed(MC_Var sender)
         {
-            eCurrentReadingTopology topology = (eCurrentReadingTopology)m_CurrentReadingTopology.MC_Variable.SelectedTag;
+            eCurrentReadingTopology topology = (eCurrentReadingTopology)m_CurrentReadingTopology.MC_Variable.ToMCList().SelectedTag;
             (MCObject.DM as LORBEREX.Engine.SDK_V501.MC_DM_PMSM).freeRTOS.on_currentReadingTopology_changed(
                 (MCObject.CS as MC_ControlStage).mcu_new.pn, 
                 Utils.current_sensing_str(topology)

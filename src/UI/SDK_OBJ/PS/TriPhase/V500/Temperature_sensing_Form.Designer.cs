@@ -792,7 +792,7 @@ namespace LORBEREX.UI.SDK_OBJ.PS.TriPhase.V500
                     catch (System.Exception e)
                     {
                         LORBEREX.IDE.MainForm.ExcInfo(e);
-                        Engine.UI.MC_Log.Error("Binding", -1, e.Message, "");     
+                        Engine.MC_Log.Error("Binding", -1, e.Message, "");     
                     }
 
                     item.InitCtrl();

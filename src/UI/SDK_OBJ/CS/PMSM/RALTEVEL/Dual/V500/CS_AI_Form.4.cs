@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Iocomp.Instrumentation.WF2005.Plot;
-using Iocomp.Instrumentation.WF2005.Std;
 using LORBEREX.Engine.UI;
 using LORBEREX.Engine.UI.Controls;
 

@@ -4,7 +4,6 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Dual.V500
 	using System.Drawing;
 	using System.IO.Ports;
 	using System.Windows.Forms;
-	using Iocomp.Instrumentation;
     using btnSaveName = System.Windows.Forms.Button;
     using btnLoadName = System.Windows.Forms.Button;
     using System.Resources;

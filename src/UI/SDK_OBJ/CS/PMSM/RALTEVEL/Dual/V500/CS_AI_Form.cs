@@ -283,7 +283,7 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Dual.V500
 
                 // The parameters are re-validated because the topology change alters which pins
                 // are in use.
-                MCObject.Params_Check();
+                MCObject.Params_Check(null);
             }
         }
 
@@ -529,7 +529,7 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Dual.V500
 
                     M1_PCF_HW_OCP.DirectValue = (selectedTag & 2) > 0;
                     M1_PCF_PRO_OCU.DirectValue = (selectedTag & 1) > 0;
-                    MCObject.Params_Check();
+                    MCObject.Params_Check(null);
 
                     M1_local_changing = false;
                 }
@@ -542,7 +542,7 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Dual.V500
 
                     M2_PCF_HW_OCP.DirectValue = (selectedTag & 2) > 0;
                     M2_PCF_PRO_OCU.DirectValue = (selectedTag & 1) > 0;
-                    MCObject.Params_Check();
+                    MCObject.Params_Check(null);
 
                     M2_local_changing = false;
                 }

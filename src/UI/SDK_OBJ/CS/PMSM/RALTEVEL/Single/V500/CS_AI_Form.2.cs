@@ -21,7 +21,7 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Single.V500
 
       try
       {
-        if (MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataOptions | MC_Var.eChangedWhat.LaytEnable))
+        if (MC_Var.IsWhat(what, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable))
         {
           // The threshold combo is shown only when the inverting input option is 1, matching the
           // guard in the selection handler.

@@ -433,7 +433,7 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Single.V500
             {
                 // Only layout-number or value-index changes update the combo; other change kinds
                 // leave it as is.
-                if (MC_Var.IsWhat(what, (MC_Var.eChangedWhat.LayoutNum | MC_Var.eChangedWhat.ValueIndex)) && PCF_PRO_InvInput != null)
+                if (MC_Var.IsWhat(what, (MC_Var.eChangedWhat.LaytEnable | MC_Var.eChangedWhat.DataValue)) && PCF_PRO_InvInput != null)
                 {
                     PCF_PRO_InvInput_CompInvTh_ComboBox.Visible = (PCF_PRO_InvInput.ToInt() == 1);
                     // The combo follows the parameter's own enable state, independently of its

@@ -314,12 +314,12 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Single.V500
             base.UpdateForm();
             if (MCObject == null) return;
 
-            eSpeedSrcMotor1 spd_src = (eSpeedSrcMotor1)MCObject.DM.Params_Lookup("Main - Sensor selection").ToInt();
-            eSpeedSrcMotor1 speed_aux;
+            eTypeSensor spd_src = (eTypeSensor)MCObject.DM.Params_Lookup("Main - Sensor selection").ToInt();
+            eTypeSensor speed_aux;
             // A cast of -1 marks the auxiliary sensor as absent when it is disabled, so no real
             // sensor value is confused with it.
-            if (!MCObject.DM.Params_Lookup("Aux - Enable auxiliary sensor").ToBoolean()) speed_aux = (eSpeedSrcMotor1)(-1);
-            else speed_aux = (eSpeedSrcMotor1)MCObject.DM.Params_Lookup("Aux - Sensor selection").ToInt();
+            if (!MCObject.DM.Params_Lookup("Aux - Enable auxiliary sensor").ToBoolean()) speed_aux = (eTypeSensor)(-1);
+            else speed_aux = (eTypeSensor)MCObject.DM.Params_Lookup("Aux - Sensor selection").ToInt();
 
             eCurrentReadingTopology CurrentReadingTopology = (eCurrentReadingTopology)(MCObject.PS.Params_Lookup("Current reading topology").ToMCList().SelectedTag);
 

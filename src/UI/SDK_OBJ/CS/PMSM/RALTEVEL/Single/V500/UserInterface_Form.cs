@@ -104,7 +104,7 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Single.V500 {
                 // The "as" cast gives null if CS is not an MC_ControlStage. The resulting
                 // exception is caught and logged per control, and the loop carries on.
                 MC_ControlStage CS = MCObject.CS as MC_ControlStage;
-                foreach (var CTRL in mMCControlsBase) {                   
+                foreach (Controls.MC_Ctrl_Var CTRL in mMCControlsBase) {                   
                     try {
                         // Lookup order is LCD, then start/stop button, then serial link. The first
                         // non-null binding wins, so a name that exists in more than one group
