@@ -78,6 +78,18 @@ public class BaseLink
         param = _param;
     }
     public  virtual void execute() {}
+
+    /// <summary>
+    /// Opens a file or folder with the application associated to it. Mono cannot shell-execute a
+    /// document on Linux, so there the desktop's opener is started instead.
+    /// </summary>
+    public static void open(string path)
+    {
+        if (Environment.OSVersion.Platform == PlatformID.Unix)
+            Process.Start("xdg-open", string.Format("\"{0}\"", path));
+        else
+            Process.Start(path);
+    }
 }
 
 //------------------------------------------------
@@ -128,7 +140,7 @@ public class Folder_Link : BaseLink
         if (string.IsNullOrEmpty(param) || !Directory.Exists(param))
             return;
 
-        Process.Start(param);
+        open(param);
     }
 }
 public class File_Link : BaseLink
@@ -137,8 +149,11 @@ public class File_Link : BaseLink
     public override void execute()
     {
         // The quotes keep a path with spaces whole for the explorer "/select," argument, which
-        // shows the file selected in its folder.
-        Process.Start("explorer.exe", string.Format("/select,\"{0}\"",param));
+        // shows the file selected in its folder. Linux has no such selection: the folder is opened.
+        if (Environment.OSVersion.Platform == PlatformID.Unix)
+            open(Path.GetDirectoryName(param));
+        else
+            Process.Start("explorer.exe", string.Format("/select,\"{0}\"",param));
     }
 }
 

@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 
+// The forms share one GDI+ and one display: the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LORBEREX.Tests
 {
     /// <summary>
@@ -10,7 +13,7 @@ namespace LORBEREX.Tests
     /// linked there. The user folders (Config.userDir reads "userprofile", which Linux does not set)
     /// go to a fresh temporary folder.
     /// </summary>
-    public class ProgramFolder
+    public class ProgramFolder : IDisposable
     {
         public static readonly string UserDir = Path.Combine(Path.GetTempPath(), "lorberex-tests-" + Guid.NewGuid().ToString("N"));
 
@@ -20,11 +23,30 @@ namespace LORBEREX.Tests
             Environment.SetEnvironmentVariable("userprofile", UserDir);
             string from = AppDomain.CurrentDomain.BaseDirectory;
             string to = Path.GetDirectoryName(Application.ExecutablePath);
-            foreach (string name in new[] { "assets", "Resources", "lib" })
+            foreach (string name in new[] { "assets", "Resources", "lib", "tools", "Working" })
                 if (Directory.Exists(Path.Combine(from, name)))
                     System.Diagnostics.Process.Start("ln", string.Format("-sfn \"{0}\" \"{1}\"", Path.Combine(from, name), Path.Combine(to, name))).WaitForExit();
+            // The runner runs a shadow copy of the program: App.config maps lib/MMICalc.dll beside it.
+            string copy = Path.GetDirectoryName(typeof(IDE.MainForm).Assembly.Location);
+            System.Diagnostics.Process.Start("ln", string.Format("-sfn \"{0}\" \"{1}\"", Path.Combine(from, "lib"), Path.Combine(copy, "lib"))).WaitForExit();
         }
 
         public ProgramFolder() { }
+
+        /// <summary>
+        /// The program has one main form for its whole run and never unhooks it from the static
+        /// log, link and variable-table events: the forms of earlier tests are unhooked here, so
+        /// they are not called once disposed. Runs after each test class.
+        /// </summary>
+        public static void Detach()
+        {
+            Engine.MC_Log.OnLog_Generate = null;
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            foreach (System.Reflection.FieldInfo f in new[] { typeof(Var_Link).GetField("varOpenAction", flags), typeof(Var_Link).GetField("varOpenActionFromName", flags),
+                typeof(Form_Link).GetField("OpenForm_Action", flags), typeof(IDE.VariablePropertyVar).GetField("VariableProperty_changed", flags) })
+                f.SetValue(null, null);
+        }
+
+        public void Dispose() { Detach(); }
     }
 }

@@ -598,8 +598,9 @@ namespace LORBEREX.Communication
             while (!worker.CancellationPending && TC_Communication.AcquisitionEnabled && TC_Communication.Connected && !TC_Communication.Disconnecting)
             {
                 err = Manager.ReadPeriodic();
-                // Errors that arise during an ongoing disconnect are not treated as a board fault.
-                if (!TC_Communication.Disconnecting)
+                // Errors that arise during an ongoing disconnect are not treated as a board fault,
+                // nor those of a pass cut short by acquisition being switched off (0xFE00 each).
+                if (!TC_Communication.Disconnecting && TC_Communication.AcquisitionEnabled)
                 {
                     if (MC_COM_Error.MajorCheck(err, 0xFB00) || MC_COM_Error.MajorCheck(err, 0xFA00))
                     {
@@ -742,7 +743,7 @@ namespace LORBEREX.Communication
         /// <summary>
         /// Refills the port list from the system ports. The given port is selected, or else the
         /// previous one, or else the first. The given baud rate is set when non-empty. With no
-        /// ports at all the combo becomes editable and shows "COM".
+        /// ports at all the combo becomes editable and shows the current port.
         /// </summary>
         public void TC_PopulateList(string port = "", string baudrate = "")
 
@@ -776,7 +777,8 @@ namespace LORBEREX.Communication
                 LORBEREX.IDE.MainForm.ExcInfo(e);
                 MC_COM_Tools.MyDebug(e);
                 PortsToolStripComboBox.DropDownStyle = ComboBoxStyle.DropDown;
-                PortsToolStripComboBox.Text = "COM";
+                // Shows the port in use, which TC_Connect_Click takes back from the typed text.
+                PortsToolStripComboBox.Text = TC_Port;
                 PortsToolStripComboBox.SelectedText = "";
             }
         }
@@ -849,6 +851,9 @@ namespace LORBEREX.Communication
           
             if (!mOnChangingConnectionStatus)
             {
+                // With no port listed the combo is editable (TC_PopulateList): the typed name is
+                // the port to open.
+                if (PortsToolStripComboBox.DropDownStyle == ComboBoxStyle.DropDown) Manager.PData.ComPort_Usr = PortsToolStripComboBox.Text;
                 mOnChangingConnectionStatus = true;
                 TC_UpdateControl();
                 timerConnection.Enabled = true;
@@ -987,7 +992,7 @@ namespace LORBEREX.Communication
                         reg.Period.ToString(),
                         reg.TypeString,
                         reg.AccessMode.ToString(),
-                        reg.Enable.ToString(),
+                        reg.Enable,
                         sDateRead,
                         sDateWrote
                         );
@@ -1045,7 +1050,7 @@ namespace LORBEREX.Communication
                             row.SetValues(
                                         "0x" + reg.Id.ToString("X2"), reg.Name, reg.Unit, sRegValue,
                                         reg.Minimum.ToString(), reg.Maximum.ToString(),
-                                        reg.Period.ToString(), reg.TypeString, reg.AccessMode.ToString(), reg.Enable.ToString(),
+                                        reg.Period.ToString(), reg.TypeString, reg.AccessMode.ToString(), reg.Enable,
                                         sDateRead, sDateWrote);
                         else
                         {
@@ -1251,10 +1256,9 @@ namespace LORBEREX.Communication
             if (cOpenFileDialog.ShowDialog() == DialogResult.OK)
             {
                 Engine.MC_Project temp = null;
+                MC_COM_Manager imported = null;
                 CLoadSave cLoadSave = new CLoadSave(cOpenFileDialog.FileName);
-               // mManager is passed by out, so loading replaces the field directly without going
-               // through Manager_Changed.
-               if (cLoadSave.load(out temp,out mManager) == false)
+               if (cLoadSave.load(out temp,out imported) == false)
                 {
                     error = "Open failed!";
                 }
@@ -1270,6 +1274,9 @@ namespace LORBEREX.Communication
                 }
                 else
                 {
+                    // The other project's registers replace this manager's; ImportData raises
+                    // Configuration_Changed, which rebinds the panel to them.
+                    Manager.ImportData(imported);
                     Engine.MC_Log.Information("Import", -1, "Import configuration succesfully!", "");
                 }
             }
@@ -1325,7 +1332,10 @@ namespace LORBEREX.Communication
                                         {
                                             // PFC counts as present unless the status read returns
                                             // the 0x1300 error; PFC registers 0x4D..0x5A and
-                                            // commands follow that result.
+                                            // commands follow that result. A disabled register is
+                                            // not read at all (a connect after one without PFC),
+                                            // so it is enabled for the test.
+                                            Manager.Registers["PFC Status"].Enable = true;
                                             pfcAvailable = !MC_COM_Error.Check(Manager.Registers["PFC Status"].Read(), 0x1300, 3);
                                             foreach (MC_COM_Register r in Manager.Registers.Values)
                                             {

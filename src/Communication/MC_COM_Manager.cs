@@ -121,6 +121,7 @@ namespace LORBEREX.Communication
                 // The Name property, not the source key, becomes the new key.
                 foreach (MC_COM_Register r in registers_dictionary.Values)
                     mRegs.Add(r.Name, r);
+                success = true;
             }
 
             if (success)
@@ -144,6 +145,7 @@ namespace LORBEREX.Communication
                 mRegs.Clear();
                 foreach (MC_COM_Register r in registers_list)
                     mRegs.Add(r.Name, r);
+                success = true;
             }
 
             if (success)

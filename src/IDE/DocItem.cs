@@ -25,6 +25,7 @@ namespace LORBEREX.IDE
             m_image = image;
             m_pathURI = path;
             m_toolTip = toolTipText;
+            firstPosition = firstPos;
         }
 
         public virtual ToolStripItem GetToolStripItem(EventHandler onClick)

@@ -160,6 +160,9 @@ namespace LORBEREX.IDE {
             // (not the monitor) is on screen.
             toolStripSepDrive1.Visible = toolStripSepDrive2.Visible = toolStrip_drive2.Visible = toolStrip_drive1.Visible = (!initialPageVisible && ProjectAvailable && !mMonitorVisible && mProject.Type == Engine.MC_Project.eType.DUAL);
 			ToolbarMainForm.Visible = !initialPageVisible;
+			// Mono keeps the toolbar row's height while the toolbar is hidden and does not lay the
+			// content out again when it shows: the panel is shown and hidden with the toolbar.
+			toolStripContainer1.TopToolStripPanelVisible = !initialPageVisible;
 			pictureBox1.Visible = !initialPageVisible && ProjectAvailable && !mMonitorVisible;
 			newProjectItem.Enabled = newProjectToolStrip.Enabled = !BoardsUtils.isEmpty;
 			MainSplitContainer.Visible = !initialPageVisible && ProjectAvailable;
@@ -232,7 +235,7 @@ namespace LORBEREX.IDE {
 				string url = (menu.Tag as string);
 				if (!string.IsNullOrEmpty(url))
 					try {
-						Process.Start(url);
+						BaseLink.open(url);
 					} catch { }
 
 			}
@@ -960,6 +963,9 @@ namespace LORBEREX.IDE {
 				// adds the monitor toolstrip beside the main toolbar
 				CommunicationContainer.ToolStripControl.Left = ToolbarMainForm.Right;
 				CommunicationContainer.ToolStripControl.Top = 0;
+				// Mono counts the hidden admin toolbar's width in the row and moves the monitor
+				// toolstrip to a second row that the panel never shows, so it leaves the row first.
+				mtoolStripParent.Controls.Remove(ToolbarAdmin);
 				mtoolStripParent.Controls.Add(CommunicationContainer.ToolStripControl);
                 string text_status;
 				CommunicationContainer.Parameters.ImportFromBuilderProjectFirstTime(mProject,out text_status);
@@ -1005,7 +1011,7 @@ namespace LORBEREX.IDE {
                 type = "UNK";
                 // The codes follow the order of imageListSmallForLog: 0 ok, 1 info, 2 warning, 3
                 // error. Any other index exports as "UNK".
-                switch (item.ImageIndex) {
+                switch (imageListSmallForLog.Images.IndexOfKey(item.ImageKey)) {
                     case 0:
                         type = "OK";
                         break;
@@ -1676,7 +1682,7 @@ namespace LORBEREX.IDE {
 					if (fromCmd) {
 						consoleMsg(string.Format("Project: '{0}' saved in '{1}'", mProject.name, mProject.filePath));
 					} else {
-                        MC_Log.Information("Serialization", -1, "Project: '" + mProject.name + "' saved successfully. ", MC_Link.Create(MC_Link.eType.FILE, "/select,"+mProject.filePath));
+                        MC_Log.Information("Serialization", -1, "Project: '" + mProject.name + "' saved successfully. ", MC_Link.Create(MC_Link.eType.FILE, mProject.filePath));
                     }
 					mProject.Saved = true;
 					mNewProject = false;
@@ -1867,7 +1873,7 @@ namespace LORBEREX.IDE {
 		private void contentToolStrip_Click(object sender, EventArgs e) {
 			if (!string.IsNullOrEmpty(contentToolStrip.Tag as string)) {
 				try {
-					Process.Start(contentToolStrip.Tag as string);
+					BaseLink.open(contentToolStrip.Tag as string);
 				} catch { }
 			}
 		}

@@ -561,7 +561,7 @@ namespace LORBEREX.IDE
 
                 // Opens the chosen path with its associated program, whichever extension was
                 // picked.
-                Process.Start(s.FileName);
+                BaseLink.open(s.FileName);
             }
         }
         #endregion Html

@@ -9,6 +9,7 @@ namespace LORBEREX.Properties {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
         public Settings() {
+            this.SettingsSaving += this.SettingsSavingEventHandler;
         }
 
 
@@ -16,6 +17,9 @@ namespace LORBEREX.Properties {
         }
         
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            // Mono writes a setting that still holds its default as an empty value, which reads back
+            // as "" (port, baud rate, folder); assigning each value first makes it write the value.
+            foreach (global::System.Configuration.SettingsPropertyValue v in this.PropertyValues) v.PropertyValue = v.PropertyValue;
         }
         
         public static Settings Default {
@@ -71,7 +75,7 @@ namespace LORBEREX.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("\"\"")]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string workingFolder {
             get {
                 return ((string)(this["workingFolder"]));

@@ -47,7 +47,7 @@ namespace LORBEREX.Utility
                         sw.Close();
 
                         // Opens the saved file with its associated application.
-                        if (File.Exists(sd.FileName)) { Process.Start(sd.FileName); }
+                        if (File.Exists(sd.FileName)) { BaseLink.open(sd.FileName); }
 
                     }
                     catch (Exception exc)
@@ -140,7 +140,7 @@ namespace LORBEREX.Utility
                 }
                 sw.Close();
 
-                if (File.Exists(filename)) { Process.Start(filename); }
+                if (File.Exists(filename)) { BaseLink.open(filename); }
             }
             catch (Exception exc)
             {
@@ -200,7 +200,7 @@ namespace LORBEREX.Utility
 
                 sw.Close();
 
-                if (File.Exists(filename)) { Process.Start(filename); }
+                if (File.Exists(filename)) { BaseLink.open(filename); }
             }
             catch (Exception exc)
             {
@@ -246,7 +246,7 @@ namespace LORBEREX.Utility
                 }
                 sw.Close();
 
-                if (File.Exists(filename)) { Process.Start(filename); }
+                if (File.Exists(filename)) { BaseLink.open(filename); }
             }
             catch (Exception exc)
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using LORBEREX.Engine.UI;
 using LORBEREX.Engine.UI.Controls;
 using System.Xml;
@@ -387,7 +388,7 @@ namespace LORBEREX.Engine.Common
                 // source, for example during validation, nothing is logged.
                 if (log && voltageReference.SpecificParams_Changed != null)
                 {
-                    MC_Log.infoLog(@"Over Voltage Threshold - The Over Voltage Threshold value has been updated according to the Voltage Reference value", new Var_Link(voltageReference.Parent.Chain.Number, voltageReference.Parent.TypeStr, voltageReference.SpecificParams_Changed.Target as MC_Ctrl_Var));
+                    MC_Log.infoLog(@"Over Voltage Threshold - The Over Voltage Threshold value has been updated according to the Voltage Reference value", new Var_Link(voltageReference.Parent.Chain.Number, voltageReference.Parent.TypeStr, voltageReference.SpecificParams_Changed.GetInvocationList().Last().Target as MC_Ctrl_Var));
                 }
                 thresold.Maximum = voltageReference.Value + increment;
                 thresold.Minimum = (voltageReference.Value + 1);

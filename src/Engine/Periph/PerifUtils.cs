@@ -337,14 +337,16 @@ namespace LORBEREX.Engine.Periph
                     timers_used.Add(new KeyValuePair<string, string>("TIM3", "The timer TIM3 is used for FW internal functionality"));
                 }
             };
+            // The PFC is shared by both drives: its timers carry the "M0 - " prefix in dual.
+            string pfc_prefix = isDual ? "M0 - " : "";
             dic["pfc"] = delegate ()
             {
                 //THROW WARNING IF USED THE TIMER SELECTED FROM PFC
 
                 if (ps1.pfc.useIt)
                 {
-                    timers_used.Add(new KeyValuePair<string, string>(cs.Params_Lookup("DIO - PFC - Timer").ToMCList().SelectedText,
-                        string.Format("The timer {0} is already used for PFC", cs.Params_Lookup("DIO - PFC - Timer").ToMCList().SelectedText)));
+                    timers_used.Add(new KeyValuePair<string, string>(cs.Params_Lookup(pfc_prefix + "DIO - PFC - Timer").ToMCList().SelectedText,
+                        string.Format("The timer {0} is already used for PFC", cs.Params_Lookup(pfc_prefix + "DIO - PFC - Timer").ToMCList().SelectedText)));
 
                 }
             };
@@ -355,8 +357,8 @@ namespace LORBEREX.Engine.Periph
 
                 if (ps1.pfc.useIt && cs.mcu_new.isF3)
                 {
-                    timers_used.Add(new KeyValuePair<string, string>(cs.Params_Lookup("DIO - PFC - F303TimerAux").ToMCList().SelectedText,
-                        string.Format("The timer {0} is already used for PFC", cs.Params_Lookup("DIO - PFC - F303TimerAux").ToMCList().SelectedText)));
+                    timers_used.Add(new KeyValuePair<string, string>(cs.Params_Lookup(pfc_prefix + "DIO - PFC - F303TimerAux").ToMCList().SelectedText,
+                        string.Format("The timer {0} is already used for PFC", cs.Params_Lookup(pfc_prefix + "DIO - PFC - F303TimerAux").ToMCList().SelectedText)));
 
                 }
             };

@@ -12,6 +12,26 @@ namespace LORBEREX.Engine.SDK_V501
       base(id, res, val_func)
     {
     }
+
+    protected override eResult _ValidateDelegate(MC_Check caller, MC_MotorChain chain, eMode mode, Boolean always)
+    {
+        eResult res = always ? eResult.OK : eResult.NONE;
+        FreeRTOS freeRTOS = (chain.DM as MC_DriveManagement).freeRTOS;
+        if (!freeRTOS.useIt)
+            return res;
+
+        // The FreeRTOS timer must not be one of the timers the other functions use (the list the
+        // FreeRTOS form offers its choice from).
+        foreach (var used in LORBEREX.Utility.Utils.GetTimerUsed_noFreeRTOS(chain.theProject))
+        {
+            if (used.Key == freeRTOS.timer)
+            {
+                res = caller.Result;
+                caller.Notify(caller.Result, mode, used.Value, BaseLink.emptyLink);
+            }
+        }
+        return res;
+    }
   }  
 
   internal class MC_Check_OCPComparator_STSPIN32F0 : MC_Check

@@ -273,7 +273,7 @@ namespace LORBEREX.Engine.SDK_V501
                     // appear twice, once for the main sensor and once for the aux sensor, so a
                     // name can occur twice in the output when both select it. "pfc" is included
                     // only when the MCU family is F3, the one of the PFC timer. "ai_opamp" and
-                    // "ai_protection" are dropped when the HW OCP/OVP threshold setting is 2.
+                    // "ai_protection" follow the motor's PGA and embedded HW OCP switches.
                     var __list =
                                   new List<KeyValuePair<Func<bool>, string>>{
                                       new KeyValuePair<Func<bool>, string>(__, "mcu"),
@@ -297,17 +297,17 @@ namespace LORBEREX.Engine.SDK_V501
 
                                       new KeyValuePair<Func<bool>, string>(()=>{ return new int[]{1,2}.ToList().Exists(el=> el==crtTopo);},"icl"),
 
-                                      new KeyValuePair<Func<bool>, string>(()=>{ return ps.Params_Lookup("Implement Double Beat off Protocol",false).ToBoolean(); },"dbo"),
+                                      new KeyValuePair<Func<bool>, string>(()=>{ return ps.Params_Lookup("Dissipative brake enable",false).ToBoolean(); },"dbo"),
 
-                                      new KeyValuePair<Func<bool>, string>(()=>{ return ps.Params_Lookup("Implement OCP diasabling",false).ToBoolean(); },"ocp_disabling"),
+                                      new KeyValuePair<Func<bool>, string>(()=>{ return ps.Params_Lookup("Over-current protection disabling network",false).ToBoolean(); },"ocp_disabling"),
 
                                       new KeyValuePair<Func<bool>, string>(()=>{ return start_stop_btn.useIt; }, "start_stop"),
                                        new KeyValuePair<Func<bool>, string>(()=>{ return mcu_new.isF3;}, "pfc"),
                                        
                                        new KeyValuePair<Func<bool>, string>(__, "ai_temperature"),
 
-                                        new KeyValuePair<Func<bool>, string>(()=>{ return ps.Params_Lookup("HW OCP and OVP threshold setting",false).ToInt()!= 2;}, "ai_opamp"),
-                                        new KeyValuePair<Func<bool>, string>(()=>{ return ps.Params_Lookup("HW OCP and OVP threshold setting",false).ToInt() != 2;}, "ai_protection")
+                                        new KeyValuePair<Func<bool>, string>(()=>{ return Params_Lookup(prefix + "AI - PCF - PGA",false).ToBoolean();}, "ai_opamp"),
+                                        new KeyValuePair<Func<bool>, string>(()=>{ return Params_Lookup(prefix + "AI - PCF - HW OCP",false).ToBoolean();}, "ai_protection")
                                   };
 
                     // Where is lazy. Every predicate runs during the ToList below, each time the

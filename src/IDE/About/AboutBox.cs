@@ -70,7 +70,7 @@ namespace LORBEREX.IDE.About {
 
 		private void open(string target) {
 			try {
-				Process.Start(target);
+				BaseLink.open(target);
 			} catch (Exception ex) {
 				MessageBox.Show(string.Format("Unable to open {0}\n{1}", target, ex.Message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}

@@ -80,6 +80,8 @@ namespace LORBEREX.IDE.Splash
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.BackColor = System.Drawing.Color.White;
       this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+      // Set before the size: Mono sizes a form without control box and without text as having no title bar.
+      this.Text = "Splash";
       this.ClientSize = new System.Drawing.Size(571, 424);
       this.ControlBox = false;
       this.Controls.Add(this.lblVersion);
@@ -93,7 +95,6 @@ namespace LORBEREX.IDE.Splash
       this.Name = "SplashFrm";
       this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-      this.Text = "Splash";
       this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SplashFrm_FormClosing);
       ((System.ComponentModel.ISupportInitialize)(this.pic)).EndInit();
       this.ResumeLayout(false);

@@ -553,7 +553,7 @@ namespace LORBEREX.Engine.UI.Controls
           {
 			      MC_Object o = sender.Parent;
 			      if (o == null) MC_Log.changeLog("", sender.ToString("#T [#V]"), BaseLink.emptyLink);
-			      else MC_Log.changeLog(o.Name, sender.ToString("#T [#V]"), new Var_Link(o.Chain.Number, o.TypeStr, sender.SpecificParams_Changed.Target as MC_Ctrl_Var));
+			      else MC_Log.changeLog(o.Name, sender.ToString("#T [#V]"), new Var_Link(o.Chain.Number, o.TypeStr, sender.SpecificParams_Changed.GetInvocationList().Last().Target as MC_Ctrl_Var));
           
             Data2Ctrl();
           }

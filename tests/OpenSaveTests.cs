@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using LORBEREX.Engine;
+using LORBEREX.IDE;
+using LORBEREX.Utility;
+using Xunit;
+
+namespace LORBEREX.Tests
+{
+    public class OpenSaveTests : IClassFixture<ProgramFolder>, IDisposable
+    {
+        public void Dispose() { MC_Log.OnLog_Generate = null; }
+
+        static object Call(MainForm form, string name, params object[] args)
+        {
+            return typeof(MainForm).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>
+        /// A shown main window, with the project opened as openProject does it. The program has one
+        /// window per process, which never detaches its log handler: the handlers of windows of
+        /// earlier tests are dropped first (and after each test). Message boxes on the way are answered OK.
+        /// </summary>
+        static MainForm Open(string file, bool opens = true, MC_Log.Log_Delegate log = null)
+        {
+            MC_Log.OnLog_Generate = null;
+            MainForm form = new MainForm(new string[0]);
+            form.Show();
+            MC_Log.OnLog_Generate += log;
+            bool opened = true;
+            if (file != null)
+                Answering(DialogResult.OK, () => opened = (bool)Call(form, "openProject", file, false, false));
+            Assert.Equal(opens, opened);
+            return form;
+        }
+
+        /// <summary>A saved project (the example with its example flag cleared); the version text can be changed.</summary>
+        static string NewProjectFile(string version = null, string controlStageVar = "")
+        {
+            string dir = Path.Combine(ProgramFolder.UserDir, Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "Prj.stmcx");
+            string text = File.ReadAllText(Path.Combine(Config.executablePath, "assets/examples/Single_Drive_LRX-CTRL-01/Single_Drive_LRX-CTRL-01.stmcx"))
+                .Replace("<example_prj>true</example_prj>", "<example_prj>false</example_prj>");
+            if (version != null)
+            {
+                int vars = text.IndexOf("<vars>", text.IndexOf("<control_stage")) + "<vars>".Length;
+                text = text.Insert(vars, controlStageVar).Replace(Config.mc_versionStr, version);
+            }
+            File.WriteAllText(file, text);
+            return file;
+        }
+
+        /// <summary>Answers every modal dialog (message boxes) with the given result while action runs; returns the dialogs.</summary>
+        static List<Form> Answering(DialogResult answer, Action action)
+        {
+            List<Form> seen = new List<Form>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    if (f.Modal && f.Visible && f.DialogResult == DialogResult.None) { seen.Add(f); f.DialogResult = answer; }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return seen;
+        }
+
+        [Fact]
+        public void SavedValueOpensAgainAndSaveClearsTheChangedMark()
+        {
+            string file = NewProjectFile();
+            MainForm form = Open(file);
+            form.ProjectUser.Params_Lookup("M", "Pole Pairs", true).DirectValue = 7;
+            Assert.False(form.ProjectUser.Saved);
+            Assert.True((bool)Call(form, "savePrj"));
+            Assert.True(form.ProjectUser.Saved);
+            Assert.Equal(file, form.mruMenu.Filenames[0]);
+            form.Close();
+
+            // Opened again as the launching window does it: a new program with -new_win -f, whose
+            // first output line tells the launcher that the window is shown.
+            StringWriter output = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(output);
+            MC_Log.OnLog_Generate = null;
+            form = new MainForm(new[] { "-new_win", "-f", file });
+            try { Answering(DialogResult.OK, () => { form.Show(); Application.DoEvents(); }); }
+            finally { Console.SetOut(stdout); }
+            if (form.ProjectUser == null) { var l = new LORBEREX.IDE.LoadSave.CLoadSave(file); try { typeof(LORBEREX.IDE.LoadSave.CLoadSave).GetProperty("getProject", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(l); } catch (Exception ex) { File.WriteAllText("/tmp/open_diag.txt", Environment.CurrentDirectory + "\n" + ex); } }
+            Assert.Equal("form shown", output.ToString().Split('\n')[0].Trim());
+            Assert.Equal(7, form.ProjectUser.Params_Lookup("M", "Pole Pairs").ToInt());
+            form.Close();
+        }
+
+        // A 5.0 file keeps the MCU as the "RALTEVEL sub-family" list that the 5.0 converter rewrites;
+        // older files go through the whole chain. Without that list the 5.0 conversion fails.
+        const string SubFamily = "<var version=\"1.0\" type=\"MC_List\" name=\"RALTEVEL sub-family\" enable=\"true\" visible=\"true\" readonly=\"false\" value=\"1\"><items><item tag=\"4000\" text=\"IXVIRO32F4xx\" /><item tag=\"1000\" text=\"IXVIRO32F100 Medium Density\" /></items></var>";
+
+        [Theory]
+        [InlineData("5.00.00.00", SubFamily, "The selected mcu type 'IXVIRO32F100 Medium Density' in the project is not supported")]
+        [InlineData("3.04.00.00", SubFamily, "'Power Stage'->'Force same values for U,V,W Driver' set to value True")]
+        [InlineData("5.00.00.00", "", null)]
+        public void OlderProjectOpensConvertedWithALogOfTheChanges(string version, string controlStageVar, string logged)
+        {
+            string file = NewProjectFile(version, controlStageVar);
+            List<string> log = new List<string>();
+            MainForm form = Open(file, logged != null, l => log.Add(l.description));
+            if (logged != null)
+            {
+                Assert.True(form.ProjectUser.converted && form.ProjectUser.Version.isLast);
+                Assert.Contains(log, l => l.StartsWith(logged));
+            }
+            form.Close();
+        }
+
+        [Fact]
+        public void RecentListSurvivesARestartAndDeleteEmptiesIt()
+        {
+            string file = NewProjectFile();
+            Open(file).Close();
+            MainForm form = Open(null);
+            Assert.Equal(file, form.mruMenu.Filenames[0]);
+            Answering(DialogResult.Yes, () => Call(form, "recentListDelete_Click", null, EventArgs.Empty));
+            Assert.Empty(form.mruMenu.Filenames);
+            form.Close();
+            form = Open(null);
+            Assert.Empty(form.mruMenu.Filenames);
+            form.Close();
+        }
+
+        [Fact]
+        public void CloseAsksToSaveOnlyAChangedProject()
+        {
+            MainForm form = Open(NewProjectFile());
+            form.ProjectUser.Params_Lookup("M", "Pole Pairs", true).DirectValue = 9;
+            bool closed = true;
+            Assert.Single(Answering(DialogResult.Cancel, () => closed = (bool)Call(form, "closePrj")));
+            Assert.False(closed);
+            Assert.NotNull(form.ProjectUser);
+            Assert.Single(Answering(DialogResult.No, () => closed = (bool)Call(form, "closePrj")));
+            Assert.True(closed && form.ProjectUser == null);
+
+            form.Close();
+            form = Open(NewProjectFile());
+            Assert.Empty(Answering(DialogResult.Cancel, () => closed = (bool)Call(form, "closePrj")));
+            Assert.True(closed);
+            form.Close();
+        }
+
+        [Fact]
+        public void PropertiesShowTheOpenedProject()
+        {
+            string file = NewProjectFile();
+            MainForm form = Open(file);
+            List<Form> shown = Answering(DialogResult.OK, () => Call(form, "propertiesProjectItem_Click", null, EventArgs.Empty));
+            Assert.Contains(new KeyValuePair<string, string>("FilePath", file), ((ProjectPropertiesForm)shown[0]).properties);
+            form.Close();
+        }
+
+        [Theory]
+        [InlineData(".stmcx", 1, true)]
+        [InlineData(".stmc", 1, true)]
+        [InlineData(".txt", 1, false)]
+        [InlineData(".stmcx", 2, false)]
+        public void DropAcceptsOneProjectFile(string extension, int count, bool accepted)
+        {
+            string[] files = new string[count];
+            for (int i = 0; i < count; i++)
+                File.WriteAllText(files[i] = Path.Combine(ProgramFolder.UserDir, Guid.NewGuid().ToString("N") + extension), "");
+            DragEventArgs e = new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+            MainForm form = Open(null);
+            Call(form, "MainForm_DragEnter", form, e);
+            form.Close();
+            Assert.Equal(accepted ? DragDropEffects.Copy : DragDropEffects.None, e.Effect);
+        }
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LORBEREX.Engine;
+using LORBEREX.Engine.UI;
+using LORBEREX.Engine.UI.Controls;
+using LORBEREX.IDE;
+using LORBEREX.IDE.Board;
+using Xunit;
+
+namespace LORBEREX.Tests
+{
+    public class ParameterFormsTests : IClassFixture<ProgramFolder>
+    {
+        /// <summary>Clicks a control as the mouse does, also when the diagram shows it disabled.</summary>
+        class Mouse : Control
+        {
+            public void Click(Control c) { InvokeOnClick(c, EventArgs.Empty); }
+        }
+
+        static void D(string s) { if (Environment.GetEnvironmentVariable("FORMS_DBG") != null) File.AppendAllText("/tmp/forms_h/dbg2.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + System.Threading.Thread.CurrentThread.ManagedThreadId + " " + s + "\n"); }
+
+        static readonly string[] Blocks = {
+            "Button_RatedBusVoltageInfo", "Button_PowerSwitches", "Button_BusVoltageSensing", "Button_CurrentSensing",
+            "Button_DissipativeBrake", "Button_InrushCurrentLimiter", "Button_OverCurrentProtection", "Button_TemperatureSensing",
+            "Button_UDrivingSignalsPolarity", "Button_VDrivingSignalsPolarity", "Button_WDrivingSignalsPolarity", "Button_PFC",
+            "btn_ACInputInfo", "btn_motor", "btn_motor_sensor", "btn_speedSensing", "btn_UI", "btn_mcu", "btn_dac", "btn_dio", "btn_ai" };
+
+        /// <summary>
+        /// A new project of the LRX-CTRL-01 and LRX-PWR-01 boards with LRX-MOT-01 motors (made as the
+        /// command line makes one), opened in the main form the program's forms reach through Program.MainFrm.
+        /// </summary>
+        static MainForm Open(int drives)
+        {
+            string file = Path.Combine(ProgramFolder.UserDir, Guid.NewGuid().ToString("N") + ".stmcx");
+            string args = "-control LRX-CTRL-01 -power_1 LRX-PWR-01 -motor_1 LRX-MOT-01" + (drives == 2 ? " -power_2 LRX-PWR-01 -motor_2 LRX-MOT-01 -drives 2" : "");
+            ProgramFolder.Detach();  // one main form per process: none of an earlier test stays hooked
+            MainForm form = new MainForm(new string[0]);  // makes the user folders the catalogue reads
+            new NewProjectByCLI().generate(new IDE.WB_CommandLine.WB_CommandLine(args.Split(' ')), new List<string>()).Save(file);
+            typeof(MainForm).Assembly.GetType("LORBEREX.Program").GetField("MainFrm").SetValue(null, form);
+            D("show"); form.Show(); D("shown");
+            Assert.True((bool)typeof(MainForm).GetMethod("openProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { file, false, true }));
+            return form;
+        }
+
+        /// <summary>Runs act, hands each window it opens to answer and closes it; returns the windows seen.</summary>
+        static List<Form> Answering(Action act, Action<Form> answer = null)
+        {
+            List<Form> seen = new List<Form>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        seen.Add(f); D("seen " + f.Text);
+                        if (answer != null) answer(f);
+                        f.Close();
+                    }
+                };
+                timer.Start(); D("timer started");
+                act();
+            }
+            return seen;
+        }
+
+        /// <summary>The drive management block's menu.</summary>
+        static ToolStripItemCollection Menu(Control diagram)
+        {
+            return diagram.Controls.Find("btn_driveManagement", true)[0].ContextMenuStrip.Items;
+        }
+
+        [Theory]
+        [InlineData(1)]
+        public void EveryBlockOpensItsBoundFormAndAnEditReachesTheProjectAndTheDiagram(int drives)
+        {
+            using (MainForm form = Open(drives))
+            {
+                MC_Project prj = form.ProjectUser;
+                List<MC_ParametersControl> diagrams = new List<MC_ParametersControl> { prj.blockDiagram_drive1, prj.blockDiagram_drive2 }.Take(drives).ToList();
+                foreach (MC_ParametersControl diagram in diagrams)
+                {
+                    List<Form> opened = Answering(() =>
+                    {
+                        foreach (string block in Blocks) { D(block); new Mouse().Click(diagram.Controls.Find(block, true)[0]); }
+                        foreach (ToolStripItem item in Menu(diagram)) item.PerformClick();
+                    });
+                    // PFC and AC input belong to drive 1 only; the U, V, W polarities share a form, and so do motor and sensor.
+                    bool pfc = diagram == prj.blockDiagram_drive1;
+                    Assert.Equal(pfc ? 26 : 24, opened.Count);
+                    Assert.Equal(pfc ? 23 : 21, opened.Select(f => f.GetType()).Distinct().Count());
+                    Assert.DoesNotContain(opened.OfType<MC_ParametersForm>().SelectMany(f => f.MC_Ctrls.OfType<MC_Ctrl_Var>()), c => c.MC_Variable == null);
+                }
+
+                // Bus voltage sensing switched off in the last drive's sensing form: its over-voltage
+                // protection goes off with it, the project is changed and the diagram drops the sensing block.
+                MC_ParametersControl last = diagrams.Last();
+                prj.Saved = true;
+                Answering(() => Menu(last)["mnu_sensing_protection"].PerformClick(), f =>
+                    ((MC_ParametersForm)f).MC_Ctrls.OfType<MC_Ctrl_Var>().Single(c => c.MC_BindingName == "Bus voltage sensing").Controls.OfType<CheckBox>().Single().Checked = false);
+                Assert.False(last.dm.Params_Lookup("Bus voltage sensing").ToBoolean());
+                Assert.False(last.dm.Params_Lookup("Over-voltage").ToBoolean());
+                Assert.False(prj.Saved);
+                Assert.False(((CheckBox)last.Controls.Find("chk_busVoltageSensing", true)[0]).Checked);
+                Assert.False(last.Controls.Find("Button_BusVoltageSensing", true)[0].Enabled);
+            }
+        }
+
+        [Fact]
+        public void MaximumModulationFollowsThePwmFrequencyThroughTheMmiCalculation()
+        {
+            using (MainForm form = Open(1))
+            {
+                MC_ParametersControl diagram = form.ProjectUser.blockDiagram_drive1;
+                MC_Var mmi = diagram.cs.Params_Lookup("AI - PCF - Sens - Setting - MMI");
+                Answering(() => Menu(diagram)["mnu_drive"].PerformClick(), f =>
+                    ((MC_ParametersForm)f).MC_Ctrls.OfType<MC_Ctrl_Var>().Single(c => c.MC_BindingName == "PWM frequency").Controls.OfType<NumericUpDown>().Single().Value = 20000);
+                Assert.Equal(84, mmi.ToInt());
+                List<Form> ai = Answering(() => new Mouse().Click(diagram.Controls.Find("btn_ai", true)[0]));
+                Assert.Equal(84, ((MC_ParametersForm)ai.Single()).MC_Ctrls.OfType<MC_Ctrl_Var>().Single(c => c.MC_BindingName == "AI - PCF - Sens - Setting - MMI").Controls.OfType<NumericUpDown>().Single().Value);
+            }
+        }
+    }
+}
