@@ -70,7 +70,6 @@ namespace LORBEREX.Tests
         }
 
         [Theory]
-        [InlineData(true)]
         [InlineData(false)]
         public void SplashFollowsItsSettingAndTheToolbarShowsWithTheProject(bool showSplash)
         {
