@@ -142,25 +142,20 @@ namespace LORBEREX.Tests
         public void HelpAndDocumentationMenusListTheirEntriesAndOpenThem()
         {
             // A stand-in for the desktop's opener records what it is asked to open.
-            string bin = Path.Combine(ProgramFolder.UserDir, "bin"), opened = Path.Combine(bin, "opened.txt");
-            Directory.CreateDirectory(bin);
-            File.Delete(opened);
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
-            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
-            using (MainForm form = Started())
+            string[] opened = ProgramFolder.Opened(() =>
             {
-                ToolStripMenuItem help = Field<ToolStripMenuItem>(form, "helpToolStripMenuItem");
-                ToolStripMenuItem docs = Field<ToolStripMenuItem>(form, "documentationToolStripMenuItem");
-                Assert.Equal(new[] { "Contents", "About..." }, help.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
-                Assert.Equal(new[] { "User guide" }, docs.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
-                help.DropDownItems[0].PerformClick();
-                docs.DropDownItems[0].PerformClick();
-            }
+                using (MainForm form = Started())
+                {
+                    ToolStripMenuItem help = Field<ToolStripMenuItem>(form, "helpToolStripMenuItem");
+                    ToolStripMenuItem docs = Field<ToolStripMenuItem>(form, "documentationToolStripMenuItem");
+                    Assert.Equal(new[] { "Contents", "About..." }, help.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                    Assert.Equal(new[] { "User guide" }, docs.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                    help.DropDownItems[0].PerformClick();
+                    docs.DropDownItems[0].PerformClick();
+                }
+            }, 2);
             string guide = new Uri(Path.Combine(Config.executablePath, "assets/docs/user_guide.html")).ToString();
-            for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2); i++)
-                Thread.Sleep(100);
-            Assert.Equal(new[] { guide, guide }, File.ReadAllLines(opened));
+            Assert.Equal(new[] { guide, guide }, opened);
         }
 
         [Theory]

@@ -91,7 +91,6 @@ namespace LORBEREX.Tests
             form = new MainForm(new[] { "-new_win", "-f", file });
             try { Answering(DialogResult.OK, () => { form.Show(); Application.DoEvents(); }); }
             finally { Console.SetOut(stdout); }
-            if (form.ProjectUser == null) { var l = new LORBEREX.IDE.LoadSave.CLoadSave(file); try { typeof(LORBEREX.IDE.LoadSave.CLoadSave).GetProperty("getProject", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(l); } catch (Exception ex) { File.WriteAllText("/tmp/open_diag.txt", Environment.CurrentDirectory + "\n" + ex); } }
             Assert.Equal("form shown", output.ToString().Split('\n')[0].Trim());
             Assert.Equal(7, form.ProjectUser.Params_Lookup("M", "Pole Pairs").ToInt());
             form.Close();

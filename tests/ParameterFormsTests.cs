@@ -21,8 +21,6 @@ namespace LORBEREX.Tests
             public void Click(Control c) { InvokeOnClick(c, EventArgs.Empty); }
         }
 
-        static void D(string s) { if (Environment.GetEnvironmentVariable("FORMS_DBG") != null) File.AppendAllText("/tmp/forms_h/dbg2.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + System.Threading.Thread.CurrentThread.ManagedThreadId + " " + s + "\n"); }
-
         static readonly string[] Blocks = {
             "Button_RatedBusVoltageInfo", "Button_PowerSwitches", "Button_BusVoltageSensing", "Button_CurrentSensing",
             "Button_DissipativeBrake", "Button_InrushCurrentLimiter", "Button_OverCurrentProtection", "Button_TemperatureSensing",
@@ -31,18 +29,22 @@ namespace LORBEREX.Tests
 
         /// <summary>
         /// A new project of the LRX-CTRL-01 and LRX-PWR-01 boards with LRX-MOT-01 motors (made as the
-        /// command line makes one), opened in the main form the program's forms reach through Program.MainFrm.
+        /// command line makes one), opened in the main form the program's forms reach through Program.MainFrm:
+        /// as a new unsaved project, or from file (made first if it is not there).
         /// </summary>
-        static MainForm Open(int drives)
+        static MainForm Open(int drives, string file = null)
         {
-            string file = Path.Combine(ProgramFolder.UserDir, Guid.NewGuid().ToString("N") + ".stmcx");
             string args = "-control LRX-CTRL-01 -power_1 LRX-PWR-01 -motor_1 LRX-MOT-01" + (drives == 2 ? " -power_2 LRX-PWR-01 -motor_2 LRX-MOT-01 -drives 2" : "");
             ProgramFolder.Detach();  // one main form per process: none of an earlier test stays hooked
             MainForm form = new MainForm(new string[0]);  // makes the user folders the catalogue reads
-            new NewProjectByCLI().generate(new IDE.WB_CommandLine.WB_CommandLine(args.Split(' ')), new List<string>()).Save(file);
+            string path = file ?? Path.Combine(ProgramFolder.UserDir, Guid.NewGuid().ToString("N") + ".stmcx");
+            if (!File.Exists(path))
+                new NewProjectByCLI().generate(new IDE.WB_CommandLine.WB_CommandLine(args.Split(' ')), new List<string>()).Save(path);
             typeof(MainForm).Assembly.GetType("LORBEREX.Program").GetField("MainFrm").SetValue(null, form);
-            D("show"); form.Show(); D("shown");
-            Assert.True((bool)typeof(MainForm).GetMethod("openProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { file, false, true }));
+            form.Show();
+            Assert.Empty(Answering(() => Assert.True((bool)typeof(MainForm).GetMethod("openProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { path, false, file == null }))));
+            // Each refresh logs its list re-selections; Mono's ListView takes longer for every line added.
+            ProgramFolder.Detach();
             return form;
         }
 
@@ -56,15 +58,21 @@ namespace LORBEREX.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                     {
-                        seen.Add(f); D("seen " + f.Text);
+                        seen.Add(f);
                         if (answer != null) answer(f);
                         f.Close();
                     }
                 };
-                timer.Start(); D("timer started");
+                timer.Start();
                 act();
             }
             return seen;
+        }
+
+        /// <summary>The number box of the form's control bound to the named variable.</summary>
+        static NumericUpDown Box(Form f, string name)
+        {
+            return ((MC_ParametersForm)f).MC_Ctrls.OfType<MC_Ctrl_Var>().Single(c => c.MC_BindingName == name).Controls.OfType<NumericUpDown>().Single();
         }
 
         /// <summary>The drive management block's menu.</summary>
@@ -75,6 +83,7 @@ namespace LORBEREX.Tests
 
         [Theory]
         [InlineData(1)]
+        [InlineData(2)]
         public void EveryBlockOpensItsBoundFormAndAnEditReachesTheProjectAndTheDiagram(int drives)
         {
             using (MainForm form = Open(drives))
@@ -85,7 +94,8 @@ namespace LORBEREX.Tests
                 {
                     List<Form> opened = Answering(() =>
                     {
-                        foreach (string block in Blocks) { D(block); new Mouse().Click(diagram.Controls.Find(block, true)[0]); }
+                        ((ToolStripButton)typeof(MainForm).GetField("toolStrip_drive" + (diagrams.IndexOf(diagram) + 1), BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+                        foreach (string block in Blocks) new Mouse().Click(diagram.Controls.Find(block, true)[0]);
                         foreach (ToolStripItem item in Menu(diagram)) item.PerformClick();
                     });
                     // PFC and AC input belong to drive 1 only; the U, V, W polarities share a form, and so do motor and sensor.
@@ -110,17 +120,58 @@ namespace LORBEREX.Tests
         }
 
         [Fact]
+        public void MotorAndPowerStageEditsStayAfterReopeningTheFormAndTheProject()
+        {
+            string file = Path.Combine(ProgramFolder.UserDir, Guid.NewGuid().ToString("N") + ".stmcx");
+            using (MainForm form = Open(1, file))
+            {
+                MC_ParametersControl diagram = form.ProjectUser.blockDiagram_drive1;
+                Answering(() => new Mouse().Click(diagram.Controls.Find("btn_motor", true)[0]), f => Box(f, "Pole Pairs").Value = 7);
+                // The divider follows its resistors: (590 + 10) / 10.
+                Answering(() => new Mouse().Click(diagram.Controls.Find("Button_BusVoltageSensing", true)[0]), f => { Box(f, "R1").Value = 590; Box(f, "R2").Value = 10; });
+                decimal poles = 0, divider = 0;
+                Answering(() => new Mouse().Click(diagram.Controls.Find("btn_motor", true)[0]), f => poles = Box(f, "Pole Pairs").Value);
+                Answering(() => new Mouse().Click(diagram.Controls.Find("Button_BusVoltageSensing", true)[0]), f => divider = Box(f, "Bus voltage divider").Value);
+                Assert.Equal(new decimal[] { 7, 60 }, new[] { poles, divider });
+                // A value past its bounds is held at the bound.
+                MC_Var rated = form.ProjectUser.MC_Chains[0].PS.Params_Lookup("Max rated voltage");
+                rated.DirectValue = 1500;
+                Assert.Equal(999, rated.ToInt());
+                typeof(MainForm).GetMethod("save", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(form, null);
+            }
+            using (MainForm form = Open(1, file))
+            {
+                Assert.Equal(7, form.ProjectUser.MC_Chains[0].M.Params_Lookup("Pole Pairs").ToInt());
+                Assert.Equal(60, form.ProjectUser.MC_Chains[0].PS.Params_Lookup("Bus voltage divider").ToDouble());
+            }
+        }
+
+        [Fact]
+        public void FreeRtosOpensOverADualProjectWhosePfcIsInUse()
+        {
+            using (MainForm form = Open(2))
+            {
+                // The MCU form's choice of an MCU with PFC support, then the PFC added on drive 1:
+                // the dual PFC timers are checked against the FreeRTOS one.
+                MC_ParametersControl diagram = form.ProjectUser.blockDiagram_drive1;
+                diagram.cs.mcu_new.copyFrom("IXVIRO32F103RC", "8_crystal", 72, 3.3);
+                new Mouse().Click(diagram.Controls.Find("chk_PFC", true)[0]);
+                Assert.True(diagram.ps.pfc.useIt);
+                Assert.IsType<LORBEREX.UI.SDK_OBJ.FreeRTOS_Form>(Answering(() => Menu(diagram)["mnu_FreeRTOS"].PerformClick()).Single());
+            }
+        }
+
+        [Fact]
         public void MaximumModulationFollowsThePwmFrequencyThroughTheMmiCalculation()
         {
             using (MainForm form = Open(1))
             {
                 MC_ParametersControl diagram = form.ProjectUser.blockDiagram_drive1;
                 MC_Var mmi = diagram.cs.Params_Lookup("AI - PCF - Sens - Setting - MMI");
-                Answering(() => Menu(diagram)["mnu_drive"].PerformClick(), f =>
-                    ((MC_ParametersForm)f).MC_Ctrls.OfType<MC_Ctrl_Var>().Single(c => c.MC_BindingName == "PWM frequency").Controls.OfType<NumericUpDown>().Single().Value = 20000);
+                Answering(() => Menu(diagram)["mnu_drive"].PerformClick(), f => Box(f, "PWM frequency").Value = 20000);
                 Assert.Equal(84, mmi.ToInt());
                 List<Form> ai = Answering(() => new Mouse().Click(diagram.Controls.Find("btn_ai", true)[0]));
-                Assert.Equal(84, ((MC_ParametersForm)ai.Single()).MC_Ctrls.OfType<MC_Ctrl_Var>().Single(c => c.MC_BindingName == "AI - PCF - Sens - Setting - MMI").Controls.OfType<NumericUpDown>().Single().Value);
+                Assert.Equal(84, Box(ai.Single(), "AI - PCF - Sens - Setting - MMI").Value);
             }
         }
     }

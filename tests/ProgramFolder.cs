@@ -48,5 +48,24 @@ namespace LORBEREX.Tests
         }
 
         public void Dispose() { Detach(); }
+
+        /// <summary>
+        /// Runs act with a stand-in for the desktop's opener (xdg-open) first on the PATH and
+        /// returns what it was asked to open, once count requests have come (or after 5 s).
+        /// </summary>
+        public static string[] Opened(Action act, int count)
+        {
+            string bin = Path.Combine(UserDir, "bin"), opened = Path.Combine(bin, "opened.txt");
+            Directory.CreateDirectory(bin);
+            File.Delete(opened);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            if (!Environment.GetEnvironmentVariable("PATH").StartsWith(bin + ":"))
+                Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+            act();
+            for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < count); i++)
+                System.Threading.Thread.Sleep(100);
+            return File.Exists(opened) ? File.ReadAllLines(opened) : new string[0];
+        }
     }
 }
