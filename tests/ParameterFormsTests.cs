@@ -126,13 +126,26 @@ namespace LORBEREX.Tests
             using (MainForm form = Open(1, file))
             {
                 MC_ParametersControl diagram = form.ProjectUser.blockDiagram_drive1;
-                Answering(() => new Mouse().Click(diagram.Controls.Find("btn_motor", true)[0]), f => Box(f, "Pole Pairs").Value = 7);
+                Answering(() => new Mouse().Click(diagram.Controls.Find("btn_motor", true)[0]), f => { Box(f, "Pole Pairs").Text = "7"; f.ValidateChildren(); }); // typed, then the focus leaves
                 // The divider follows its resistors: (590 + 10) / 10.
                 Answering(() => new Mouse().Click(diagram.Controls.Find("Button_BusVoltageSensing", true)[0]), f => { Box(f, "R1").Value = 590; Box(f, "R2").Value = 10; });
                 decimal poles = 0, divider = 0;
-                Answering(() => new Mouse().Click(diagram.Controls.Find("btn_motor", true)[0]), f => poles = Box(f, "Pole Pairs").Value);
+                bool refused = false;  // a typed value below the minimum is refused
+                Answering(() => new Mouse().Click(diagram.Controls.Find("btn_motor", true)[0]), f =>
+                {
+                    poles = Box(f, "Pole Pairs").Value;
+                    Box(f, "Pole Pairs").Text = "0";
+                    refused = !f.ValidateChildren();
+                    Box(f, "Pole Pairs").Text = "7";
+                });
+                Assert.True(refused);
                 Answering(() => new Mouse().Click(diagram.Controls.Find("Button_BusVoltageSensing", true)[0]), f => divider = Box(f, "Bus voltage divider").Value);
                 Assert.Equal(new decimal[] { 7, 60 }, new[] { poles, divider });
+                // The sensor button shows the same form on its sensors page.
+                TabPage[] pages = null;
+                Answering(() => new Mouse().Click(diagram.Controls.Find("btn_motor_sensor", true)[0]), f =>
+                    pages = ((TabControl)f.Controls.Find("tabMotor", true)[0]).TabPages.Cast<TabPage>().Where(p => p.Visible).ToArray());
+                Assert.Equal("tabSensors", pages.Single().Name);
                 // A value past its bounds is held at the bound.
                 MC_Var rated = form.ProjectUser.MC_Chains[0].PS.Params_Lookup("Max rated voltage");
                 rated.DirectValue = 1500;

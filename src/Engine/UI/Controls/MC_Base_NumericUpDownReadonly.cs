@@ -25,5 +25,13 @@ namespace LORBEREX.Engine.UI.Controls
             }   //Readonly
             base.UpButton();
         }   //UpButton
+
+        // Mono takes typed text only on Enter or when Value is read, not when the focus leaves:
+        // once validation passed, the text is taken here, as Windows does on losing the focus.
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (!e.Cancel) { ValidateEditText(); }
+        }   //OnValidating
     }   //MC_Base_NumericUpDownReadonly
 }   //LORBEREX.Engine.UI.Controls

@@ -39,6 +39,8 @@ namespace LORBEREX.UI.SDK_OBJ.M.PMSM.V500
             {
                 tabMotor.SelectTab(0);
             }
+            // Mono leaves the page shown before visible when the tab is selected while the form is hidden.
+            foreach (System.Windows.Forms.TabPage page in tabMotor.TabPages) { if (page == tabMotor.SelectedTab) page.Show(); else page.Hide(); }
         }
         public M_ParametersForm(LORBEREX.Engine.MC_Object mcobject)
         {
