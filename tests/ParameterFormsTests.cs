@@ -103,6 +103,8 @@ namespace LORBEREX.Tests
                     Assert.Equal(pfc ? 26 : 24, opened.Count);
                     Assert.Equal(pfc ? 23 : 21, opened.Select(f => f.GetType()).Distinct().Count());
                     Assert.DoesNotContain(opened.OfType<MC_ParametersForm>().SelectMany(f => f.MC_Ctrls.OfType<MC_Ctrl_Var>()), c => c.MC_Variable == null);
+                    // The boards of a new project are shown as they are, not as "custom".
+                    Assert.Equal("LRX-CTRL-01", diagram.Controls.Find("lblControl", true)[0].Text);
                 }
 
                 // Bus voltage sensing switched off in the last drive's sensing form: its over-voltage
