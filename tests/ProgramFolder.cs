@@ -16,6 +16,7 @@ namespace LORBEREX.Tests
     public class ProgramFolder : IDisposable
     {
         public static readonly string UserDir = Path.Combine(Path.GetTempPath(), "lorberex-tests-" + Guid.NewGuid().ToString("N"));
+        static readonly string OpenedList = Path.Combine(UserDir, "bin", "opened.txt");
 
         static ProgramFolder()
         {
@@ -26,6 +27,12 @@ namespace LORBEREX.Tests
             foreach (string name in new[] { "assets", "Resources", "lib", "tools", "Working" })
                 if (Directory.Exists(Path.Combine(from, name)))
                     System.Diagnostics.Process.Start("ln", string.Format("-sfn \"{0}\" \"{1}\"", Path.Combine(from, name), Path.Combine(to, name))).WaitForExit();
+            // The desktop's opener is replaced for the whole run (see Opened): no test starts a
+            // browser or terminal on the display the forms use.
+            Directory.CreateDirectory(Path.GetDirectoryName(OpenedList));
+            File.WriteAllText(Path.Combine(Path.GetDirectoryName(OpenedList), "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + OpenedList + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(Path.GetDirectoryName(OpenedList), "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(OpenedList) + ":" + Environment.GetEnvironmentVariable("PATH"));
             // The runner runs a shadow copy of the program: App.config maps lib/MMICalc.dll beside it.
             string copy = Path.GetDirectoryName(typeof(IDE.MainForm).Assembly.Location);
             System.Diagnostics.Process.Start("ln", string.Format("-sfn \"{0}\" \"{1}\"", Path.Combine(from, "lib"), Path.Combine(copy, "lib"))).WaitForExit();
@@ -50,22 +57,16 @@ namespace LORBEREX.Tests
         public void Dispose() { Detach(); }
 
         /// <summary>
-        /// Runs act with a stand-in for the desktop's opener (xdg-open) first on the PATH and
-        /// returns what it was asked to open, once count requests have come (or after 5 s).
+        /// Runs act and returns what the stand-in for the desktop's opener (xdg-open, first on the
+        /// PATH) was asked to open, once count requests have come (or after 5 s).
         /// </summary>
         public static string[] Opened(Action act, int count)
         {
-            string bin = Path.Combine(UserDir, "bin"), opened = Path.Combine(bin, "opened.txt");
-            Directory.CreateDirectory(bin);
-            File.Delete(opened);
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + opened + "'\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-            if (!Environment.GetEnvironmentVariable("PATH").StartsWith(bin + ":"))
-                Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+            File.Delete(OpenedList);
             act();
-            for (int i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < count); i++)
+            for (int i = 0; i < 50 && (!File.Exists(OpenedList) || File.ReadAllLines(OpenedList).Length < count); i++)
                 System.Threading.Thread.Sleep(100);
-            return File.Exists(opened) ? File.ReadAllLines(opened) : new string[0];
+            return File.Exists(OpenedList) ? File.ReadAllLines(OpenedList) : new string[0];
         }
     }
 }
