@@ -35,7 +35,7 @@ namespace LORBEREX.Tests
                 .Replace("<example_prj>true</example_prj>", "<example_prj>false</example_prj>"));
             List<string> log = new List<string>();
             MC_Log.OnLog_Generate = null;  // one main form per process: no handler of another test's form
-            using (MainForm form = new MainForm(new string[0]))
+            using (MainForm form = ProgramFolder.Unhooked(new MainForm(new string[0])))
             {
                 form.Show();
                 Assert.True((bool)Call(form, "openProject", file, false, false));
@@ -65,7 +65,7 @@ namespace LORBEREX.Tests
             MC_Log.OnLog_Generate = null;  // one main form per process: no handler of another test's form
             try
             {
-                using (MainForm form = new MainForm(args))
+                using (MainForm form = ProgramFolder.Unhooked(new MainForm(args)))
                     form.Show();
                 Assert.Equal(exitCode, Environment.ExitCode);
                 Assert.Equal(exitCode == 0, File.Exists(Path.Combine(dir, "Cli", "Cli.wb_def")));

@@ -141,7 +141,7 @@ namespace LORBEREX.Tests
         public void MonitorOpensOverTheProjectWithItsToolstripBesideTheMainToolbar()
         {
             Settings.Default.show_splash = false;
-            using (MainForm form = new MainForm(new[] { "-f", Example }))
+            using (MainForm form = ProgramFolder.Unhooked(new MainForm(new[] { "-f", Example })))
             {
                 form.Show();
                 Application.RaiseIdle(EventArgs.Empty);
@@ -412,7 +412,7 @@ namespace LORBEREX.Tests
             Settings.Default.ComPort = "/dev/ttyTEST1";
             Settings.Default.Save();
             MC_COM_Manager.PersistentData data;
-            using (MainForm form = new MainForm(new string[0]))
+            using (MainForm form = ProgramFolder.Unhooked(new MainForm(new string[0])))
             {
                 form.Show();
                 MC_COM_Container2 monitor = Field<MC_COM_Container2>(form, "mCommunicationContainer");

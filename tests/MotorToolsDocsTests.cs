@@ -71,7 +71,7 @@ namespace LORBEREX.Tests
                 typeof(SaveMotorEvent).GetField("Event", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             };
             drop();
-            MainForm form = new MainForm(new string[0]);
+            MainForm form = ProgramFolder.Unhooked(new MainForm(new string[0]));
             form.Disposed += (s, e) => drop();
             form.Show();
             Application.DoEvents();

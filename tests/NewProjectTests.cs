@@ -38,7 +38,7 @@ namespace LORBEREX.Tests
                 foreach (Form f in Application.OpenForms)
                     if (f.Modal && f.Visible && f.DialogResult == DialogResult.None) { dialogs.Add(f.Text); f.DialogResult = DialogResult.Cancel; }
             };
-            MainForm form = new MainForm(args);
+            MainForm form = ProgramFolder.Unhooked(new MainForm(args));
             Application.Idle += idle;
             try { act(form); }
             finally

@@ -27,7 +27,7 @@ namespace LORBEREX.Tests
         static MainForm Open(string file, bool opens = true, MC_Log.Log_Delegate log = null)
         {
             MC_Log.OnLog_Generate = null;
-            MainForm form = new MainForm(new string[0]);
+            MainForm form = ProgramFolder.Unhooked(new MainForm(new string[0]));
             form.Show();
             MC_Log.OnLog_Generate += log;
             bool opened = true;
@@ -88,7 +88,7 @@ namespace LORBEREX.Tests
             TextWriter stdout = Console.Out;
             Console.SetOut(output);
             MC_Log.OnLog_Generate = null;
-            form = new MainForm(new[] { "-new_win", "-f", file });
+            form = ProgramFolder.Unhooked(new MainForm(new[] { "-new_win", "-f", file }));
             try { Answering(DialogResult.OK, () => { form.Show(); Application.DoEvents(); }); }
             finally { Console.SetOut(stdout); }
             Assert.Equal("form shown", output.ToString().Split('\n')[0].Trim());

@@ -36,7 +36,7 @@ namespace LORBEREX.Tests
         {
             string args = "-control LRX-CTRL-01 -power_1 LRX-PWR-01 -motor_1 LRX-MOT-01" + (drives == 2 ? " -power_2 LRX-PWR-01 -motor_2 LRX-MOT-01 -drives 2" : "");
             ProgramFolder.Detach();  // one main form per process: none of an earlier test stays hooked
-            MainForm form = new MainForm(new string[0]);  // makes the user folders the catalogue reads
+            MainForm form = ProgramFolder.Unhooked(new MainForm(new string[0]));  // makes the user folders the catalogue reads
             string path = file ?? Path.Combine(ProgramFolder.UserDir, Guid.NewGuid().ToString("N") + ".stmcx");
             if (!File.Exists(path))
                 new NewProjectByCLI().generate(new IDE.WB_CommandLine.WB_CommandLine(args.Split(' ')), new List<string>()).Save(path);

@@ -29,7 +29,7 @@ namespace LORBEREX.Tests
             File.WriteAllText(file, File.ReadAllText(Path.Combine(Config.executablePath,
                 "assets/examples/Single_Drive_LRX-CTRL-01/Single_Drive_LRX-CTRL-01.stmcx"))
                 .Replace("<example_prj>true</example_prj>", "<example_prj>false</example_prj>"));
-            MainForm form = new MainForm(new string[0]);
+            MainForm form = ProgramFolder.Unhooked(new MainForm(new string[0]));
             typeof(MainForm).Assembly.GetType("LORBEREX.Program").GetField("MainFrm").SetValue(null, form);
             form.Show();
             Assert.True((bool)Call(form, "openProject", file, false, false));
@@ -49,8 +49,8 @@ namespace LORBEREX.Tests
         }
 
         /// <summary>
-        /// Runs a menu item's click handler. Main forms of earlier tests stay hooked to
-        /// Application.Idle, which enables the menu items, and throw there once disposed.
+        /// Runs a menu item's click handler: the items are enabled by the program's idle tick,
+        /// which the tests do not wait for.
         /// </summary>
         static void Click(MainForm form, string item)
         {

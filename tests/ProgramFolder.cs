@@ -57,6 +57,47 @@ namespace LORBEREX.Tests
         public void Dispose() { Detach(); }
 
         /// <summary>
+        /// The program unhooks its main form from the idle loop when the window is closed
+        /// (MainForm_FormClosed); a form the test disposes unhooks there too, so no disposed form
+        /// is still called on every idle tick of the later tests.
+        /// </summary>
+        public static IDE.MainForm Unhooked(IDE.MainForm form)
+        {
+            form.Disposed += (s, e) =>
+            {
+                typeof(IDE.MainForm).GetMethod("MainForm_FormClosed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { form, null });
+                DisposeLeftWindows();
+            };
+            return form;
+        }
+
+        /// <summary>
+        /// Under Mono each control with a handle is a window of the display, and every tooltip one
+        /// more; the program never disposes the forms of a project it closes (one process, one
+        /// project at a time). Left over from test to test, some ten thousand windows a project,
+        /// they slow the display down until the run takes hours: once a test's main form is gone,
+        /// the forms, the program's controls that no form holds and the tooltip windows left are disposed.
+        /// </summary>
+        static void DisposeLeftWindows()
+        {
+            System.Collections.IDictionary windows = typeof(Control).Assembly.GetType("System.Windows.Forms.Hwnd")
+                .GetField("windows", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null) as System.Collections.IDictionary;
+            System.Collections.Generic.HashSet<Control> left = new System.Collections.Generic.HashSet<Control>();
+            lock (windows)
+                foreach (object handle in windows.Keys)
+                {
+                    Control c = Control.FromHandle((IntPtr)handle);
+                    while (c != null && c.Parent != null)
+                        c = c.Parent;  // a form never shown has no window, its controls have
+                    if (c != null && !c.IsDisposed && (c is Form || c.GetType().Name == "ToolTipWindow" || c.GetType().Assembly != typeof(Control).Assembly))
+                        left.Add(c);
+                }
+            foreach (Control c in left)
+                c.Dispose();
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Runs act and returns what the stand-in for the desktop's opener (xdg-open, first on the
         /// PATH) was asked to open, once count requests have come (or after 5 s).
         /// </summary>

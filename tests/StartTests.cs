@@ -41,7 +41,7 @@ namespace LORBEREX.Tests
                     if (splash != null) { timer.Stop(); atSplash(splash); }
                 };
                 timer.Start();
-                form = new MainForm(args);
+                form = ProgramFolder.Unhooked(new MainForm(args));
             }
             form.Show();
             Application.RaiseIdle(EventArgs.Empty);
