@@ -59,7 +59,8 @@ namespace LORBEREX.Tests
         /// <summary>
         /// The program unhooks its main form from the idle loop when the window is closed
         /// (MainForm_FormClosed); a form the test disposes unhooks there too, so no disposed form
-        /// is still called on every idle tick of the later tests.
+        /// is still called on every idle tick of the later tests, and the windows its project
+        /// left are disposed with it (DisposeLeftWindows).
         /// </summary>
         public static IDE.MainForm Unhooked(IDE.MainForm form)
         {
@@ -74,8 +75,8 @@ namespace LORBEREX.Tests
         /// <summary>
         /// Under Mono each control with a handle is a window of the display, and every tooltip one
         /// more; the program never disposes the forms of a project it closes (one process, one
-        /// project at a time). Left over from test to test, some ten thousand windows a project,
-        /// they slow the display down until the run takes hours: once a test's main form is gone,
+        /// project at a time). Left over from test to test, some seven thousand windows a project,
+        /// they slow the display down until the run outlasts CI's time: once a test's main form is gone,
         /// the forms, the program's controls that no form holds and the tooltip windows left are disposed.
         /// </summary>
         static void DisposeLeftWindows()
