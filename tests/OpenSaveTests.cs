@@ -83,15 +83,16 @@ namespace LORBEREX.Tests
             form.Close();
 
             // Opened again as the launching window does it: a new program with -new_win -f, whose
-            // first output line tells the launcher that the window is shown.
+            // first output line tells the launcher that the window is shown. Nothing is written
+            // after it (an X error's message, say): the launcher has stopped reading by then.
             StringWriter output = new StringWriter();
-            TextWriter stdout = Console.Out;
+            TextWriter stdout = Console.Out, stderr = Console.Error;
             Console.SetOut(output);
             MC_Log.OnLog_Generate = null;
             form = ProgramFolder.Unhooked(new MainForm(new[] { "-new_win", "-f", file }));
-            try { Answering(DialogResult.OK, () => { form.Show(); Application.DoEvents(); }); }
-            finally { Console.SetOut(stdout); }
-            Assert.Equal("form shown", output.ToString().Split('\n')[0].Trim());
+            try { Answering(DialogResult.OK, () => { form.Show(); Application.DoEvents(); }); Console.WriteLine("later"); }
+            finally { Console.SetOut(stdout); Console.SetError(stderr); }
+            Assert.Equal("form shown", output.ToString().Trim());
             Assert.Equal(7, form.ProjectUser.Params_Lookup("M", "Pole Pairs").ToInt());
             form.Close();
         }
@@ -120,10 +121,17 @@ namespace LORBEREX.Tests
         [Fact]
         public void RecentListSurvivesARestartAndDeleteEmptiesIt()
         {
-            string file = NewProjectFile();
+            string file = NewProjectFile(), other = NewProjectFile();
             Open(file).Close();
-            MainForm form = Open(null);
-            Assert.Equal(file, form.mruMenu.Filenames[0]);
+            // Opening a project in its own window: the new process reads the stored list when it
+            // starts, before this window closes (and stores its list once more).
+            MainForm form = Open(other);
+            string read = null;
+            form.Closing += (s, e) => read = new MruStripMenu(new ToolStripMenuItem(), null, Config.mruRegKey + "\\MRU", true, 8).Filenames[0];
+            Answering(DialogResult.OK, () => Call(form, "openProject_newIstance", file, false, false));
+            Assert.Equal(other, read);
+            form = Open(null);
+            Assert.Equal(new[] { other, file }, form.mruMenu.Filenames.GetRange(0, 2));
             Answering(DialogResult.Yes, () => Call(form, "recentListDelete_Click", null, EventArgs.Empty));
             Assert.Empty(form.mruMenu.Filenames);
             form.Close();

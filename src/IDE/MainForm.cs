@@ -252,6 +252,7 @@ namespace LORBEREX.IDE {
 		private void openProject_newIstance(string filename, bool example_copy_all_files, bool isNewProject) {
 			if (!closePrj()) return;
 			saveAppLocation( );
+			MRUFile_Save();	// the new process reads the recent list when it starts
 			//  unique project workspace -> one process for each project
 			Process p = new Process();
 			p.StartInfo.FileName = Application.ExecutablePath;
@@ -1590,6 +1591,12 @@ namespace LORBEREX.IDE {
         private void MainForm_Shown(object sender, EventArgs e) {
             loadAppLocation();
             consoleMsg(msgAfterShow);
+            // The starter stops reading this process's output once it has the ready line: a later
+            // write to those pipes would end this process under Mono.
+            if (cli.newWinDefined) {
+                Console.SetOut(TextWriter.Null);
+                Console.SetError(TextWriter.Null);
+            }
         }
 
 		/// <summary>
