@@ -51,9 +51,8 @@ namespace Bin2XML
 			Binary_FOCControl_M1 c_Binary_FOCControl_M1 = new Binary_FOCControl_M1 ();
 			p_FOCControl_M1 = new FOCControl_M1 ();
 
-			// Single.Parse uses the current culture, so a file written where the decimal separator
-			// is a comma may not load where it is a point.
-			c_Binary_FOCControl_M1.TargetFluxWeakening_M1 = Single.Parse (doc.DocumentElement.SelectSingleNode ("TargetFluxWeakening_M1").InnerText);
+			// XmlConvert reads the same culture-independent form that the writer produces.
+			c_Binary_FOCControl_M1.TargetFluxWeakening_M1 = XmlConvert.ToSingle (doc.DocumentElement.SelectSingleNode ("TargetFluxWeakening_M1").InnerText);
 			// A flag above 255 fails to parse and throws instead of being truncated.
 			c_Binary_FOCControl_M1.EnableSpeedControl_M1 = Byte.Parse (doc.DocumentElement.SelectSingleNode ("EnableSpeedControl_M1").InnerText);
 			c_Binary_FOCControl_M1.FluxWeakeningEnabling_M1 = Byte.Parse (doc.DocumentElement.SelectSingleNode ("FluxWeakeningEnabling_M1").InnerText);
