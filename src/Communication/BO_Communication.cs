@@ -857,9 +857,9 @@ namespace LORBEREX.Communication
                         act_id++;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                act_id = 0;
+                MC_COM_Tools.MyDebug(ex);
             }
         }
         /// <summary>
