@@ -219,21 +219,26 @@ namespace LORBEREX.Communication
                 // (10000 ms) throws, and the catch below turns that into 0xff00.
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    byte[] FirmwareVersion = new byte[MCFirmwareVersionSize];
-                    byte[] BoardDescr = new byte[MCBoardDescriptionSize];
-
-                    // The sizes passed are the same constants used to allocate the arrays, 16 and
-                    // 32 bytes.
-                    ret = MC_GetBoardInfo(FirmwareVersion, MCFirmwareVersionSize, BoardDescr, MCBoardDescriptionSize);
-                    if (ret == 0)
+                    try
                     {
-                        // The strings are assigned only on success; on failure the caller's
-                        // references keep their previous values.
-                        firmwareVersion = ByteArrayToString(FirmwareVersion);
-                        boardDescription = ByteArrayToString(BoardDescr);
-                    }
+                        byte[] FirmwareVersion = new byte[MCFirmwareVersionSize];
+                        byte[] BoardDescr = new byte[MCBoardDescriptionSize];
 
-                    mMutex.ReleaseMutex();
+                        // The sizes passed are the same constants used to allocate the arrays, 16 and
+                        // 32 bytes.
+                        ret = MC_GetBoardInfo(FirmwareVersion, MCFirmwareVersionSize, BoardDescr, MCBoardDescriptionSize);
+                        if (ret == 0)
+                        {
+                            // The strings are assigned only on success; on failure the caller's
+                            // references keep their previous values.
+                            firmwareVersion = ByteArrayToString(FirmwareVersion);
+                            boardDescription = ByteArrayToString(BoardDescr);
+                        }
+                    }
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -263,22 +268,28 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    if (faultack==true)
+                    try
                     {
-                        if (cmd_id == CMD_START_MOTOR)
+                        if (faultack==true)
                         {
-                            // The acknowledge runs under the same mutex hold as the start command,
-                            // so no other request can get between the two. Its own return code is
-                            // discarded; only the start command's result reaches the caller.
-                            MC_ExecCommand((byte)motor, CMD_FAULT_ACK);
-                            // This 50 ms pause sits between the fault acknowledge and the start
-                            // command and is taken while the mutex is held, so every other caller
-                            // waits at least that long.
-                            System.Threading.Thread.Sleep(50);
+                            if (cmd_id == CMD_START_MOTOR)
+                            {
+                                // The acknowledge runs under the same mutex hold as the start command,
+                                // so no other request can get between the two. Its own return code is
+                                // discarded; only the start command's result reaches the caller.
+                                MC_ExecCommand((byte)motor, CMD_FAULT_ACK);
+                                // This 50 ms pause sits between the fault acknowledge and the start
+                                // command and is taken while the mutex is held, so every other caller
+                                // waits at least that long.
+                                System.Threading.Thread.Sleep(50);
+                            }
                         }
+                        ret = MC_ExecCommand((byte)motor, (byte)cmd_id);
                     }
-                    ret = MC_ExecCommand((byte)motor, (byte)cmd_id);
-                    mMutex.ReleaseMutex();
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -304,8 +315,14 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    ret = MC_ExecRamp((byte)motor, finalSpeed, duration);
-                    mMutex.ReleaseMutex();
+                    try
+                    {
+                        ret = MC_ExecRamp((byte)motor, finalSpeed, duration);
+                    }
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -330,8 +347,14 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    ret = MC_SetCurrentReferences((byte)motor, torqueReference, fluxReference);
-                    mMutex.ReleaseMutex();
+                    try
+                    {
+                        ret = MC_SetCurrentReferences((byte)motor, torqueReference, fluxReference);
+                    }
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -356,8 +379,14 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    ret = MC_GetRevupData((byte)motor, (byte)stage, ref finalSpeed, ref finalTorque, ref duration);
-                    mMutex.ReleaseMutex();
+                    try
+                    {
+                        ret = MC_GetRevupData((byte)motor, (byte)stage, ref finalSpeed, ref finalTorque, ref duration);
+                    }
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -382,8 +411,14 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    ret = MC_SetRevupData((byte)motor, (byte)stage, finalSpeed, finalTorque, duration);
-                    mMutex.ReleaseMutex();
+                    try
+                    {
+                        ret = MC_SetRevupData((byte)motor, (byte)stage, finalSpeed, finalTorque, duration);
+                    }
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -423,45 +458,50 @@ namespace LORBEREX.Communication
                     // or the 0xff00 exception code.
                     ret = 2<<12;
 
-                    switch (type)
+                    try
                     {
-                        case RegType.U8:
-                            // Unsigned values are masked to the register width before conversion,
-                            // so they never overflow: 300 becomes 44 (0x12C & 0xFF).
-                            byte regU8 = Convert.ToByte(value & 0xff);
-                            ret = MC_SetUReg8(byte_motor, byte_regId, regU8, byte_verify);
-                            break;
+                        switch (type)
+                        {
+                            case RegType.U8:
+                                // Unsigned values are masked to the register width before conversion,
+                                // so they never overflow: 300 becomes 44 (0x12C & 0xFF).
+                                byte regU8 = Convert.ToByte(value & 0xff);
+                                ret = MC_SetUReg8(byte_motor, byte_regId, regU8, byte_verify);
+                                break;
 
-                        case RegType.S8:
-                            // Signed values are not masked. Convert throws OverflowException when
-                            // the value is out of range (300 for S8, 40000 for S16), and SetReg
-                            // then returns 0xff00 without writing the register.
-                            sbyte regS8 = Convert.ToSByte(value);
-                            ret = MC_SetSReg8(byte_motor, byte_regId, regS8, byte_verify);
-                            break;
+                            case RegType.S8:
+                                // Signed values are not masked. Convert throws OverflowException when
+                                // the value is out of range (300 for S8, 40000 for S16), and SetReg
+                                // then returns 0xff00 without writing the register.
+                                sbyte regS8 = Convert.ToSByte(value);
+                                ret = MC_SetSReg8(byte_motor, byte_regId, regS8, byte_verify);
+                                break;
 
-                        case RegType.U16:
-                            UInt16 regU16 = Convert.ToUInt16(value & 0xffff);
-                            ret = MC_SetUReg16(byte_motor, byte_regId, regU16, byte_verify);
-                            break;
+                            case RegType.U16:
+                                UInt16 regU16 = Convert.ToUInt16(value & 0xffff);
+                                ret = MC_SetUReg16(byte_motor, byte_regId, regU16, byte_verify);
+                                break;
 
-                        case RegType.S16:
-                            Int16 regS16 = Convert.ToInt16(value);
-                            ret = MC_SetSReg16(byte_motor, byte_regId, regS16, byte_verify);
-                            break;
+                            case RegType.S16:
+                                Int16 regS16 = Convert.ToInt16(value);
+                                ret = MC_SetSReg16(byte_motor, byte_regId, regS16, byte_verify);
+                                break;
 
-                        case RegType.U32:
-                            UInt32 regU32 = Convert.ToUInt32(value & 0xffffffff);
-                            ret = MC_SetUReg32(byte_motor, byte_regId, regU32, byte_verify);
-                            break;
+                            case RegType.U32:
+                                UInt32 regU32 = Convert.ToUInt32(value & 0xffffffff);
+                                ret = MC_SetUReg32(byte_motor, byte_regId, regU32, byte_verify);
+                                break;
 
-                        case RegType.S32:
-                            Int32 regS32 = Convert.ToInt32(value);
-                            ret = MC_SetSReg32(byte_motor, byte_regId, regS32, byte_verify);
-                            break;
+                            case RegType.S32:
+                                Int32 regS32 = Convert.ToInt32(value);
+                                ret = MC_SetSReg32(byte_motor, byte_regId, regS32, byte_verify);
+                                break;
+                        }
                     }
-
-                    mMutex.ReleaseMutex();
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -494,51 +534,56 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    // Same 0x2000 marker as in SetReg: it is returned when no case matches type.
-                    ret = 2<<12;
-
-                    switch (type)
+                    try
                     {
-                        case RegType.U8:
-                            byte regU8 = 0;
-                            ret = MC_GetUReg8(byte_motor, byte_regId, ref regU8);
-                            // Each width is widened to Int64 with its sign kept, so an S8 read of
-                            // -1 gives -1, while a U8 read of 0xFF gives 255.
-                            onlyValue = regU8;
-                            break;
+                        // Same 0x2000 marker as in SetReg: it is returned when no case matches type.
+                        ret = 2<<12;
 
-                        case RegType.S8:
-                            sbyte regS8 = 0;
-                            ret = MC_GetSReg8(byte_motor, byte_regId, ref regS8);
-                            onlyValue = regS8;
-                            break;
+                        switch (type)
+                        {
+                            case RegType.U8:
+                                byte regU8 = 0;
+                                ret = MC_GetUReg8(byte_motor, byte_regId, ref regU8);
+                                // Each width is widened to Int64 with its sign kept, so an S8 read of
+                                // -1 gives -1, while a U8 read of 0xFF gives 255.
+                                onlyValue = regU8;
+                                break;
 
-                        case RegType.U16:
-                            UInt16 regU16 = 0;
-                            ret = MC_GetUReg16(byte_motor, byte_regId, ref regU16);
-                            onlyValue = regU16;
-                            break;
+                            case RegType.S8:
+                                sbyte regS8 = 0;
+                                ret = MC_GetSReg8(byte_motor, byte_regId, ref regS8);
+                                onlyValue = regS8;
+                                break;
 
-                        case RegType.S16:
-                            Int16 regS16 = 0;
-                            ret = MC_GetSReg16(byte_motor, byte_regId, ref regS16);
-                            onlyValue = regS16;
-                            break;
+                            case RegType.U16:
+                                UInt16 regU16 = 0;
+                                ret = MC_GetUReg16(byte_motor, byte_regId, ref regU16);
+                                onlyValue = regU16;
+                                break;
 
-                        case RegType.U32:
-                            UInt32 regU32 = 0;
-                            ret = MC_GetUReg32(byte_motor, byte_regId, ref regU32);
-                            onlyValue = regU32;
-                            break;
+                            case RegType.S16:
+                                Int16 regS16 = 0;
+                                ret = MC_GetSReg16(byte_motor, byte_regId, ref regS16);
+                                onlyValue = regS16;
+                                break;
 
-                        case RegType.S32:
-                            Int32 regS32 = 0;
-                            ret = MC_GetSReg32(byte_motor, byte_regId, ref regS32);
-                            onlyValue = regS32;
-                            break;
+                            case RegType.U32:
+                                UInt32 regU32 = 0;
+                                ret = MC_GetUReg32(byte_motor, byte_regId, ref regU32);
+                                onlyValue = regU32;
+                                break;
+
+                            case RegType.S32:
+                                Int32 regS32 = 0;
+                                ret = MC_GetSReg32(byte_motor, byte_regId, ref regS32);
+                                onlyValue = regS32;
+                                break;
+                        }
                     }
-
-                    mMutex.ReleaseMutex();
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -582,67 +627,73 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    // Same 0x2000 marker for an unhandled type as in SetReg and GetReg.
-                    ret = 2<<12;
-
-                    switch (type)
+                    try
                     {
-                        case RegType.U8:
-                            byte regU8 = 0;
-                            // The unsigned bounds are masked first, so Convert cannot overflow,
-                            // but out-of-width bounds wrap: a maximum of 256 becomes 0 for U8.
-                            byte minU8 = Convert.ToByte(minimum & 0xff);
-                            byte maxU8 = Convert.ToByte(maximum & 0xff);
-                            // The value written back through ref is reported to the caller as
-                            // error_value.
-                            ret=MC_TestUReg8(byte_motor, byte_regId, minU8, maxU8, ref regU8);
-                            onlyValue = regU8;
-                            break;
+                        // Same 0x2000 marker for an unhandled type as in SetReg and GetReg.
+                        ret = 2<<12;
 
-                        case RegType.S8:
-                            sbyte regS8 = 0;
-                            // The signed bounds are truncated with unchecked casts rather than
-                            // range-checked, so no exception is thrown: 200 becomes -56 as an S8
-                            // bound.
-                            sbyte minS8 = unchecked((sbyte)minimum);
-                            sbyte maxS8 = unchecked((sbyte)maximum);
-                            ret=MC_TestSReg8(byte_motor, byte_regId, minS8, maxS8, ref regS8);
-                            onlyValue = regS8;
-                            break;
+                        switch (type)
+                        {
+                            case RegType.U8:
+                                byte regU8 = 0;
+                                // The unsigned bounds are masked first, so Convert cannot overflow,
+                                // but out-of-width bounds wrap: a maximum of 256 becomes 0 for U8.
+                                byte minU8 = Convert.ToByte(minimum & 0xff);
+                                byte maxU8 = Convert.ToByte(maximum & 0xff);
+                                // The value written back through ref is reported to the caller as
+                                // error_value.
+                                ret=MC_TestUReg8(byte_motor, byte_regId, minU8, maxU8, ref regU8);
+                                onlyValue = regU8;
+                                break;
 
-                        case RegType.U16:
-                            UInt16 regU16 = 0;
-                            UInt16 minU16 = Convert.ToUInt16(minimum & 0xffff);
-                            UInt16 maxU16 = Convert.ToUInt16(maximum & 0xffff);
-                            ret=MC_TestUReg16(byte_motor, byte_regId, minU16, maxU16, ref regU16);
-                            onlyValue = regU16;
-                            break;
+                            case RegType.S8:
+                                sbyte regS8 = 0;
+                                // The signed bounds are truncated with unchecked casts rather than
+                                // range-checked, so no exception is thrown: 200 becomes -56 as an S8
+                                // bound.
+                                sbyte minS8 = unchecked((sbyte)minimum);
+                                sbyte maxS8 = unchecked((sbyte)maximum);
+                                ret=MC_TestSReg8(byte_motor, byte_regId, minS8, maxS8, ref regS8);
+                                onlyValue = regS8;
+                                break;
 
-                        case RegType.S16:
-                            Int16 regS16 = 0;
-                            Int16 minS16 = unchecked((Int16)minimum);
-                            Int16 maxS16 = unchecked((Int16)maximum);
-                            ret=MC_TestSReg16(byte_motor, byte_regId, minS16, maxS16, ref regS16);
-                            onlyValue = regS16;
-                            break;
+                            case RegType.U16:
+                                UInt16 regU16 = 0;
+                                UInt16 minU16 = Convert.ToUInt16(minimum & 0xffff);
+                                UInt16 maxU16 = Convert.ToUInt16(maximum & 0xffff);
+                                ret=MC_TestUReg16(byte_motor, byte_regId, minU16, maxU16, ref regU16);
+                                onlyValue = regU16;
+                                break;
 
-                        case RegType.U32:
-                            UInt32 regU32 = 0;
-                            UInt32 minU32 = Convert.ToUInt32(minimum & 0xffffffff);
-                            UInt32 maxU32 = Convert.ToUInt32(maximum & 0xffffffff);
-                            ret=MC_TestUReg32(byte_motor, byte_regId, minU32, maxU32, ref regU32);
-                            onlyValue = regU32;
-                            break;
+                            case RegType.S16:
+                                Int16 regS16 = 0;
+                                Int16 minS16 = unchecked((Int16)minimum);
+                                Int16 maxS16 = unchecked((Int16)maximum);
+                                ret=MC_TestSReg16(byte_motor, byte_regId, minS16, maxS16, ref regS16);
+                                onlyValue = regS16;
+                                break;
 
-                        case RegType.S32:
-                            Int32 regS32 = 0;
-                            Int32 minS32 = unchecked((Int32)minimum);
-                            Int32 maxS32 = unchecked((Int32)maximum);
-                            ret=MC_TestSReg32(byte_motor, byte_regId, minS32, maxS32, ref regS32);
-                            onlyValue = regS32;
-                            break;
+                            case RegType.U32:
+                                UInt32 regU32 = 0;
+                                UInt32 minU32 = Convert.ToUInt32(minimum & 0xffffffff);
+                                UInt32 maxU32 = Convert.ToUInt32(maximum & 0xffffffff);
+                                ret=MC_TestUReg32(byte_motor, byte_regId, minU32, maxU32, ref regU32);
+                                onlyValue = regU32;
+                                break;
+
+                            case RegType.S32:
+                                Int32 regS32 = 0;
+                                Int32 minS32 = unchecked((Int32)minimum);
+                                Int32 maxS32 = unchecked((Int32)maximum);
+                                ret=MC_TestSReg32(byte_motor, byte_regId, minS32, maxS32, ref regS32);
+                                onlyValue = regS32;
+                                break;
+                        }
                     }
-                    mMutex.ReleaseMutex();
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -678,10 +729,16 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    // bufferSize is passed as given and is not checked against buffer.Length or
-                    // MCStoreMaxBufferSize (252), so the caller has to keep them consistent.
-                    ret = MC_Store(addr, buffer, bufferSize);
-                    mMutex.ReleaseMutex();
+                    try
+                    {
+                        // bufferSize is passed as given and is not checked against buffer.Length or
+                        // MCStoreMaxBufferSize (252), so the caller has to keep them consistent.
+                        ret = MC_Store(addr, buffer, bufferSize);
+                    }
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -706,10 +763,16 @@ namespace LORBEREX.Communication
             {
                 if (mMutex.WaitOne(MCMutexTimeout))
                 {
-                    // The same applies here for MCLoadMaxBufferSize (255): the native side fills
-                    // up to bufferSize bytes of buffer.
-                    ret = MC_Load(addr, buffer, bufferSize);
-                    mMutex.ReleaseMutex();
+                    try
+                    {
+                        // The same applies here for MCLoadMaxBufferSize (255): the native side fills
+                        // up to bufferSize bytes of buffer.
+                        ret = MC_Load(addr, buffer, bufferSize);
+                    }
+                    finally
+                    {
+                        mMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
