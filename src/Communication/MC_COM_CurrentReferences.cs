@@ -290,8 +290,8 @@ namespace LORBEREX.Communication
 
 			// These conversions sit outside the try. A value outside -32768..32767 throws
 			// OverflowException to the caller instead of returning an error code.
-			Int16 torqueRef_value = Convert.ToInt16(set_value ? torque_ref : TorqueRef_Value);
-			Int16 fluxRef_value = Convert.ToInt16(set_value ? flux_ref : FluxRef_Value);
+			Int16 torqueRef_value = Convert.ToInt16(set_value ? Math.Min(Math.Max(torque_ref, TorqueRef_Minimum), TorqueRef_Maximum) : TorqueRef_Value);
+			Int16 fluxRef_value = Convert.ToInt16(set_value ? Math.Min(Math.Max(flux_ref, FluxRef_Minimum), FluxRef_Maximum) : FluxRef_Value);
 
 			try
 			{
