@@ -664,11 +664,25 @@ namespace LORBEREX.Communication
 		/// <returns></returns>
 		public MC_COM_Register Clone()
 		{
-			// Only the access mode is copied; every other field keeps its initializer or type
-			// default, and Changed and Manager are left null.
+			// The register data is copied; Changed and Manager are left null, and the read and
+			// write times keep their defaults.
 			return new MC_COM_Register()
 			{
-				mAccessMode = mAccessMode
+				mId = mId,
+				mName = mName,
+				mDescription = mDescription,
+				mUnit = mUnit,
+				mType = mType,
+				mAccessMode = mAccessMode,
+				mValue = mValue,
+				mValuePrevious = mValuePrevious,
+				mMinimum = mMinimum,
+				mMaximum = mMaximum,
+				mPeriod = mPeriod,
+				mModified = mModified,
+				mVisible = mVisible,
+				mEnable = mEnable,
+				mLastPeriodicRead = mLastPeriodicRead
 			};
 		}
 
@@ -862,9 +876,8 @@ namespace LORBEREX.Communication
 		/// <returns></returns>
 		public int ToSByte()
 		{
-			// After the mask the value lies in 0..255; anything from 128 up overflows sbyte, so a
-			// stored -1 (masked to 255) throws OverflowException.
-			return Convert.ToSByte(mValue & (long)0xFF);
+			// The low 8 bits are reinterpreted as a signed byte, so a stored -1 gives -1.
+			return unchecked((sbyte)mValue);
 		}
 
 		/// <summary>
@@ -873,8 +886,8 @@ namespace LORBEREX.Communication
 		/// <returns></returns>
 		public int ToInt16()
 		{
-			// Same limit for 16 bits: masked values from 32768 to 65535 exceed short and throw.
-			return Convert.ToInt16(mValue & (long)0xFFFF);
+			// The low 16 bits are reinterpreted as a signed short.
+			return unchecked((short)mValue);
 		}
 
 		/// <summary>
@@ -892,8 +905,8 @@ namespace LORBEREX.Communication
 		/// <returns></returns>
 		public int ToInt32()
 		{
-			// Masked values from 2^31 up throw, which includes every negative value stored.
-			return Convert.ToInt32(mValue & (long)0xFFFFFFFF);
+			// The low 32 bits are reinterpreted as a signed int.
+			return unchecked((int)mValue);
 		}
 
 		/// <summary>
@@ -1178,11 +1191,11 @@ namespace LORBEREX.Communication
 			XmlAttributeCollection col = node.Attributes;
 
 			// Fields are set directly, so no Changed events fire while loading; a missing
-			// attribute becomes an empty string and XmlConvert throws FormatException. Unit is not
-			// read back.
+			// attribute becomes an empty string and XmlConvert throws FormatException.
 			mId = XmlConvert.ToInt32(Utility.XMLTools.getAttrib(col, "id", ""));
 			mName = Utility.XMLTools.getAttrib(col, "name", "");
 			mDescription = Utility.XMLTools.getAttrib(col, "description", "");
+			mUnit = Utility.XMLTools.getAttrib(col, "unit", "");
 			mType = (RegType)XmlConvert.ToInt32(Utility.XMLTools.getAttrib(col, "type", ""));
 			mAccessMode = (RegAccessMode)XmlConvert.ToInt32(Utility.XMLTools.getAttrib(col, "access_mode", ""));
 			mValue = XmlConvert.ToInt64(Utility.XMLTools.getAttrib(col, "value", ""));
