@@ -478,7 +478,7 @@ namespace LORBEREX.Communication
 					// These conversions run before the connection check but inside the try. An
 					// out-of-range value is reported and the call returns 0xFE00. Final speed is
 					// passed as Int32 without narrowing.
-					Int32 final_speed_value = set_value ? final_speed : FinalSpeed_Value;
+					Int32 final_speed_value = set_value ? Math.Min(Math.Max(final_speed, mFinalSpeed_Minimum), mFinalSpeed_Maximum) : FinalSpeed_Value;
 					Int16 final_torque_value = Convert.ToInt16(set_value ? final_torque : FinalTorque_Value);
 					UInt16 duration_value = Convert.ToUInt16(set_value ? duration : Duration_Value);
 
