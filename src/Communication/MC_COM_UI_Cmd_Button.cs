@@ -51,6 +51,7 @@ namespace LORBEREX.Communication
         private int mBindingId = -1; //no bind
         private string mBindingName = "";
         private MC_COM_Command mBindingCmd;
+        private MC_COM_Manager mBindingManager;
 
         private String mDescriptionCustom = "";
         #endregion
@@ -58,6 +59,7 @@ namespace LORBEREX.Communication
         public MC_COM_UI_Cmd_Button()
         {
             InitializeComponent();
+            Disposed += (s, e) => Unbind();
 
             try
             {
@@ -100,6 +102,7 @@ namespace LORBEREX.Communication
         /// </summary>
         public void ResetBinding()
         {
+            Unbind();
             mBindingId = -1;
             mBindingName = "";
             mBindingCmd = null;
@@ -117,6 +120,7 @@ namespace LORBEREX.Communication
 
             if (manager != null)
             {
+                Unbind();
                 //get a reference
                 mBindingCmd = manager.Cmd_Lookup(mBindingId, mBindingName);
 
@@ -126,6 +130,7 @@ namespace LORBEREX.Communication
                     manager.Communication.Connection_Changed += Connection_Changed;
                     manager.Communication.AcquisitionEnable_Changed += AcquisitionEnable_Changed;
                     mBindingCmd.Changed += Cmd_Changed;
+                    mBindingManager = manager;
 
                     bResult = true;
                 }
@@ -141,10 +146,20 @@ namespace LORBEREX.Communication
             return bResult;
         }
 
+        private void Unbind()
+        {
+            if (mBindingManager != null)
+            {
+                mBindingManager.Communication.Connection_Changed -= Connection_Changed;
+                mBindingManager.Communication.AcquisitionEnable_Changed -= AcquisitionEnable_Changed;
+                mBindingManager = null;
+            }
+            if (mBindingCmd != null) mBindingCmd.Changed -= Cmd_Changed;
+        }
+
         private void Cmd_Changed(MC_COM_Command sender, RegEvent ev)
         {            
-            // Only events from the currently bound command are handled; a command that was bound
-            // earlier may still hold this handler.
+            // Only events from the currently bound command are handled.
             if (Cmd != null && Cmd.Equals(sender))
             {
                 // Changed can be raised from a non-UI thread, so the update is marshalled with
