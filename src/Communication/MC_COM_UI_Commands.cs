@@ -70,6 +70,15 @@ namespace LORBEREX.Communication
         {
             bool ret = true;
 
+            if (mManager != null)
+            {
+                mManager.Communication.Connection_Changed -= Connection_Changed;
+                mManager.Communication.AcquisitionEnable_Changed -= AcquisitionEnable_Changed;
+                mManager.MotorAvailable_Changed -= MotorAvailable_Changed;
+                mManager.MotorTarget_Changed -= MotorTarget_Changed;
+                mManager.MotorCommandToAll_Changed -= MotorCommandToAll_Changed;
+            }
+
             // Stored even when null, so Unbind leaves Connected false and the combo keeps its last
             // items, since a negative count skips the refill.
             mManager = manager;
@@ -85,8 +94,6 @@ namespace LORBEREX.Communication
                     ret &= c.Bind(manager);
                 }
 
-                // Subscriptions are only ever added here; binding the same manager twice attaches
-                // every handler twice.
                 manager.Communication.Connection_Changed += new MC_COM_Communication.MC_COM_Connection_Changed(Connection_Changed);
                 manager.Communication.AcquisitionEnable_Changed += new MC_COM_Communication.MC_COM_Acquisition_Changed(AcquisitionEnable_Changed);
 
@@ -247,11 +254,13 @@ namespace LORBEREX.Communication
                 mChangeEventEnable = false;
                 ComboBox cmb = (ComboBox)sender;
                 int motor = 1;
-                // Only "Motor 1" and "Motor 2" are recognised; any other text sends motor 1.
+                // "Motor 1" and "Motor 2" are matched by text; other items map from the selected
+                // index, and no selection sends motor 1.
                 switch (cmb.Text)
                 {
                     case "Motor 1": motor = 1; break;
                     case "Motor 2": motor = 2; break;
+                    default: if (cmb.SelectedIndex >= 0) motor = cmb.SelectedIndex + 1; break;
                 }
                 Manager.MotorTarget = motor;
                 mChangeEventEnable = true;
