@@ -92,8 +92,8 @@ namespace LORBEREX.Communication {
                         if (cmbPorts.SelectedItem != null) {
                             string port = cmbPorts.SelectedItem.ToString();
                             // cmbSpeed has no SelectedItem when only its initial Text is set, so
-                            // this throws and is logged as an exception.
-                            string speed = cmbSpeed.SelectedItem.ToString();
+                            // its displayed Text is used.
+                            string speed = cmbSpeed.Text;
 
                             // Placeholders are replaced by plain text, e.g. COM3 and 115200 give
                             // "PN=COM3, BD=115200".
