@@ -20,6 +20,10 @@ namespace LORBEREX.Communication
         bool mTorqueReferenceChanged = false;
         bool mFluxReferenceChanged = false;
 
+        bool mUpdatingFromDevice = false;
+
+        MC_COM_Manager mManager = null;
+
         /// <summary>
         /// True while either field holds a user edit that has not been reset.
         /// </summary>
@@ -57,20 +61,25 @@ namespace LORBEREX.Communication
         }
 
         /// <summary>
-        /// Returns true only when the manager exposes current references. Passing a new manager
-        /// does not unhook the connection and acquisition handlers of the previous one, so binding
-        /// twice to the same manager subscribes those two handlers twice.
+        /// Returns true only when the manager exposes current references. The handlers of the
+        /// previous binding are removed first.
         /// </summary>
         public bool Bind(MC_COM_Manager manager = null)
         {
             bool bindSucceed = false;
 
+            // Detach from the old objects first so the panel is not driven by two sources.
+            if (mCurrentReferences != null)
+                mCurrentReferences.Changed -= CurrentReferences_Changed;
+            if (mManager != null)
+            {
+                mManager.Communication.Connection_Changed -= Connection_Changed;
+                mManager.Communication.AcquisitionEnable_Changed -= AcquisitionEnable_Changed;
+                mManager = null;
+            }
+
             if (manager != null)
             {
-                // Detach from the old object first so the panel is not driven by two sources.
-                if (mCurrentReferences != null)
-                    mCurrentReferences.Changed -= CurrentReferences_Changed;
-
                 mCurrentReferences = manager.CurrentReferences;
 
                 if (mCurrentReferences != null)
@@ -78,6 +87,7 @@ namespace LORBEREX.Communication
                     manager.Communication.Connection_Changed += Connection_Changed;
                     manager.Communication.AcquisitionEnable_Changed += AcquisitionEnable_Changed;
                     mCurrentReferences.Changed += CurrentReferences_Changed;
+                    mManager = manager;
 
                     bindSucceed = true;
                 }
@@ -110,6 +120,8 @@ namespace LORBEREX.Communication
                 numTorqueRef.Enabled = mCurrentReferences.Enable;
                 numFluxRef.Enabled = mCurrentReferences.Enable;
 
+                mUpdatingFromDevice = true;
+
                 // Minimum and maximum are applied before Value because NumericUpDown throws if
                 // Value falls outside the current range.
                 numTorqueRef.Minimum = mCurrentReferences.TorqueRef_Minimum;
@@ -124,6 +136,8 @@ namespace LORBEREX.Communication
                     numTorqueRef.Value = mCurrentReferences.TorqueRef_Value;
                     numFluxRef.Value = mCurrentReferences.FluxRef_Value;
                 }
+
+                mUpdatingFromDevice = false;
             }
         }
 
@@ -162,6 +176,7 @@ namespace LORBEREX.Communication
             if (sender != null)
             {
                 bool updateValue = false;
+                mUpdatingFromDevice = true;
 
                 switch (ev)
                 {
@@ -220,6 +235,8 @@ namespace LORBEREX.Communication
                     numTorqueRef.Value = sender.TorqueRef_Value;
                     numFluxRef.Value = sender.FluxRef_Value;
                 }
+
+                mUpdatingFromDevice = false;
             }
         }
 
@@ -260,16 +277,18 @@ namespace LORBEREX.Communication
         }
 
         /// <summary>
-        /// Any change, including a programmatic one from UpdateControl, marks an edit as pending.
+        /// Only a user change marks an edit as pending; values pushed from the device do not.
         /// </summary>
         private void numTorqueRef_ValueChanged(object sender, EventArgs e)
         {
-            mTorqueReferenceChanged = true;
+            if (!mUpdatingFromDevice)
+                mTorqueReferenceChanged = true;
         }
 
         private void numFluxRef_ValueChanged(object sender, EventArgs e)
         {
-            mFluxReferenceChanged = true;
+            if (!mUpdatingFromDevice)
+                mFluxReferenceChanged = true;
         }
 
         /// <summary>
@@ -278,13 +297,19 @@ namespace LORBEREX.Communication
         private void numTorqueRef_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter && btnSetRef.Enabled)
+            {
+                numTorqueRef_Validated(sender, e);
                 btnSetRef.PerformClick();
+            }
         }
 
         private void numFluxRef_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter && btnSetRef.Enabled)
+            {
+                numFluxRef_Validated(sender, e);
                 btnSetRef.PerformClick();
+            }
         }
     }
 }
