@@ -21,6 +21,11 @@ namespace LORBEREX.Communication
         /// false and stops any edit from being written.
         /// </summary>
         private MC_COM_RevupDataList mRevupDataList;
+
+        /// <summary>
+        /// Communication object of the bound manager whose events this control is subscribed to.
+        /// </summary>
+        private MC_COM_Communication mCommunication;
         
 
         /// <summary>
@@ -72,12 +77,9 @@ namespace LORBEREX.Communication
             if (manager != null)
             {
                 // unbinds actual manager if any
-                if (mRevupDataList != null)
-                {
-                    // Detach from the previous list before replacing it, so its Changed events
-                    // stop updating this grid.
-                    mRevupDataList.Changed -= RevupDataList_Changed;
-                }
+                // Detach from the previous list and communication before replacing them, so
+                // their events stop updating this grid.
+                DetachEvents();
 
                 // set a new manager
                 mRevupDataList = manager.RevupDataList;
@@ -87,6 +89,7 @@ namespace LORBEREX.Communication
                 if (mRevupDataList != null)
                 {
                     // bind to events
+                    mCommunication = manager.Communication;
                     manager.Communication.Connection_Changed += Connection_Changed;
                     manager.Communication.AcquisitionEnable_Changed += AcquisitionEnable_Changed;
                     mRevupDataList.Changed += RevupDataList_Changed;
@@ -96,12 +99,31 @@ namespace LORBEREX.Communication
             else
             {
                 // set manager as empty
+                DetachEvents();
                 mRevupDataList = null;
             }
 
             // Runs on both paths so the grid's enabled state matches the new binding.
             UpdateControl();
             return ret;
+        }
+
+        /// <summary>
+        /// Remove the event subscriptions made on the currently bound list and communication
+        /// </summary>
+        private void DetachEvents()
+        {
+            if (mRevupDataList != null)
+            {
+                mRevupDataList.Changed -= RevupDataList_Changed;
+            }
+
+            if (mCommunication != null)
+            {
+                mCommunication.Connection_Changed -= Connection_Changed;
+                mCommunication.AcquisitionEnable_Changed -= AcquisitionEnable_Changed;
+                mCommunication = null;
+            }
         }
 
 
