@@ -354,7 +354,9 @@ namespace LORBEREX.Communication
             ConfParameters_Associate();
 
             // Configure objects
+            mDisableEvents = true;
             ConfParameters_Initialize();
+            mDisableEvents = false;
 
             // Update the control
             UpdateControl();
