@@ -26,6 +26,8 @@ namespace LORBEREX.Communication
         int mDecimalPlaces;
         bool mAutoBounds;
         bool mLocked;
+        MC_COM_Register mSubscribedReg;
+        MC_COM_Communication mSubscribedCommunication;
 
         private IContainer components = null;
 
@@ -530,13 +532,13 @@ namespace LORBEREX.Communication
         }
 
         /// <summary>
-        /// Bind(null) unbinds, and Bind_Done is not raised in that case. Each successful call adds
-        /// handlers again without removing earlier ones, so binding twice to the same manager
-        /// delivers events twice.
+        /// Bind(null) unbinds, and Bind_Done is not raised in that case. Each call first removes
+        /// the handlers added by the previous successful call.
         /// </summary>
         public bool Bind(MC_COM_Manager manager = null)
         {
             Boolean bind_done = false;
+            ReleaseSubscriptions();
             // The old register is dropped first, so a failed lookup leaves the control unbound,
             // not bound to the previous register.
             mBindingReg = null;
@@ -548,6 +550,8 @@ namespace LORBEREX.Communication
                     manager.Communication.Connection_Changed += Connection_Changed;
                     manager.Communication.AcquisitionEnable_Changed += AcquisitionEnable_Changed;
                     mBindingReg.Changed += Reg_Changed;
+                    mSubscribedCommunication = manager.Communication;
+                    mSubscribedReg = mBindingReg;
                     // The limits are copied into the fields directly, bypassing the setters, so
                     // nothing is written back to the register.
                     if (mAutoBounds)
@@ -568,10 +572,25 @@ namespace LORBEREX.Communication
             return bind_done;
         }
 
+        private void ReleaseSubscriptions()
+        {
+            if (mSubscribedReg != null)
+            {
+                mSubscribedReg.Changed -= Reg_Changed;
+                mSubscribedReg = null;
+            }
+            if (mSubscribedCommunication != null)
+            {
+                mSubscribedCommunication.Connection_Changed -= Connection_Changed;
+                mSubscribedCommunication.AcquisitionEnable_Changed -= AcquisitionEnable_Changed;
+                mSubscribedCommunication = null;
+            }
+        }
+
         void Reg_Changed(MC_COM_Register sender, RegEvent ev)
         {
             // Events from a register other than the one currently bound are ignored. This matters
-            // because old subscriptions stay in place after a rebind.
+            // because subscriptions stay in place after ResetBinding until the next Bind.
             if (Reg != null && Reg.Equals(sender))
             {
                 if (!InvokeRequired)
@@ -621,6 +640,10 @@ namespace LORBEREX.Communication
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                ReleaseSubscriptions();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
