@@ -360,12 +360,12 @@ namespace LORBEREX.Engine.Common
         }
 
         /// <summary>
-        /// Moves the SW limit only when the proposed value lies strictly inside min..max. It
+        /// Moves the SW limit only when the proposed value is at least min and strictly below max. It
         /// returns false without changing anything otherwise, so the caller can warn instead.
         /// </summary>
         private bool change_sw_value(double min,double max,double swVal)
         {
-            if(min<swVal && swVal<max)
+            if(min<=swVal && swVal<max)
             {
                 sw_overCurrentThreshold.Maximum = max;
                 sw_overCurrentThreshold.Minimum = min;
