@@ -88,8 +88,9 @@ namespace LORBEREX.Engine.Libraries
                         throw new Exception("New Token population failed on " + el);
                     obj.generateStaticXMLInfo(lstDefine);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    throw new Exception("Generation failed on " + el, ex);
                 }
             };
             objs1.ForEach(el => fn(false, el));
