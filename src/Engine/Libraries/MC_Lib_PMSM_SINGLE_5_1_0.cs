@@ -72,15 +72,16 @@ namespace LORBEREX.Engine.Libraries
                 // -----------------------------------
                 try
                 { 
-                    // A missing UID gives null here. The resulting exception is swallowed below,
-                    // so that object just contributes no defines.
+                    // A missing UID gives null here. The exception is passed on below, so
+                    // generation stops and the caller reports it.
                     MC_Object obj = MCObjects.Find(o => o.UID == el);
                     if (!obj.Token_Populate(lstDefine, isMotor2))
                         throw new Exception("New Token population failed on " + el);
                     obj.generateStaticXMLInfo(lstDefine);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    throw new Exception("Generation failed on " + el, ex);
                 }
             };
             objs.ForEach(el => fn(false, el));
