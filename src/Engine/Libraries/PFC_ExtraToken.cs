@@ -183,7 +183,7 @@ namespace LORBEREX.Engine.Libraries
                 // CPU frequency times the overcurrent pin switch-on duration, truncated by the int
                 // cast; for example, 72 * 0.5 gives 36.
                 lst.Add (new KeyValuePair<string, IDefine>("ETRFILTER", new Define_Value((int) (val * pfc.switchOnDurationOCP_pin), "")));
-                lst.Add (new KeyValuePair<string, IDefine>("PFC_ADC", new Define_Value(cs.Params_Lookup("AI - PFC - CurrSens - Setting - ADC Peripheral selection", false).ToMCList().SelectedText)));
+                lst.Add (new KeyValuePair<string, IDefine>("PFC_ADC", new Define_Value(cs.Params_Lookup(prefix + "AI - PFC - CurrSens - Setting - ADC Peripheral selection", false).ToMCList().SelectedText)));
                 lst.Add (new KeyValuePair<string, IDefine>("PID_CURR_KD_DEFAULT", new Define_Value(1, "")));
                 lst.Add (new KeyValuePair<string, IDefine>("PID_VOLT_KD_DEFAULT", new Define_Value(1, "")));
                 lst.Add (new KeyValuePair<string, IDefine>("CURR_KDDIV", new Define_Value(16384, "")));
@@ -412,7 +412,7 @@ namespace LORBEREX.Engine.Libraries
                 lst.Add (new KeyValuePair<string, IDefine>("EXTIPORTSOURCE", new Define_Value("GPIO_PortSourceGPIOB")));
                 lst.Add (new KeyValuePair<string, IDefine>("EXTIPINSOURCE", new Define_Value("GPIO_PinSource5")));
                 lst.Add (new KeyValuePair<string, IDefine>("EXTILINE", new Define_Value("EXTI_Line5")));
-                lst.Add (new KeyValuePair<string, IDefine>("EXTIIRQN", new Define_Value("EXTI5_IRQn")));
+                lst.Add (new KeyValuePair<string, IDefine>("EXTIIRQN", new Define_Value("EXTI9_5_IRQn")));
                 lst.Add (new KeyValuePair<string, IDefine>("ETRFILTER", new Define_Value("0")));
                 lst.Add (new KeyValuePair<string, IDefine>("OCP_PFC_OUTPUT", new Define_Value("COMP_Output_TIM16BKIN")));
                 lst.Add (new KeyValuePair<string, IDefine>("OCP_PFC_OUTPUTPOL", new Define_Value("COMP_OutputPol_NonInverted")));
