@@ -147,8 +147,8 @@ namespace LORBEREX.Engine
             lst.Add(new KeyValuePair<string, IDefine>(mcu, new Define_Value("TRUE")));
             lst.Add(new KeyValuePair<string, IDefine>("CLOCK_FREQUENCY", new Define_Value(mcu)));
 
-            // This always writes FALSE, whatever ccmRam holds.
-            lst.Add(new KeyValuePair<string, IDefine>("CCMRAM_ENABLED", new Define_Value("FALSE")));
+            // This writes TRUE or FALSE to match ccmRam.
+            lst.Add(new KeyValuePair<string, IDefine>("CCMRAM_ENABLED", new Define_Value(ccmRam ? "TRUE" : "FALSE")));
         }
 
         public override string tagName
