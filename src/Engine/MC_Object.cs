@@ -195,7 +195,7 @@ namespace LORBEREX.Engine
 			    if (property.FieldType.GetInterface("ICloneable", true) != null)
 			    {
 				    ICloneable temp = (ICloneable)property.GetValue(this);
-				    properties[i].SetValue(clone, temp.Clone());
+				    properties[i].SetValue(clone, (temp != null) ? temp.Clone() : null);
 			    }
 			    else
 				    properties[i].SetValue(clone, property.GetValue(this));
@@ -215,6 +215,13 @@ namespace LORBEREX.Engine
                     {
                         /* clone of elements from IList */
 						IList temp = (IList)properties[i].GetValue(clone); 
+						if (temp != null && ReferenceEquals(temp, instace))
+						{
+							temp = (IList)Activator.CreateInstance(temp.GetType());
+							foreach (var y in instace)
+								temp.Add(y);
+							properties[i].SetValue(clone, temp);
+						}
 						foreach(var x in instace)
 						{
 							if (x.GetType().GetInterface("ICloneable", true) != null)
@@ -231,6 +238,13 @@ namespace LORBEREX.Engine
                         /* clone of elements from IDictionary */
 						IDictionary temp = (IDictionary)properties[i].GetValue(clone);
 						j=0;
+						if (temp != null && ReferenceEquals(temp, instace))
+						{
+							temp = (IDictionary)Activator.CreateInstance(temp.GetType());
+							foreach (DictionaryEntry y in instace)
+								temp.Add(y.Key, y.Value);
+							properties[i].SetValue(clone, temp);
+						}
 						foreach(DictionaryEntry x in instace)
 						{
 							if (x.Value.GetType().GetInterface("ICloneable", true) != null)
