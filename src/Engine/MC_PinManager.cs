@@ -582,7 +582,7 @@ namespace LORBEREX.Engine
             string groupShared = "";
 
             public MC_Func_sharedWithGroup(string _shareWithGroup, Utility.pinToShow _toshowFn, string order, eType type, string name, string var = "", string remap_var = "", string link = "", string gpio_list = "")
-                        :base(_toshowFn, order, type, name, var, remap_var, link)
+                        :base(_toshowFn, order, type, name, var, remap_var, link, gpio_list)
             {
                 this.groupShared = _shareWithGroup;
             }
