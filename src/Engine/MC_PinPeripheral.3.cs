@@ -31,14 +31,14 @@ namespace LORBEREX.Engine
                 int actual_adc_channel = selTag - (((selTag >> 8) & 255) << 8);
 
                 //Identify the quoted pin of the selected tag
-                string targetPin = ADCChannelPin(mcu, actual_adc_channel);
+                string targetPin = ADCChannelPin(mcu, selTag);
 
                 //Extract candidates from the same actual channel, not custom but with different Vref o PGA
                 int[] list_candidates = Array.FindAll(list_tag, el => el - (((el >> 8) & 255) << 8) == actual_adc_channel);
                 // A candidate is adopted only when exactly one list entry has this plain channel
                 // and its pin matches the selected tag's pin. With zero candidates or more than
                 // one, the method keeps the default, so it never has to choose between entries.
-                if ((list_candidates.Length == 1) && (ADCChannelPin(mcu, list_candidates[0] - (((list_candidates[0] >> 8) & 255) << 8)) == targetPin))
+                if ((list_candidates.Length == 1) && (ADCChannelPin(mcu, list_candidates[0]) == targetPin))
                 {
                     //Only if the found'same' channel has the same pin as the selected one, assume the new corrected channel from the given list
                     adc_ch_def = list_candidates[0];
@@ -517,7 +517,7 @@ namespace LORBEREX.Engine
             eADC[] excl = busy_devices == null ? null : Array.ConvertAll(busy_devices, x => (eADC)x);
             eADC[] tmp = ADCs_Allocation(mcu, what, param, adc_chUVW_shared_or_pfc, excl);
             // Converts the proposal back to ints, in the same order as the eADC result.
-            return Array.ConvertAll(tmp, x => (int)x);
+            return tmp == null ? null : Array.ConvertAll(tmp, x => (int)x);
         }
 
         public static int[] ADCChannels(eIXVIRO32Micro mcu, eADC adc, bool pfc_enable = false)
