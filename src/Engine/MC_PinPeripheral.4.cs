@@ -193,8 +193,9 @@ namespace LORBEREX.Engine
 					adc = eADC.ADC12;
 					switch (key)
 					{
-						// This key is spelled PFC_S, unlike the PCF_S key on the other chips.
+						// The F303 PFC set-up asks with PFC_S; the other callers use PFC_CS, as on the other chips.
 						case "PFC_S":
+						case "PFC_CS":
 							adc = eADC.ADC4;
 							adc_id = 8;
 							adc_ch_id = 3;
