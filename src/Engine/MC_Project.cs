@@ -536,7 +536,7 @@ namespace LORBEREX.Engine
         /// <returns>Returns variable found.</returns>
         public MC_Var Params_Lookup(Int32 obj_id, string name, bool exception = false)
         {
-            return Params_Lookup(obj_id, -1, name, exception);
+            return Params_Lookup(obj_id, -1, name, true, exception);
         }
 
         public MC_Var Params_Lookup(Int32 obj_id, Int32 id, string name, bool mode = true, bool exception = false)
