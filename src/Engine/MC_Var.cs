@@ -128,6 +128,8 @@ namespace LORBEREX.Engine
                     return;
 
                 Blocked = true;
+                try
+                {
                 if (DepCheck != null)
                 {
                     string fc = "";
@@ -137,7 +139,11 @@ namespace LORBEREX.Engine
                     // function.
                     IDE.Tool_ViewDependencyDelegates.Instance.Add( new object[] { fc, Target, parent, what, Param } );
                 }
-                Blocked = false;
+                }
+                finally
+                {
+                    Blocked = false;
+                }
             }
 
         }
@@ -516,8 +522,19 @@ namespace LORBEREX.Engine
                 if (fi.FieldType.GetInterface("ICloneable", true) != null)
                 {
                     ICloneable icloneable = (ICloneable)fi.GetValue(this);
-                    // Cloneable fields get a deep copy. Others share the same reference.
-                    ref_fi[r].SetValue(reference, icloneable.Clone());
+                    // Cloneable fields get a deep copy and the dependency features a copy of their own. Others share the same reference.
+                    ref_fi[r].SetValue(reference, icloneable != null ? icloneable.Clone() : null);
+                }
+                else if (fi.FieldType == typeof(Dictionary<string, DepFeature>) && fi.GetValue(this) != null)
+                {
+                    Dictionary<string, DepFeature> feas = new Dictionary<string, DepFeature>();
+                    foreach (DepFeature df in ((Dictionary<string, DepFeature>)fi.GetValue(this)).Values)
+                    {
+                        DepFeature nf = new DepFeature(df.Key, df.WhatParamsGroup).SetParam(df.Param);
+                        nf.DepCheck = df.DepCheck;
+                        feas.Add(df.Key, nf);
+                    }
+                    ref_fi[r].SetValue(reference, feas);
                 }
                 else
                 {
