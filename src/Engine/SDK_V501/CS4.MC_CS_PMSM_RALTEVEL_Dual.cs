@@ -170,8 +170,11 @@ namespace LORBEREX.Engine.SDK_V501
                 char ch3_port = (char)this.Params_Lookup(prefix + "DIO - MCT - Enb - CH3 - Port", false).ToMCList().SelectedTag;
                 int ch3_pin = this.Params_Lookup(prefix + "DIO - MCT - Enb - CH3 - Pin", false).ToMCList().SelectedTag;
 
-                // chain.PS is dereferenced here without the null test used above, so a chain with
-                // no power stage throws at this point rather than skipping the check.
+                // A chain with no power stage has no driver enable flags, so the check is skipped.
+                if (chain.PS == null)
+                {
+                    return r;
+                }
                 bool ch1_enable = chain.PS.Params_Lookup("U Driver enabling signal enable", false).ToBoolean();
                 bool ch2_enable = chain.PS.Params_Lookup("V Driver enabling signal enable", false).ToBoolean();
                 bool ch3_enable = chain.PS.Params_Lookup("W Driver enabling signal enable", false).ToBoolean();
