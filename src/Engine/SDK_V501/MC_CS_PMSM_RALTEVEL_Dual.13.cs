@@ -60,7 +60,7 @@ namespace LORBEREX.Engine.SDK_V501
             // order. Both arrays must stay aligned by position.
             tags = Array.ConvertAll(opamp_all, value => (int)value);
             strs = Array.ConvertAll(opamp_all, value => MC_Base_Tools.OPAMPText(value, 0));
-            Params_Lookup("AI_PFC_Sens_OPAMP_Selection").ToMCList().Initialize(tags, strs, 0, -1);
+            Params_Lookup("AI_PFC_Sens_OPAMP_Selection").ToMCList().Initialize(tags, strs, -1, (int)opamp_def_value);
             // Internal gain factor.
             tags = new int[] { 2, 4, 8, 16 };
             // Tag 1 is Internal and tag 0 is External. The last argument, 0, selects the External
