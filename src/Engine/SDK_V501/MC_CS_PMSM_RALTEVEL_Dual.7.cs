@@ -198,6 +198,10 @@ namespace LORBEREX.Engine.SDK_V501
                 // M2 may use different single or per-phase variants.
                 var _psM1  = M1Chain.PS as MC_PowerStage;
                 var _psM2  = M2Chain.PS as MC_PowerStage;
+                if (_psM1 == null || _psM2 == null)
+                {
+                    return false;
+                }
                 
 
                 int ct_1 = _psM1.Params_Lookup("Current reading topology",false).ToInt();
