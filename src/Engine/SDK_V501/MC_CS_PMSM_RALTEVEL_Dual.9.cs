@@ -678,7 +678,7 @@ namespace LORBEREX.Engine.SDK_V501
                             }
                             else if (SimpleName(item.Name) == "AI - PCF - Protection - COMP_EMB - Pin - Inverting input phase W")
                             {
-                                if (item.Dependencies[2].ToInt() == (int)eCurrentReadingTopology.ONE_SHUNT)
+                                if (item.Dependencies[2].ToInt() == (int)eCurrentReadingTopology.THREE_SHUNT)
                                 {
                                     string compid = (motor_number == 1 ? "M1 - " : "M2 - ") + "AI - PCF - Protection - COMP_EMB - Pin - phase W - Comp";
                                     fillOCPInvertingInputPin((eInputType)(item.Dependencies[5].ToInt()), item, micro_id, (eCOMP)(Params_Lookup(compid).ToInt()));
