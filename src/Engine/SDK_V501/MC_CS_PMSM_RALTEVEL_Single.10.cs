@@ -58,8 +58,8 @@ namespace LORBEREX.Engine.SDK_V501
 
                                             #endregion
                                             new KeyValuePair<Func<bool>,string>(()=> { return serialCommunication.isPresentOnBoard && serialCommunication.useIt;}, "serial_communication"),
-                                            new KeyValuePair<Func<bool>,string>(() => EN_ENCODER && EN_HALL () && EN_EMUL() == false, "encoder"),
-                                            new KeyValuePair<Func<bool>,string>(() => EN_HALL() && EN_EMUL() == false &&  EN_ENCODER, "hall"),
+                                            new KeyValuePair<Func<bool>,string>(() => EN_ENCODER && EN_EMUL() == false, "encoder"),
+                                            new KeyValuePair<Func<bool>,string>(() => EN_HALL() && EN_EMUL() == false, "hall"),
                                             new KeyValuePair<Func<bool>,string>(() => EN_AXE_FDBK() || EN_HW_PROT_ONLY(), "icl"),
                                             new KeyValuePair<Func<bool>,string>(() => EN_AXE_FDBK() || EN_HW_PROT_ONLY(), "dbo"),
                                             new KeyValuePair<Func<bool>,string>(() => EN_AXE_FDBK(), "ocp_disabling"),
