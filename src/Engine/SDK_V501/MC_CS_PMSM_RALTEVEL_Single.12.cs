@@ -467,7 +467,7 @@ namespace LORBEREX.Engine.SDK_V501
                 //
                 Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Selection").ToMCList().Initialize(probe.list_tag, probe.list_str, 0);
                 // The default tag is the Internal input type, taken from gain_type_def.
-                Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Type Gain").ToMCList().Initialize(new int[] { (int)LORBEREX.Engine.eInputType.External, (int)LORBEREX.Engine.eInputType.Internal }, new string[] { LORBEREX.Engine.eInputType.Internal.ToString(), LORBEREX.Engine.eInputType.External.ToString() }, -1, (int)probe_gdf.gain_type_def);
+                Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Type Gain").ToMCList().Initialize(new int[] { (int)LORBEREX.Engine.eInputType.Internal, (int)LORBEREX.Engine.eInputType.External }, new string[] { LORBEREX.Engine.eInputType.Internal.ToString(), LORBEREX.Engine.eInputType.External.ToString() }, -1, (int)probe_gdf.gain_type_def);
 
                 // G431 and G474 get gains up to 64; every other part stops at 16.
                 if (mcu_new.isG431 || mcu_new.isG474)
