@@ -673,9 +673,10 @@ namespace LORBEREX.Engine.SDK_V501
                       break;
                   case eInputType.DAC:
                       sTemp = "COMPX_InvertingInput_DAC1 //dummy value";
-                      // In DAC mode info starts at the CH1 pin, so the check below passes even
-                      // when no channel is set to OVP.
-                      info = stDac1;
+                      // With OVP in use, info stays empty until a channel set to OVP is found, so
+                      // the check below rejects DAC mode with no channel set to OVP. With OVP off
+                      // the CH1 pin stands in.
+                      info = Params_LookupWithException("AI - BVF - Protection - Setting - Inverting input").Enable ? "" : stDac1;
                       if (eFunctionDac1 == MC_Base_Tools.DAC_Tool.eFunction.OVP)
                       {
                           sTemp = "COMPX_InvertingInput_DAC1";
@@ -688,8 +689,8 @@ namespace LORBEREX.Engine.SDK_V501
                       }
                       break;
               }
-              // Only an inverting-input value outside the three handled types leaves info empty at
-              // this point.
+              // An inverting-input value outside the three handled types, or DAC mode with OVP in
+              // use and no channel set to OVP, leaves info empty at this point.
               if (info == "")
                   throw new Exception("Generation failed, the OVP inverting pin is not valid. Check if you are selected DAC and if the OVP is selected in the DAC form");
               Adc_GPIO_Pin_Support.define4GPIO(lst, "OVP_INVERTINGINPUT", info, sTemp, false);
