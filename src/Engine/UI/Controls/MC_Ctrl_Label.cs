@@ -93,12 +93,15 @@ namespace LORBEREX.Engine.UI.Controls
                 return mVar;
             }
 
-            // A direct binding clears any link. The link's Binding_Changed handler stays attached,
-            // though, so a later rebind of that control can still replace mVar.
+            // A direct binding clears any link and detaches the link's Binding_Changed handler.
             set
             {
                 // Setting the variable does not redraw; call ReInitCtrl afterwards to refresh the
                 // text and colour.
+                if (mCtrlVarLinked != null)
+                {
+                    mCtrlVarLinked.Binding_Changed -= Binding_Changed;
+                }
                 mCtrlVarLinked = null;
                 if (mVar != null)
                 {
@@ -128,6 +131,10 @@ namespace LORBEREX.Engine.UI.Controls
 
             set
             {
+                if (mCtrlVarLinked != null)
+                {
+                    mCtrlVarLinked.Binding_Changed -= Binding_Changed;
+                }
                 mCtrlVarLinked = value;
                 if (mVar != null)
                 {
@@ -142,8 +149,7 @@ namespace LORBEREX.Engine.UI.Controls
                     return;
                 }
 
-                // Follows later rebinds of the linked control through Binding_Changed. Setting the
-                // same link twice adds this handler twice.
+                // Follows later rebinds of the linked control through Binding_Changed.
                 mCtrlVarLinked.Binding_Changed += Binding_Changed;
 
                 // Takes the linked control's current variable now, which may be null if that
@@ -395,10 +401,19 @@ namespace LORBEREX.Engine.UI.Controls
         /// <summary> Binding_Changed </summary>        
         public void Binding_Changed(MC_Var sender)
         {
-            // Adopts the linked control's new variable without moving the value and layout
-            // handlers. Those stay on the old variable until MC_Variable or MC_CtrlVarLinked is
-            // set again.
+            // Adopts the linked control's new variable and moves the value and layout handlers
+            // to it.
+            if (mVar != null)
+            {
+                mVar.ValueParams_Changed -= Value_Changed;
+                mVar.LayoutParams_Changed -= LayoutParameter_Changed;
+            }
             mVar = sender;
+            if (mVar != null)
+            {
+                mVar.ValueParams_Changed += Value_Changed;
+                mVar.LayoutParams_Changed += LayoutParameter_Changed;
+            }
             ReInitCtrl();
         }
 
