@@ -45,6 +45,11 @@ namespace LORBEREX.Engine.UI.Controls
                 // always refers to the variable currently held.
                 UpdateBinding(false);
 
+                if (mVar != null)
+                {
+                    mVar.ValueParams_Changed -= DataChanged;
+                }
+
                 // Any value that is not an MC_List unbinds the control rather than throwing.
                 if (value != null && value is MC_List)
                 {
@@ -376,8 +381,9 @@ namespace LORBEREX.Engine.UI.Controls
                     // combo is filled and synced even if the variable never raises
                     // ValueParams_Changed.
                     DataChanged(MC_Variable, MC_Var.eChangedWhat.DataValue);
-                    // Every InitCtrl call with a bound variable adds another subscription to the
-                    // same handler.
+                    // Any earlier subscription to the same handler is removed first, so repeated
+                    // InitCtrl calls keep a single one.
+                    mVar.ValueParams_Changed -= DataChanged;
                     mVar.ValueParams_Changed += DataChanged;
                 }
                 catch (Exception ex)
@@ -410,10 +416,10 @@ namespace LORBEREX.Engine.UI.Controls
             {
                 //se non avviene nessun cambiamento nella risposta, avviene un aggiornamento dell'interfaccia
                 //inserisco il valore del comando aggiustato
-                SmartEnable = mVar.Enable;
-
                 if (mVar != null)
                 {
+                    SmartEnable = mVar.Enable;
+
                     // DataChanged does not clear EventAllowed itself. When it runs from a variable
                     // event while EventAllowed is true, this assignment can trigger
                     // SelectedIndexChanged and push the selection back through Ctrl2Data.
@@ -522,6 +528,10 @@ namespace LORBEREX.Engine.UI.Controls
         //************* Common
         protected override void Dispose(bool disposing)
         {
+            if (disposing && mVar != null)
+            {
+                mVar.ValueParams_Changed -= DataChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
