@@ -26,6 +26,10 @@ namespace LORBEREX.Engine.UI.Controls
 				// Detaching before the swap and reattaching after keeps the binding tied only to
 				// the current variable.
 				UpdateBinding(false);
+				if (mVar != null)
+				{
+					mVar.ValueParams_Changed -= new MC_Var.MC_Changed(DataChanged);
+				}
 				// A variable that is not an MC_Bool leaves the control unbound instead of
 				// throwing.
 				if (value is MC_Bool && value != null)
@@ -226,8 +230,9 @@ namespace LORBEREX.Engine.UI.Controls
 				ToolTipCustom.SetToolTip(ValueCtrl, ToolTipInformation());
 				ToolTipCustom.SetToolTip(this, ToolTipInformation());
 				DataChanged(MC_Variable, MC_Var.eChangedWhat.DataValue);
-				// Subscribes on every InitCtrl call, so calling it repeatedly for the same
-				// variable adds the handler again.
+				// Removes any earlier subscription first, so calling it repeatedly for the same
+				// variable keeps a single handler.
+				mVar.ValueParams_Changed -= new MC_Var.MC_Changed(DataChanged);
 				mVar.ValueParams_Changed += new MC_Var.MC_Changed(DataChanged);
 			}
 			base.InitCtrl();
@@ -309,6 +314,10 @@ namespace LORBEREX.Engine.UI.Controls
 			if (disposing && components != null)
 			{
 				components.Dispose();
+			}
+			if (disposing && mVar != null)
+			{
+				mVar.ValueParams_Changed -= new MC_Var.MC_Changed(DataChanged);
 			}
 			base.Dispose(disposing);
 		}
