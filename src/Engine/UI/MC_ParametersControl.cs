@@ -19,7 +19,7 @@ namespace LORBEREX.Engine.UI
         /// Left empty here and called after setup and after every refresh, so subclasses that show
         /// a board name have one place to update it.
         /// </summary>
-        public void updateBoardName()
+        public virtual void updateBoardName()
         {
 
         }
