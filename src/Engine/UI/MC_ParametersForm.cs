@@ -235,7 +235,7 @@ namespace LORBEREX.Engine.UI
 
 		protected virtual void Generic_Changed(MC_Var sender)
 		{
-			mModified = false;
+			mModified = true;
 			// Every control edit makes the object re-check its parameters, given the variable that
 			// changed, before the form refreshes.
 			mObject.Params_Check(sender);
