@@ -224,7 +224,7 @@ namespace LORBEREX.Engine.UI
         /// </summary>
         protected virtual void Generic_Changed(MC_Var sender)
         {
-            mModified = false;
+            mModified = true;
             mObject.Params_Check(sender);
             UpdateForm();
         }
