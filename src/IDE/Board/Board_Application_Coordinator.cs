@@ -40,11 +40,12 @@ namespace LORBEREX.IDE.Board
         {
             try
             {
-                // ToDictionary throws if two labels repeat. The empty catch then leaves the
-                // dictionary empty, or stale if it was filled before.
+                // When two boards share a label, the first one found is kept. If anything else
+                // throws, the empty catch leaves the dictionary empty, or stale if it was filled before.
                 _boards_with_MCU_dict = boardApplications.boards.Values.Where(
-                                        b => b is IMCU_INFO && !b.id.Contains("custom")).ToDictionary(
-                                        el => el.LabelBoard
+                                        b => b is IMCU_INFO && !b.id.Contains("custom")).GroupBy(
+                                        el => el.LabelBoard).ToDictionary(
+                                        g => g.Key, g => g.First()
                                         );
             }
             catch { }
