@@ -90,6 +90,7 @@ namespace LORBEREX.IDE.Board
                 // The value attribute is a zero-based index into the items list, while XPath
                 // positions start at 1, hence v + 1: value 0 reads items/item[1].
                 XmlNode n = xmlMotor.SelectSingleNode("vars/var[@name='I/SM-PMSM']");
+                if (n == null) return "";
                 int v = XMLTools.getAttrib(n, "value", 0);
                 return XMLTools.getAttrib(n.SelectSingleNode(string.Format("items/item[{0}]", v + 1)), "text", "").Replace(" PMSM", "");
             }
