@@ -146,7 +146,7 @@ namespace LORBEREX.IDE.Board
                 if ((inv != null) && (!inv.mcConnector))
                 {
                     if (!m.selectedPower_2.LabelBoard.Contains(inv.dual.getPower2Label) || 
-                        !m.selectedPower_2.compareBoard_by_name_and_code_id(inv.dual.xmlPower) || 
+                        !m.selectedPower_2.compareBoard_by_name_and_code_id(inv.dual.xmlPower_2) || 
                         !m.selectedControl.compareBoard_by_name_and_code_id(inv.dual.xmlControl, false))
                             inv = null;
                 }
