@@ -87,7 +87,7 @@ namespace LORBEREX.IDE.Docs
                     Uri uri = new Uri(baseUri, n.Attributes.getAttrib("href", ""));
                     // Local files are listed only if they exist on disk, while non-file URIs such
                     // as web links are always listed.
-                    if (!uri.IsFile || File.Exists(uri.OriginalString))
+                    if (!uri.IsFile || File.Exists(uri.LocalPath))
                       lst.Add(new DocItem(txt, img, uri, n.Attributes.getAttrib("toolTipText", ""), n.Attributes.getAttrib("firstPos", false)));
                     break;
                   }
