@@ -148,20 +148,21 @@ namespace LORBEREX.IDE.Examples
         foreach (DirectoryInfo dir in source.GetDirectories())
         {
           string dirName = "";
+          string dirIdeName;
           // The subfolder with the same name as the source is handled as TRUESTUDIO and is renamed
           // to the destination name.
           if (dir.Name == original_DirName)
           {
-            ideName = "TRUESTUDIO";
+            dirIdeName = "TRUESTUDIO";
             dirName = destination_DirName;
           }
           else
           {
-            ideName = dir.Name;
+            dirIdeName = dir.Name;
             dirName = dir.Name;
           }
           // state stays true only if every subfolder and every file copies without error.
-          state &= _copyExamplesFile(dir, target.CreateSubdirectory(dirName), ideName);
+          state &= _copyExamplesFile(dir, target.CreateSubdirectory(dirName), dirIdeName);
         }
         state &= copyFileAndRename(source, target, ideName);
       }
