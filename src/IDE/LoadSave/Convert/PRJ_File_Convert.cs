@@ -115,8 +115,8 @@ namespace LORBEREX.IDE.LoadSave.Convert
                 // Order matters because the stored value is a position in this list, not a tag.
                 lst.ForEach(el => mcu.FirstChild.AppendChild(createItem(el)));
 
-                // If the old text is not in the new list, the loop runs to the end and the index
-                // equals the list length, one past the last item.
+                // If the old text is not in the new list, the loop runs to the end; the first item
+                // is then selected and the user is warned.
                 int itemSelect = 0;
                 foreach (XmlNode xmlNode in mcu.SelectNodes("items/item"))
                 {
@@ -126,6 +126,12 @@ namespace LORBEREX.IDE.LoadSave.Convert
                     if (XMLTools.getAttrib(xmlNode, "text", "IXVIRO32F4xx") == textOld)
                         break;
                     itemSelect++;
+                }
+                if (itemSelect >= lst.Count)
+                {
+                    itemSelect = 0;
+                    addLog(new WarningLog(string.Format("The selected mcu type '{0}' in the project is not supported with this version of WB. Automatically has been selected the first of the supported list. Please check all the project parameters.", textOld),
+                        new Var_Link(0, "CS", "RALTEVEL sub-family")));
                 }
                 setValue(mcu, itemSelect.ToString());
             }
