@@ -138,7 +138,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
                 }
               }
               setValue(pwmNode, _pwmFreq.ToString());
-              setValue(er_Node, _ratio.ToString());
+              setValue(er_Node, (_ratio - 1).ToString());
               // Only values that actually changed are logged.
               if (_pwmFreq != pwmFreq)
                 addLog(new WarningLog("'Drive Management'->'PWM frequency' set to value " + _pwmFreq.ToString(), new Var_Link(idx - 1, "DM", "PWM frequency")));
