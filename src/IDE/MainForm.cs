@@ -1717,7 +1717,7 @@ namespace LORBEREX.IDE {
         }
 
         /// <summary>
-        /// Returns false only when the user cancels the prompt. Command-line mode never asks. On
+        /// Returns false when the user cancels the prompt or the save does not complete. Command-line mode never asks. On
         /// close, the monitor is disconnected, the pin tool is closed, the library handler is
         /// removed, the readme is closed, and mProject is cleared.
         /// </summary>
@@ -1731,6 +1731,7 @@ namespace LORBEREX.IDE {
                     MessageBoxIcon.Question)) {
                     case DialogResult.Yes:
                         saveProjectItem_Click(null, null);
+                        retVal = !isProjectToBeSaved;
                         break;
                     case DialogResult.Cancel:
                         retVal = false;
