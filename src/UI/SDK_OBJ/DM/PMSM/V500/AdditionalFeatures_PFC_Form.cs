@@ -51,7 +51,7 @@ namespace LORBEREX.UI.SDK_OBJ.DM.PMSM.V500
                 // PFC is shown only for motor 1 and when the SDK supports it. It is enabled only
                 // when the board also has it, so a hidden button is never enabled.
                 this.btnPFC.Visible = isMotor_1 && (!LORBEREX.Utility.notSupported_inSDK.PFC.isNotSupported);
-                this.btnPFC.Enabled = this.btnPFC.Visible && (MCObject.PS as LORBEREX.Engine.MC_PowerStage).pfc.isPresentOnBoard;
+                this.btnPFC.Enabled = isMotor_1 && (!LORBEREX.Utility.notSupported_inSDK.PFC.isNotSupported) && (MCObject.PS as LORBEREX.Engine.MC_PowerStage).pfc.isPresentOnBoard;
                 btnInrushCurrentLimiter.Enabled = (MCObject.PS as LORBEREX.Engine.MC_PowerStage).inrushCurrentLimiter.isPresentOnBoard;
                 // The gain and voltage-limit group follows the flux weakening checkbox on each
                 // UpdateForm.
