@@ -58,6 +58,7 @@ namespace LORBEREX.UI.SDK_OBJ.DM.PMSM.V500
                 // panels, which is why the aux selector is not called separately here.
                 this.MainSensorSelector_Changed(mCtrl_Main_List1.MC_Variable);
                 this.MainObsPLLBackCompatibility_Changed(mCtrl_Main_Bool4.MC_Variable);
+                this.Main_HFI_ObsPLLBackCompatibility_Changed(chk_HFI_OBS_backComp.MC_Variable);
                 this.MainObsCRDBackCompatibility_Changed(mCtrl_Main_Bool5.MC_Variable);
 
                 this.AuxiliaryObsPLLBackCompatibility_Changed(mCtrl_Aux_Bool4.MC_Variable);
