@@ -364,7 +364,7 @@ namespace LORBEREX.Communication
 			// With set_value false the target_speed and duration arguments are ignored and the
 			// stored values are sent. A stored or passed duration outside 0..65535 makes
 			// Convert.ToUInt16 throw before the try block.
-			int   calc_target_speed = Convert.ToInt32(set_value? target_speed : TargetSpeed_Value);
+			int   calc_target_speed = Convert.ToInt32(set_value? Math.Min(Math.Max(target_speed, TargetSpeed_Minimum), TargetSpeed_Maximum) : TargetSpeed_Value);
 			ushort calc_duration    = Convert.ToUInt16(set_value? duration : Duration_Value);
 
 			try
@@ -385,8 +385,6 @@ namespace LORBEREX.Communication
 							//Write value to the value member if needed.
 							if (set_value)
 							{
-								// The property setters rerun Check, so a speed accepted by the
-								// device can still be clamped to the local bounds.
 								TargetSpeed_Value = calc_target_speed;
 								Duration_Value = calc_duration;
 							}
