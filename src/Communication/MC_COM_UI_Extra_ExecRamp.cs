@@ -10,6 +10,7 @@ namespace LORBEREX.Communication
         /// Stays null until Bind is given a manager; every handler checks it before use.
         /// </summary>
         MC_COM_ExecRamp mExecRamp = null;
+        MC_COM_Manager mManager = null;
 
         /// <summary>
         /// Set by ValueChanged and cleared only by EditModeEnable_Reset, so a pending user edit is
@@ -70,11 +71,17 @@ namespace LORBEREX.Communication
         {
             bool bindSucceed = false;
 
+            if (mExecRamp != null)
+                mExecRamp.Changed -= ExecRamp_Changed;
+            if (mManager != null)
+            {
+                mManager.Communication.Connection_Changed -= Connection_Changed;
+                mManager.Communication.AcquisitionEnable_Changed -= AcquisitionEnable_Changed;
+                mManager = null;
+            }
+
             if (manager != null)
             {
-                if (mExecRamp != null)
-                    mExecRamp.Changed -= ExecRamp_Changed;
-
                 mExecRamp = (motor == 2 ? manager.ExecRampM2 : manager.ExecRampM1);
 
                 if (mExecRamp != null)
@@ -82,6 +89,7 @@ namespace LORBEREX.Communication
                     manager.Communication.Connection_Changed += Connection_Changed;
                     manager.Communication.AcquisitionEnable_Changed += AcquisitionEnable_Changed;
                     mExecRamp.Changed += ExecRamp_Changed;
+                    mManager = manager;
 
                     bindSucceed = true;
                 }
