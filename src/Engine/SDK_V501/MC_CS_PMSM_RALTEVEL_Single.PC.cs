@@ -441,6 +441,10 @@ namespace LORBEREX.Engine.SDK_V501
                 char wdriverEnbPort = (char)Params_Lookup("DIO - MCT - Enb - CH3 - Port", false).ToMCList().SelectedTag;
                 int wdriverEnbPin = (int)Params_Lookup("DIO - MCT - Enb - CH3 - Pin", false).ToMCList().SelectedTag;
 
+                if (PS == null)
+                {
+                    return result;
+                }
                 bool udriverEnb = PS.Params_Lookup("U Driver enabling signal enable", false).ToBoolean();
                 bool vdriverEnb = PS.Params_Lookup("V Driver enabling signal enable", false).ToBoolean();
                 bool wdriverEnb = PS.Params_Lookup("W Driver enabling signal enable", false).ToBoolean();
