@@ -44,7 +44,7 @@ namespace LORBEREX.Engine.SDK_V501
 			tag_array = Array.ConvertAll(opamp_array, value => (int)value);
 			text_array = Array.ConvertAll(opamp_array, value => MC_Base_Tools.OPAMPText(value));
 			// !!! dependency
-			Params_Lookup("AI_PFC_Sens_OPAMP_Selection").ToMCList().Initialize(tag_array, text_array, index_def: 0, tag_def: -1);
+			Params_Lookup("AI_PFC_Sens_OPAMP_Selection").ToMCList().Initialize(tag_array, text_array, index_def: -1, tag_def: (int)default_opamp);
 			Params_Lookup("AI_PFC_Sens_OPAMP_Gain").ToMCList().Initialize(new int[] { (int)eInputType.Internal, (int)eInputType.External, }, new string[] { eInputType.Internal.ToString(), eInputType.External.ToString(), }, index_def: -1, tag_def: (int)eInputType.External);
 			// No texts are passed, so the list is given only the gain values as tags.
 			Params_Lookup("AI_PFC_Sens_OPAMP_Internal_gain_factor").ToMCList().Initialize(new int[] { 2, 4, 8, 16, }, null, index_def: 0, tag_def: -1);
