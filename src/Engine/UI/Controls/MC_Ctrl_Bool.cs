@@ -41,6 +41,10 @@ namespace LORBEREX.Engine.UI.Controls
                 // Unbind before the swap and rebind after it, so base handlers follow the new
                 // variable.
                 UpdateBinding(false); // For MC_Object we don't want to unlink at once
+                if (mVar != null)
+                {
+                    mVar.ValueParams_Changed -= DataChanged;
+                }
                 // A variable that is not an MC_Bool is treated as unbound.
                 if ((value is MC_Bool) && (value != null))
                 {
@@ -118,8 +122,9 @@ namespace LORBEREX.Engine.UI.Controls
                 // Pushes the current value and enable state before events are switched back on.
                 DataChanged(MC_Variable, MC_Var.eChangedWhat.DataValue);
 
-                // Each InitCtrl call adds DataChanged again and never removes it, so repeated
-                // calls stack handlers on the same variable.
+                // Any earlier subscription is removed first, so repeated InitCtrl calls keep a
+                // single handler.
+                mVar.ValueParams_Changed -= DataChanged;
                 mVar.ValueParams_Changed += DataChanged;
             }
 
@@ -385,6 +390,10 @@ namespace LORBEREX.Engine.UI.Controls
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && mVar != null)
+            {
+                mVar.ValueParams_Changed -= DataChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

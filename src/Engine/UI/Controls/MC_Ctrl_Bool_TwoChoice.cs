@@ -40,6 +40,10 @@ namespace LORBEREX.Engine.UI.Controls
             set
             {
                 UpdateBinding(false); // For MC_Object we don't want to unlink at once
+                if (mVar != null)
+                {
+                    mVar.ValueParams_Changed -= DataChanged;
+                }
                 if ((value is MC_Bool) && (value != null))
                 {
                     mVar = (MC_Bool)value;
@@ -148,7 +152,9 @@ namespace LORBEREX.Engine.UI.Controls
                 ToolTipCustom.SetToolTip(RadioButton_A, ToolTipInformation());
                 ToolTipCustom.SetToolTip(RadioButton_B, ToolTipInformation());
 
-                // Each InitCtrl call adds DataChanged again without removing it.
+                // Any earlier subscription is removed first, so repeated InitCtrl calls keep a
+                // single handler.
+                mVar.ValueParams_Changed -= DataChanged;
                 mVar.ValueParams_Changed += DataChanged;
             }
 
@@ -311,6 +317,10 @@ namespace LORBEREX.Engine.UI.Controls
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && mVar != null)
+            {
+                mVar.ValueParams_Changed -= DataChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -6,6 +6,10 @@ namespace LORBEREX.Engine.UI.Controls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && mVar != null)
+            {
+                mVar.ValueParams_Changed -= DataChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

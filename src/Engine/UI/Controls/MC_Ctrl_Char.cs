@@ -22,6 +22,10 @@ namespace LORBEREX.Engine.UI.Controls
             set
             {
                 UpdateBinding(false);
+                if (mVar != null)
+                {
+                    mVar.ValueParams_Changed -= DataChanged;
+                }
                 // Only an MC_Char binds; anything else, or null, leaves mVar null.
                 if (value is MC_Char && value != null)
                 {
@@ -158,6 +162,7 @@ namespace LORBEREX.Engine.UI.Controls
                 ToolTipCustom.SetToolTip(ValueCtrl, ToolTipInformation());
 
                 DataChanged(MC_Variable, MC_Var.eChangedWhat.DataValue);
+                mVar.ValueParams_Changed -= DataChanged;
                 mVar.ValueParams_Changed += DataChanged;
             }   //var not null
 

@@ -14,6 +14,8 @@ namespace LORBEREX.Engine.UI.Controls
             set
             {
                 UpdateBinding(false);
+                if (mVar != null)
+                    mVar.ValueParams_Changed -= new MC_Var.MC_Changed(DataChanged);
                 // Only an MC_Double is kept. Any other variable type, or null, leaves the control
                 // unbound. The old binding is released before the swap and the new one attached
                 // after it.

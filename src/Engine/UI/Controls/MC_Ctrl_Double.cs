@@ -100,6 +100,7 @@ namespace LORBEREX.Engine.UI.Controls
                 // The editors are filled from the variable first, then subscribed so later
                 // parameter changes refresh them.
                 DataChanged(MC_Variable, MC_Var.eChangedWhat.DataValue);
+                mVar.ValueParams_Changed -= new MC_Var.MC_Changed(DataChanged);
                 mVar.ValueParams_Changed += new MC_Var.MC_Changed(DataChanged);
             }
 
@@ -295,6 +296,8 @@ namespace LORBEREX.Engine.UI.Controls
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && mVar != null)
+                mVar.ValueParams_Changed -= new MC_Var.MC_Changed(DataChanged);
             if (disposing && (components != null))
             {
                 components.Dispose();

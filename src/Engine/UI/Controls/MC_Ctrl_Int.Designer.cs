@@ -21,6 +21,11 @@ namespace LORBEREX.Engine.UI.Controls
             {
                 UpdateBinding(false);
 
+                if (mVar != null)
+                {
+                    mVar.ValueParams_Changed -= DataChanged;
+                }
+
                 if (value != null && value is MC_Int)
                 {
                     mVar = (MC_Int)value;
@@ -414,6 +419,7 @@ namespace LORBEREX.Engine.UI.Controls
                 ValueCtrl = ModeSpinVisible ? (System.Windows.Forms.Control)NumericUpDownValue : (System.Windows.Forms.Control)TextBoxValue;
 
                 DataChanged(MC_Variable, MC_Var.eChangedWhat.DataValue);
+                mVar.ValueParams_Changed -= DataChanged;
                 mVar.ValueParams_Changed += DataChanged;
             }
 
@@ -621,6 +627,10 @@ namespace LORBEREX.Engine.UI.Controls
         //************* Common
         protected override void Dispose(bool disposing)
         {
+            if (disposing && mVar != null)
+            {
+                mVar.ValueParams_Changed -= DataChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -28,6 +28,10 @@ namespace LORBEREX.Engine.UI.Controls
             set
             {
                 UpdateBinding(false);
+                if (mVar != null)
+                {
+                    mVar.ValueParams_Changed -= DataChanged;
+                }
                 if (value is MC_Int && value != null)
                 {
                     mVar = (MC_Int)value;
@@ -242,6 +246,7 @@ namespace LORBEREX.Engine.UI.Controls
                 ToolTipCustom.ToolTipTitle = MC_Variable.Title;
                 // Fills the box once now, then follows later changes through the subscription.
                 DataChanged(MC_Variable, MC_Var.eChangedWhat.DataValue);
+                mVar.ValueParams_Changed -= DataChanged;
                 mVar.ValueParams_Changed += DataChanged;
             }   //var not null
 
