@@ -338,7 +338,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
                 XMLTools.appendXML_name_value(xmlMcu, "pn",
                                          mcu_pn);
                 XMLTools.appendXML_name_value(xmlMcu, "supply_voltage",
-                                         XMLTools.getAttrib(xmlDoc.SelectSingleNode(get_xPathControlComplete("Nominal MCU supply voltage")), "value", 0.0).ToString());
+                                         XmlConvert.ToString(XMLTools.getAttrib(xmlDoc.SelectSingleNode(get_xPathControlComplete("Nominal MCU supply voltage")), "value", 0.0)));
                 XMLTools.appendXML_name_value(xmlMcu, "ccm_ram",
                                          XmlConvert.ToString(XMLTools.getAttrib(xmlDoc.SelectSingleNode(get_xPathControlComplete("CCM acceleration")), "value", false)));
 
