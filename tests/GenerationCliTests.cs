@@ -73,5 +73,21 @@ namespace LORBEREX.Tests
             }
             finally { Environment.ExitCode = 0; MC_Log.OnLog_Generate = null; }
         }
+
+        [Fact]
+        public void CommandLineGeneratesTheWholeControlStageOfADualProject()
+        {
+            string dir = NewDir();
+            string[] args = string.Format("-control LRX-CTRL-01 -power_1 LRX-PWR-01 -motor_1 LRX-MOT-01 -power_2 LRX-PWR-01 -motor_2 LRX-MOT-02 -drives 2 -location {0} -name Cli -generate_dev", dir).Split(' ');
+            MC_Log.OnLog_Generate = null;
+            try
+            {
+                using (MainForm form = ProgramFolder.Unhooked(new MainForm(args)))
+                    form.Show();
+                Assert.Equal(0, Environment.ExitCode);
+                Assert.Contains("key=\"OPAMP1_SELECTION\"", File.ReadAllText(Path.Combine(dir, "Cli", "Cli.wb_def")));
+            }
+            finally { Environment.ExitCode = 0; MC_Log.OnLog_Generate = null; }
+        }
     }
 }

@@ -297,6 +297,29 @@ namespace LORBEREX.Tests
         }
 
         [Fact]
+        public void EnterInTheTorqueReferenceSendsTheValueJustEntered()
+        {
+            using (Host host = new Host())
+            {
+                MC_COM_Container2 monitor = Connected(host, true);
+                Field<TabControl>(monitor, "tabControl1").SelectedTab = Field<TabPage>(monitor, "tabPageAdvanced");
+                ComboBox mode = Field<MC_COM_UI_Reg_Edit_Combo>(monitor, "mC_COM_UI_Reg_Edit_Combo1").MainControl;
+                NumericUpDown torque = Field<NumericUpDown>(Field<MC_COM_UI_Extra_CurrentReferences>(monitor, "mUIExtraCurrentReferences"), "numTorqueRef");
+                try
+                {
+                    mode.SelectedIndex = 1;
+                    torque.Value = 2000;
+                    typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(torque, new object[] { new KeyEventArgs(Keys.Enter) });
+                    Assert.Equal(2000, Board(monitor, "Torque reference (Iq)"));
+                }
+                finally
+                {
+                    mode.SelectedIndex = 0;
+                }
+            }
+        }
+
+        [Fact]
         public void RegisterGridWritesValuesAndShowsTheEnableFlag()
         {
             using (Host host = new Host())
@@ -313,6 +336,27 @@ namespace LORBEREX.Tests
                 Assert.Equal(false, row.Cells[9].FormattedValue);
                 monitor.Manager.Registers["Speed Kd"].Enable = true;
                 Assert.Equal(true, row.Cells[9].FormattedValue);
+            }
+        }
+
+        [Fact]
+        public void AnOutOfRangeGridValueLeavesTheBoardFreeForOtherThreads()
+        {
+            using (Host host = new Host())
+            {
+                MC_COM_Container2 monitor = Connected(host);
+                Field<TabControl>(monitor, "tabControl1").SelectedTab = Field<TabPage>(monitor, "tabPageRegisterConfig");
+                DataGridView grid = Field<DataGridView>(monitor, "RegistersGrid");
+                MC_COM_Register reg = monitor.Manager.Registers["Torque reference (Iq)"];
+
+                // 40000 does not fit the 16-bit signed register, so the write fails.
+                Edit(grid, grid.Rows.Cast<DataGridViewRow>().Single(r => r.Tag == reg).Cells[3], "40000");
+                ushort err = 0xFFFF;
+                long value;
+                System.Threading.Thread reader = new System.Threading.Thread(() => err = monitor.Manager.Communication.GetReg(0, reg.Id, reg.RegType, out value));
+                reader.Start();
+                reader.Join();
+                Assert.Equal(0, err);
             }
         }
 
@@ -403,6 +447,19 @@ namespace LORBEREX.Tests
                 Click(monitor, "DefaultConfigurationToolStripButton");
                 Assert.Equal(200, monitor.Manager.Registers["Status"].Period);
             }
+        }
+
+        [Fact]
+        public void RegisterUnitsComeBackFromTheSavedProject()
+        {
+            MC_COM_Manager saved = new MC_COM_Manager();
+            saved.Registers["Speed Kp"].Unit = "rpm/s";
+            System.Xml.XmlElement communication = saved.save(new System.Xml.XmlDocument());
+
+            MC_COM_Manager opened = new MC_COM_Manager();
+            opened.load(communication);
+            Assert.Equal("rpm/s", opened.Registers["Speed Kp"].Unit);
+            Assert.Equal("", opened.Registers["Status"].Unit);
         }
 
         [Fact]

@@ -119,6 +119,18 @@ namespace LORBEREX.Tests
         }
 
         [Fact]
+        public void OlderProjectWithTooSlowARegulationGetsTheNextSmallerExecutionRate()
+        {
+            // 16000 Hz divided by 5 is below 3500 Hz, so the conversion picks the divisor 4.
+            string file = NewProjectFile("3.04.00.00", SubFamily);
+            File.WriteAllText(file, File.ReadAllText(file).Replace("name=\"Torque&amp;Flux - Execution rate\" enable=\"true\" visible=\"true\" readonly=\"false\" value=\"0\"",
+                "name=\"Torque&amp;Flux - Execution rate\" enable=\"true\" visible=\"true\" readonly=\"false\" value=\"4\""));
+            MainForm form = Open(file);
+            Assert.Equal(4, form.ProjectUser.Params_Lookup("DM", "Torque&Flux - Execution rate").ToInt());
+            form.Close();
+        }
+
+        [Fact]
         public void RecentListSurvivesARestartAndDeleteEmptiesIt()
         {
             string file = NewProjectFile(), other = NewProjectFile();
@@ -143,10 +155,17 @@ namespace LORBEREX.Tests
         [Fact]
         public void CloseAsksToSaveOnlyAChangedProject()
         {
-            MainForm form = Open(NewProjectFile());
+            string file = NewProjectFile();
+            MainForm form = Open(file);
             form.ProjectUser.Params_Lookup("M", "Pole Pairs", true).DirectValue = 9;
             bool closed = true;
             Assert.Single(Answering(DialogResult.Cancel, () => closed = (bool)Call(form, "closePrj")));
+            Assert.False(closed);
+            Assert.NotNull(form.ProjectUser);
+            // A folder where the project file was makes the save fail: the project stays open.
+            File.Delete(file);
+            Directory.CreateDirectory(file);
+            Assert.Equal(2, Answering(DialogResult.Yes, () => closed = (bool)Call(form, "closePrj")).Count);
             Assert.False(closed);
             Assert.NotNull(form.ProjectUser);
             Assert.Single(Answering(DialogResult.No, () => closed = (bool)Call(form, "closePrj")));

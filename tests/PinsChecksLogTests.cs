@@ -127,6 +127,14 @@ namespace LORBEREX.Tests
         }
 
         [Fact]
+        public void AdcChannelKeepsThePinWhenTheConverterChanges()
+        {
+            // On this chip ADC3 channel 1 is pin B1 and ADC4 channel 1 is pin E14.
+            int adc3_ch1 = ((int)eADC.ADC3 << 8) | 1, adc4_ch1 = ((int)eADC.ADC4 << 8) | 1, adc4_ch3 = ((int)eADC.ADC4 << 8) | 3;
+            Assert.Equal(adc4_ch3, MC_PinPeripheral.ADC_getSameChannelFromListTag(eIXVIRO32Micro.IXVIRO32F303XB, adc3_ch1, new[] { adc4_ch1, adc4_ch3 }, adc4_ch3));
+        }
+
+        [Fact]
         public void ChecksLogEntriesWhoseLinksOpenTheirForms()
         {
             using (MainForm form = Open())

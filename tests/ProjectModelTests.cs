@@ -28,5 +28,13 @@ namespace LORBEREX.Tests
             polePairs.DirectValue = 7;
             Assert.Equal(7, prj.Params_Lookup(motor, "Pole Pairs").ToInt());
         }
+
+        [Fact]
+        public void TheOpAmpGainTypeListNamesEachInputTypeItStores()
+        {
+            MC_List gainType = NewProject(1).Params_Lookup("CS", "AI - PCF - Sens - OPAMP - Setting - Type Gain").ToMCList();
+            gainType.SelectedTag = (int)eInputType.Internal;
+            Assert.Equal(eInputType.Internal.ToString(), gainType.SelectedText);
+        }
     }
 }
