@@ -254,8 +254,7 @@ namespace LORBEREX.Engine.SDK_V501
                 string OPS_In = Params_LookupWithException(prefix + "AI - PCF - Sens - OPAMP - Pin - single - Output").ToMCList().SelectedText;
 
                 // The keys are the selected output pin texts of the amplifiers. A pin missing from
-                // this table makes the indexer throw KeyNotFoundException, which ends generation
-                // with false.
+                // this table, such as the empty text of an unused amplifier, falls back to OPAMP1.
                 Dictionary<string, eOPAMP> OPAMPMap = new Dictionary<string, eOPAMP>()
                 {
                     { "A2", eOPAMP.OPAMP1},
@@ -269,9 +268,9 @@ namespace LORBEREX.Engine.SDK_V501
 
                 // From here on, the three use_ADC strings hold amplifier names, not ADC names. The
                 // inverting, noninverting and PGA defines below build on these values.
-                use_ADC1_str = OPAMPMap[OPX_In].ToString();
-                use_ADC2_str = OPAMPMap[OPY_In].ToString();
-                use_ADC_str = OPAMPMap[OPS_In].ToString();
+                use_ADC1_str = OPAMPMap.ContainsKey(OPX_In) ? OPAMPMap[OPX_In].ToString() : "OPAMP1";
+                use_ADC2_str = OPAMPMap.ContainsKey(OPY_In) ? OPAMPMap[OPY_In].ToString() : "OPAMP1";
+                use_ADC_str = OPAMPMap.ContainsKey(OPS_In) ? OPAMPMap[OPS_In].ToString() : "OPAMP1";
 
 
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OPAMP1_SELECTION"), new Define_Value("OPAMP_Selection_" + use_ADC1_str)));
