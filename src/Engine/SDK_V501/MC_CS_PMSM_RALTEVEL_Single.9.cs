@@ -577,9 +577,14 @@ namespace LORBEREX.Engine.SDK_V501
         {
             get
             {
-                // The topology is read from the power stage, so it must be present in the chain
-                // before this property is read.
-                int current = ((Chain.PS as MC_PowerStage).Params_Lookup("Current reading topology", false).ToInt());
+                // The topology is read from the power stage; a chain without one is not the
+                // control board.
+                MC_PowerStage ps = Chain.PS as MC_PowerStage;
+                if (ps == null)
+                {
+                    return false;
+                }
+                int current = ps.Params_Lookup("Current reading topology", false).ToInt();
                 return CheckControlBoard.get_info(control_board_info["M1"].info(current == 0),fn_Filter) == CheckControlBoard.get_info(get_board_info(current, "M1"),fn_Filter);
             }
         }
