@@ -31,19 +31,19 @@ namespace LORBEREX.Engine.SDK_V501
             int tim_pin_count;
             eCurrentReadingTopology to_sel;
 
-            im probe = new im();
+            InitContext ctx = new InitContext();
             {
-                probe.bcu = this;
+                ctx.stage = this;
 
-                probe.list_tag = null;
-                probe.list_str = null;
-                probe.mc_list_value = null;
+                ctx.list_tag = null;
+                ctx.list_str = null;
+                ctx.mc_list_value = null;
 
                 #region Digital-I/O
 
-                probe.mcu = eIXVIRO32Micro.IXVIRO32F4XX;
+                ctx.mcu = eIXVIRO32Micro.IXVIRO32F4XX;
                 eIXVIRO32Micro pmt_mcu = eIXVIRO32Micro.IXVIRO32F4XX;
-                probe.gpio = "";
+                ctx.gpio = "";
 
                 try
                 {
@@ -82,7 +82,7 @@ namespace LORBEREX.Engine.SDK_V501
 
                     #region Motor-Control_Timer
 
-                    probe.mcu = pmt_mcu;
+                    ctx.mcu = pmt_mcu;
 
                     // The motor-control timer list is built for the selected current-sensing
                     // topology.
@@ -95,14 +95,14 @@ namespace LORBEREX.Engine.SDK_V501
                     bool repeated_pwm = stml.Count > 1;
 
                     // activate/deactivate bkin option
-                    probe.enable = true;
+                    ctx.enable = true;
 
-                    probe.mc_list_value = Params_LookupWithException("DIO - MCT - Timer") as MC_List;
-                    probe.mc_list_value.Enable = probe.enable;
-                    probe.list_tag = ptim.getPeriph_tags;
-                    probe.list_str = ptim.getPeriph_str;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - MCT - Timer") as MC_List;
+                    ctx.mc_list_value.Enable = ctx.enable;
+                    ctx.list_tag = ptim.getPeriph_tags;
+                    ctx.list_str = ptim.getPeriph_str;
                     // No preselected index; the default comes from the timer's default tags.
-                    probe.mc_list_value.Initialize(probe.list_tag, probe.list_str, -1, ptim.getDefault_tags);
+                    ctx.mc_list_value.Initialize(ctx.list_tag, ctx.list_str, -1, ptim.getDefault_tags);
 
                     MC_List pwm_mcList_enbl = Params_LookupWithException("DIO - MCT - Remap") as MC_List;
                     pwm_mcList_enbl.Enable = repeated_pwm;
@@ -113,18 +113,18 @@ namespace LORBEREX.Engine.SDK_V501
                     // A tag of 0 is passed only when the timer has more than one remap; a single
                     // remap gets -2. The same rule is used for the PFC and USART pins.
                     i = repeated_pwm ? 0 : -2;
-                    _InitPins(probe.mcu, "DIO - MCT - Pin - CH1", !repeated_pwm, s, i);
-                    _InitPins(probe.mcu, "DIO - MCT - Pin - CH2", !repeated_pwm, s, i);
-                    _InitPins(probe.mcu, "DIO - MCT - Pin - CH3", !repeated_pwm, s, i);
-                    _InitPins(probe.mcu, "DIO - MCT - Pin - CH1N", !repeated_pwm, s, i);
-                    _InitPins(probe.mcu, "DIO - MCT - Pin - CH2N", !repeated_pwm, s, i);
-                    _InitPins(probe.mcu, "DIO - MCT - Pin - CH3N", !repeated_pwm, s, i);
-                    _InitPins(probe.mcu, "DIO - MCT - Pin - BKIN", !repeated_pwm, s, i);
+                    _InitPins(ctx.mcu, "DIO - MCT - Pin - CH1", !repeated_pwm, s, i);
+                    _InitPins(ctx.mcu, "DIO - MCT - Pin - CH2", !repeated_pwm, s, i);
+                    _InitPins(ctx.mcu, "DIO - MCT - Pin - CH3", !repeated_pwm, s, i);
+                    _InitPins(ctx.mcu, "DIO - MCT - Pin - CH1N", !repeated_pwm, s, i);
+                    _InitPins(ctx.mcu, "DIO - MCT - Pin - CH2N", !repeated_pwm, s, i);
+                    _InitPins(ctx.mcu, "DIO - MCT - Pin - CH3N", !repeated_pwm, s, i);
+                    _InitPins(ctx.mcu, "DIO - MCT - Pin - BKIN", !repeated_pwm, s, i);
 
                     string lab = "";
-                    probe.mc_list_value = Params_LookupWithException("DIO - MCT - Pin - BKIN") as MC_List;
-                    probe.mc_list_value.Title = "Motor Control Timer BKIN" + lab;
-                    probe.mc_list_value.Text = "BKIN" + lab;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - MCT - Pin - BKIN") as MC_List;
+                    ctx.mc_list_value.Title = "Motor Control Timer BKIN" + lab;
+                    ctx.mc_list_value.Text = "BKIN" + lab;
 
                     // The enable port/pin lists for CH1–CH3 default to port C and pin C13.
                     gpio_port_def = 'C';
@@ -148,17 +148,17 @@ namespace LORBEREX.Engine.SDK_V501
                     #region Encoder_Timer
 
                     // The encoder timer and its remap are filled but left disabled.
-                    probe.mc_list_value = Params_LookupWithException("DIO - EIT - Timer") as MC_List;
-                    probe.mc_list_value.Enable = false;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - EIT - Timer") as MC_List;
+                    ctx.mc_list_value.Enable = false;
 
                     // The same Timer_pin object is reused. Changing functionality changes what
                     // getDefault and the peripheral lists return, so read s only after setting
                     // functionality.
                     ptim.functionality = "EIT";
                     s = ptim.getDefault;
-                    probe.list_tag = ptim.getPeriph_tags;
-                    probe.list_str = ptim.getPeriph_str;
-                    probe.mc_list_value.Initialize(probe.list_tag, probe.list_str, -1, ptim.getDefault_tags);
+                    ctx.list_tag = ptim.getPeriph_tags;
+                    ctx.list_str = ptim.getPeriph_str;
+                    ctx.mc_list_value.Initialize(ctx.list_tag, ctx.list_str, -1, ptim.getDefault_tags);
 
                     MC_List enc_remap_mcList_enbl = Params_LookupWithException("DIO - EIT - Remap") as MC_List;
                     enc_remap_mcList_enbl.Enable = false;
@@ -166,22 +166,22 @@ namespace LORBEREX.Engine.SDK_V501
                     stml = ptim.remap_strList(s);
                     enc_remap_mcList_enbl.ToMCList().Initialize(stml.ConvertAll<int>(delegate (string el) { return LORBEREX.Engine.Periph.EnumsUtils.get_remap_id(el); }).ToArray(), stml.ConvertAll<string>(delegate (string el) { return LORBEREX.Engine.Periph.EnumsUtils.get_remap_description(el); }).ToArray(), 0, -1);
 
-                    _InitPins(probe.mcu, "DIO - EIT - Pin - CH1", false, s, -2);
-                    _InitPins(probe.mcu, "DIO - EIT - Pin - CH2", false, s, -2);
+                    _InitPins(ctx.mcu, "DIO - EIT - Pin - CH1", false, s, -2);
+                    _InitPins(ctx.mcu, "DIO - EIT - Pin - CH2", false, s, -2);
 
                     #endregion
 
                     #region Hall-Sensors Timer
 
                     // The Hall timer and its remap are filled but left disabled.
-                    probe.mc_list_value = Params_LookupWithException("DIO - HIT - Timer") as MC_List;
-                    probe.mc_list_value.Enable = false;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - HIT - Timer") as MC_List;
+                    ctx.mc_list_value.Enable = false;
 
                     ptim.functionality = "HIT";
                     s = ptim.getDefault;
-                    probe.list_tag = ptim.getPeriph_tags;
-                    probe.list_str = ptim.getPeriph_str;
-                    probe.mc_list_value.Initialize(probe.list_tag, probe.list_str, -1, ptim.getDefault_tags);
+                    ctx.list_tag = ptim.getPeriph_tags;
+                    ctx.list_str = ptim.getPeriph_str;
+                    ctx.mc_list_value.Initialize(ctx.list_tag, ctx.list_str, -1, ptim.getDefault_tags);
 
                     MC_List hall_remap_mcList_enbl = Params_LookupWithException("DIO - HIT - Remap") as MC_List;
                     hall_remap_mcList_enbl.Enable = false;
@@ -189,30 +189,30 @@ namespace LORBEREX.Engine.SDK_V501
                     stml = ptim.remap_strList(s);
                     hall_remap_mcList_enbl.ToMCList().Initialize(stml.ConvertAll<int>(delegate (string el) { return LORBEREX.Engine.Periph.EnumsUtils.get_remap_id(el); }).ToArray(), stml.ConvertAll<string>(delegate (string el) { return LORBEREX.Engine.Periph.EnumsUtils.get_remap_description(el); }).ToArray(), 0, -1);
 
-                    _InitPins(probe.mcu, "DIO - HIT - Pin - CH1", false, s, -2);
-                    _InitPins(probe.mcu, "DIO - HIT - Pin - CH2", false, s, -2);
-                    _InitPins(probe.mcu, "DIO - HIT - Pin - CH3", false, s, -2);
+                    _InitPins(ctx.mcu, "DIO - HIT - Pin - CH1", false, s, -2);
+                    _InitPins(ctx.mcu, "DIO - HIT - Pin - CH2", false, s, -2);
+                    _InitPins(ctx.mcu, "DIO - HIT - Pin - CH3", false, s, -2);
 
                     #endregion
 
                     #region PFC-Timer
 
                     // Timer-PFC is only available for the F303, F103xE and F103xD
-                    probe.enable = mcu_new.isF303 || mcu_new.isF103_HD;
+                    ctx.enable = mcu_new.isF303 || mcu_new.isF103_HD;
 
                     // The PFC timer is enabled only on F303 and F103 high-density parts.
-                    probe.mc_list_value = Params_LookupWithException("DIO - PFC - Timer") as MC_List;
-                    probe.mc_list_value.Enable = probe.enable;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - PFC - Timer") as MC_List;
+                    ctx.mc_list_value.Enable = ctx.enable;
 
                     MC_List pfc_aux_mcList_enbl = Params_LookupWithException("DIO - PFC - F303TimerAux") as MC_List;
                     MC_List pfc_remap_mcList_enbl = Params_LookupWithException("DIO - PFC - Remap") as MC_List;
 
                     ptim.functionality = "PFC";
                     s = ptim.getDefault;
-                    probe.list_tag = ptim.getPeriph_tags;
-                    probe.list_str = ptim.getPeriph_str;
+                    ctx.list_tag = ptim.getPeriph_tags;
+                    ctx.list_str = ptim.getPeriph_str;
 
-                    probe.mc_list_value.Initialize(probe.list_tag, probe.list_str, -1, ptim.getDefault_tags);
+                    ctx.mc_list_value.Initialize(ctx.list_tag, ctx.list_str, -1, ptim.getDefault_tags);
 
                     // s2 keeps the PFC default remap for the mains-sync pin, which uses the same
                     // remap as the PWM output.
@@ -229,25 +229,25 @@ namespace LORBEREX.Engine.SDK_V501
                     // repeated_pwm still comes from the motor-control timer's remaps, not from the
                     // PFC remap list built just above.
                     tim_pin_count = repeated_pwm ? 0 : -2;
-                    _InitPins(probe.mcu, "DIO - PFC - Pin - PWMOutput", probe.enable && !repeated_pwm, s, tim_pin_count);
-                    _InitPins(probe.mcu, "DIO - PFC - Pin - ACMainsSynch", probe.enable && !repeated_pwm, s2, tim_pin_count); // PFC Remap is the same of PWM Output
-                    _InitPins(probe.mcu, "DIO - PFC - Pin - OvercurrentSignal", probe.enable && !repeated_pwm, s, tim_pin_count);
+                    _InitPins(ctx.mcu, "DIO - PFC - Pin - PWMOutput", ctx.enable && !repeated_pwm, s, tim_pin_count);
+                    _InitPins(ctx.mcu, "DIO - PFC - Pin - ACMainsSynch", ctx.enable && !repeated_pwm, s2, tim_pin_count); // PFC Remap is the same of PWM Output
+                    _InitPins(ctx.mcu, "DIO - PFC - Pin - OvercurrentSignal", ctx.enable && !repeated_pwm, s, tim_pin_count);
 
                     #endregion
 
                     #region Sm-Usart
 
-                    probe.enable = true;
+                    ctx.enable = true;
 
-                    probe.mc_list_value = Params_LookupWithException("DIO - Comm - USART") as MC_List;
-                    probe.mc_list_value.Enable = probe.enable;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - Comm - USART") as MC_List;
+                    ctx.mc_list_value.Enable = ctx.enable;
                     MC_List usart_baud_mcList_enbl = Params_LookupWithException("DIO - Comm - USART - Baudrate") as MC_List;
-                    usart_baud_mcList_enbl.Enable = probe.enable;
+                    usart_baud_mcList_enbl.Enable = ctx.enable;
 
                     Usart_pin pusa = new Usart_pin(mcu_new.pn);
                     s = pusa.getDefault;
 
-                    probe.mc_list_value.Initialize(pusa.getPeriph_tags, pusa.getPeriph_str, -1, pusa.getDefault_tags);
+                    ctx.mc_list_value.Initialize(pusa.getPeriph_tags, pusa.getPeriph_str, -1, pusa.getDefault_tags);
                     // 115200 is the default baud rate.
                     usart_baud_mcList_enbl.Initialize(MC_Base_Tools.USART_BAUDRATE, null, -1, 115200);
 
@@ -261,8 +261,8 @@ namespace LORBEREX.Engine.SDK_V501
                     uar_remap_mcList_enbl.ToMCList().Initialize(stml.ConvertAll<int>(delegate (string el) { return LORBEREX.Engine.Periph.EnumsUtils.get_remap_id(el); }).ToArray(), stml.ConvertAll<string>(delegate (string el) { return LORBEREX.Engine.Periph.EnumsUtils.get_remap_description(el); }).ToArray(), 0, -1);
 
                     tim_pin_count = repeated_pwm ? 0 : -2;
-                    _InitPins(probe.mcu, "DIO - Comm - USART - Pin - TX", !repeated_pwm, s, tim_pin_count);
-                    _InitPins(probe.mcu, "DIO - Comm - USART - Pin - RX", !repeated_pwm, s, tim_pin_count);
+                    _InitPins(ctx.mcu, "DIO - Comm - USART - Pin - TX", !repeated_pwm, s, tim_pin_count);
+                    _InitPins(ctx.mcu, "DIO - Comm - USART - Pin - RX", !repeated_pwm, s, tim_pin_count);
 
                     #endregion
 
@@ -276,38 +276,38 @@ namespace LORBEREX.Engine.SDK_V501
                     gpio_pins_str = MC_PinManager.MCU_GPIOs_Str(gpio_pins_tag);
 
                     // DBO
-                    probe.enable = false;
+                    ctx.enable = false;
 
-                    probe.mc_list_value = Params_LookupWithException("DIO - DBO - Port") as MC_List;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - DBO - Port") as MC_List;
                     MC_List dbo_mcList_enbl = Params_LookupWithException("DIO - DBO - Pin") as MC_List;
 
-                    probe.mc_list_value.Initialize(gpio_ports_tag, gpio_ports_str, -1, (int)gpio_port_def);
+                    ctx.mc_list_value.Initialize(gpio_ports_tag, gpio_ports_str, -1, (int)gpio_port_def);
                     dbo_mcList_enbl.Initialize(gpio_pins_tag, gpio_pins_str, -1, MC_PinManager.MCU_GPIO_Tag("E5"));
 
-                    // The DBO port and pin are enabled directly, not from probe.enable.
-                    probe.mc_list_value.Enable = true;
+                    // The DBO port and pin are enabled directly, not from ctx.enable.
+                    ctx.mc_list_value.Enable = true;
                     dbo_mcList_enbl.Enable = true;
 
                     // ICL
-                    probe.enable = false;
+                    ctx.enable = false;
 
-                    probe.mc_list_value = Params_LookupWithException("DIO - ICL - Port") as MC_List;
-                    probe.mc_list_value.Enable = probe.enable;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - ICL - Port") as MC_List;
+                    ctx.mc_list_value.Enable = ctx.enable;
                     MC_List icl_mcList_enbl = Params_LookupWithException("DIO - ICL - Pin") as MC_List;
-                    icl_mcList_enbl.Enable = probe.enable;
+                    icl_mcList_enbl.Enable = ctx.enable;
 
-                    probe.mc_list_value.Initialize(gpio_ports_tag, gpio_ports_str, -1, (int)gpio_port_def);
+                    ctx.mc_list_value.Initialize(gpio_ports_tag, gpio_ports_str, -1, (int)gpio_port_def);
                     icl_mcList_enbl.Initialize(gpio_pins_tag, gpio_pins_str, -1, MC_PinManager.MCU_GPIO_Tag("E4"));
 
                     // OCPD
-                    probe.enable = false;
+                    ctx.enable = false;
 
-                    probe.mc_list_value = Params_LookupWithException("DIO - OCPD - Port") as MC_List;
-                    probe.mc_list_value.Enable = probe.enable;
+                    ctx.mc_list_value = Params_LookupWithException("DIO - OCPD - Port") as MC_List;
+                    ctx.mc_list_value.Enable = ctx.enable;
                     MC_List ocd_mcList_enbl = Params_LookupWithException("DIO - OCPD - Pin") as MC_List;
-                    ocd_mcList_enbl.Enable = probe.enable;
+                    ocd_mcList_enbl.Enable = ctx.enable;
 
-                    probe.mc_list_value.Initialize(gpio_ports_tag, gpio_ports_str, -1, (int)gpio_port_def);
+                    ctx.mc_list_value.Initialize(gpio_ports_tag, gpio_ports_str, -1, (int)gpio_port_def);
                     ocd_mcList_enbl.Initialize(gpio_pins_tag, gpio_pins_str, -1, MC_PinManager.MCU_GPIO_Tag("E5"));
 
                     #endregion
@@ -322,11 +322,11 @@ namespace LORBEREX.Engine.SDK_V501
             }
 
             #region AI_PCF_General
-            probe.pga_check = false;
-            probe.mcu_hw_ocp_check = false;
+            ctx.pga_check = false;
+            ctx.mcu_hw_ocp_check = false;
 
             // default IXVIRO32F303XB - if not present the BDL is not available
-            probe.mcu = eIXVIRO32Micro.IXVIRO32F303XB;
+            ctx.mcu = eIXVIRO32Micro.IXVIRO32F303XB;
             #region AI_PCF_Sens_OPAMP
             // The tag array and the text array are built from one source list, so index n in one
             // always matches index n in the other.
@@ -337,7 +337,7 @@ namespace LORBEREX.Engine.SDK_V501
             #region AI_PCF_Protection_COMPs
             // The comparator list is built once from the F303XB value above. It is shared by the
             // phase comparators and the bus-voltage comparator.
-            eCOMP[] comp_lst = MC_PinPeripheral.COMPs(probe.mcu, true);
+            eCOMP[] comp_lst = MC_PinPeripheral.COMPs(ctx.mcu, true);
             int[] comp_lstTag = Array.ConvertAll<eCOMP, int>(comp_lst, delegate (eCOMP value) { return (int)value; });
             string[] comp_lstStr = Array.ConvertAll<eCOMP, string>(comp_lst, delegate (eCOMP value) { return value.ToString(); });
             #endregion
@@ -348,19 +348,19 @@ namespace LORBEREX.Engine.SDK_V501
 
                 // Build the function instances (Lambda). It permits to declare a public method,
                 // the method name can be inserted in multiple location of multiple files as now.
-                ip probe_gcw = new ip();
+                PcfContext pcf = new PcfContext();
                 {
-                    // From here, probe_gcw.bde refers to probe, and its flags are cleared before
+                    // From here, pcf.ctx refers to ctx, and its flags are cleared before
                     // the actions are attached.
-                    probe_gcw.bde = probe;
+                    pcf.ctx = ctx;
 
-                    probe_gcw.bde.enable = false;
-                    probe_gcw.bde.pga_check = false;
-                    probe_gcw.bde.mcu_hw_ocp_check = false;
+                    pcf.ctx.enable = false;
+                    pcf.ctx.pga_check = false;
+                    pcf.ctx.mcu_hw_ocp_check = false;
 
                     // The PGA and hardware-OCP settings get their action handlers here.
-                    Params_LookupWithException("AI - PCF - PGA").Actions(probe_gcw.bde.bcv);
-                    Params_LookupWithException("AI - PCF - HW OCP").Actions(probe_gcw.bde.bcw);
+                    Params_LookupWithException("AI - PCF - PGA").Actions(pcf.ctx.bcv);
+                    Params_LookupWithException("AI - PCF - HW OCP").Actions(pcf.ctx.bcw);
                     //
                     Params_LookupRegex("AI - PCF - Sens - Setting").ForEach(delegate (MC_Var obj)
                     {
@@ -377,9 +377,9 @@ namespace LORBEREX.Engine.SDK_V501
                 #region Current-Sensing
                 // The minimum ADC clock-cycle count is scaled by 10 to get an integer. For
                 // example, 1.5 cycles gives 15. Convert.ToInt32 rounds halves to even.
-                probe.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new, "PCF", out def, Convert.ToInt32(MC_MMI_Wrapper.ADCParameters(mcu_new, probe.pga_check).minimum_clockCycle * 10));
-                probe.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(probe.list_tag);
-                Params_LookupWithException("AI - PCF - Sens - Setting - Sampling Time").ToMCList().Initialize(probe.list_tag, probe.list_str, -1, def);
+                ctx.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new, "PCF", out def, Convert.ToInt32(MC_MMI_Wrapper.ADCParameters(mcu_new, ctx.pga_check).minimum_clockCycle * 10));
+                ctx.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(ctx.list_tag);
+                Params_LookupWithException("AI - PCF - Sens - Setting - Sampling Time").ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, def);
 
                 // Limitation for IXVIRO32F302K8, there is the possibility to read only 2 regular channell from ADC1.
                 // Forse it to be on the ADC1
@@ -387,19 +387,19 @@ namespace LORBEREX.Engine.SDK_V501
                 Params_LookupWithException("AI - PCF - Sens - Setting - Sampling Time Converted").ReadOnly = true;
 
                 // ADC1 only for the F302X8 part; every other part defaults to the ADC12 pair.
-                if (probe.mcu == eIXVIRO32Micro.IXVIRO32F302X8)
+                if (ctx.mcu == eIXVIRO32Micro.IXVIRO32F302X8)
                 {
-                    probe_gcw.ADC_Sel_def = eADC.ADC1;
+                    pcf.ADC_Sel_def = eADC.ADC1;
                 }
                 else
                 {
-                    probe_gcw.ADC_Sel_def = eADC.ADC12;
+                    pcf.ADC_Sel_def = eADC.ADC12;
                 }
-                probe.list_tag = MC_PinPeripheral.ADCs_Allocation_int(probe.mcu, "PCF", to_sel);
-                probe.list_str = MC_Base_Tools.ADCTextArray(probe.list_tag);
-                Params_LookupWithException("AI - PCF - Sens - Setting - ADC Peripheral selection").Actions(probe_gcw.bdf);
+                ctx.list_tag = MC_PinPeripheral.ADCs_Allocation_int(ctx.mcu, "PCF", to_sel);
+                ctx.list_str = MC_Base_Tools.ADCTextArray(ctx.list_tag);
+                Params_LookupWithException("AI - PCF - Sens - Setting - ADC Peripheral selection").Actions(pcf.bdf);
 
-                Params_LookupRegex("AI - PCF - Sens - Pin - ADC Ch").ForEach(probe_gcw.bde.bcx);
+                Params_LookupRegex("AI - PCF - Sens - Pin - ADC Ch").ForEach(pcf.ctx.bcx);
                 #endregion
             }
             catch (Exception excpt)
@@ -415,16 +415,16 @@ namespace LORBEREX.Engine.SDK_V501
 
                 // Build the function instances (Lambda). It permits to declare a public method,
                 // the method name can be inserted in multiple location of multiple files as now.
-                iq probe_gdf = new iq();
+                OpampContext opamp = new OpampContext();
                 {
-                    // From here, probe_gdf.bdg refers to probe, and enable is cleared before the
+                    // From here, opamp.ctx refers to ctx, and enable is cleared before the
                     // handlers run.
-                    probe_gdf.bdg = probe;
+                    opamp.ctx = ctx;
 
-                    probe_gdf.bdg.enable = false;
+                    opamp.ctx.enable = false;
 
-                    Params_LookupRegex("AI - PCF - Sens - OPAMP - SettParamGain").ForEach(probe_gdf.bdg.bcy);
-                    Params_LookupRegex("AI - PCF - Sens - OPAMP").ForEach(probe_gdf.bdg.bcz);
+                    Params_LookupRegex("AI - PCF - Sens - OPAMP - SettParamGain").ForEach(opamp.ctx.bcy);
+                    Params_LookupRegex("AI - PCF - Sens - OPAMP").ForEach(opamp.ctx.bcz);
                 }
 
                 #endregion
@@ -432,42 +432,42 @@ namespace LORBEREX.Engine.SDK_V501
                 eOPAMP[] opamp_selectionsList;
 
                 // OPAMP2 is the only option on IXVIRO32F302X8
-                probe_gdf.opampZ_sel = eOPAMP.OPAMP3;
+                opamp.opampZ_sel = eOPAMP.OPAMP3;
                 // With a single OPAMP2 choice, every per-phase selection points to OPAMP2.
-                if (probe.mcu == eIXVIRO32Micro.IXVIRO32F302X8)
+                if (ctx.mcu == eIXVIRO32Micro.IXVIRO32F302X8)
                 {
                     opamp_selectionsList = new eOPAMP[] { eOPAMP.OPAMP2 };
-                    probe_gdf.opampY_sel = probe_gdf.opampX_sel = probe_gdf.opamp_sel = eOPAMP.OPAMP2;
+                    opamp.opampY_sel = opamp.opampX_sel = opamp.opamp_sel = eOPAMP.OPAMP2;
                 }
                 else
                 {
-                    if (probe.mcu == eIXVIRO32Micro.IXVIRO32G431RB || probe.mcu == eIXVIRO32Micro.IXVIRO32G431CB || probe.mcu == eIXVIRO32Micro.IXVIRO32G474QE)
+                    if (ctx.mcu == eIXVIRO32Micro.IXVIRO32G431RB || ctx.mcu == eIXVIRO32Micro.IXVIRO32G431CB || ctx.mcu == eIXVIRO32Micro.IXVIRO32G474QE)
                     {
                         opamp_selectionsList = new eOPAMP[] { eOPAMP.OPAMP12, eOPAMP.OPAMP123 };
-                        probe_gdf.opamp_sel = eOPAMP.OPAMP123;
-                        probe_gdf.opampX_sel = eOPAMP.OPAMP1;
-                        probe_gdf.opampY_sel = eOPAMP.OPAMP2;
-                        probe_gdf.opampZ_sel = eOPAMP.OPAMP3;
+                        opamp.opamp_sel = eOPAMP.OPAMP123;
+                        opamp.opampX_sel = eOPAMP.OPAMP1;
+                        opamp.opampY_sel = eOPAMP.OPAMP2;
+                        opamp.opampZ_sel = eOPAMP.OPAMP3;
                     }
                     else
                     {
                         opamp_selectionsList = new eOPAMP[] { eOPAMP.OPAMP12, eOPAMP.OPAMP34 };
-                        probe_gdf.opamp_sel = eOPAMP.OPAMP12;
+                        opamp.opamp_sel = eOPAMP.OPAMP12;
                         // opamp_sel is OPAMP12 just above, so these give OPAMP1 and OPAMP2.
-                        probe_gdf.opampX_sel = probe_gdf.opamp_sel == eOPAMP.OPAMP34 ? eOPAMP.OPAMP3 : eOPAMP.OPAMP1;
-                        probe_gdf.opampY_sel = probe_gdf.opamp_sel == eOPAMP.OPAMP34 ? eOPAMP.OPAMP4 : eOPAMP.OPAMP2;
+                        opamp.opampX_sel = opamp.opamp_sel == eOPAMP.OPAMP34 ? eOPAMP.OPAMP3 : eOPAMP.OPAMP1;
+                        opamp.opampY_sel = opamp.opamp_sel == eOPAMP.OPAMP34 ? eOPAMP.OPAMP4 : eOPAMP.OPAMP2;
                     }
                 }
                 #region Current-Sensing-Type-Gains
                 // Internal is the first available input type and the default.
-                probe_gdf.gain_type_def = eInputType.Internal; // first available input type
-                probe_gdf.feedback_net_filtering = Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Feedback net filtering").ToBoolean();
-                probe.list_tag = Array.ConvertAll<eOPAMP, int>(opamp_selectionsList, delegate (eOPAMP value) { return (int)value; });
-                probe.list_str = Array.ConvertAll<eOPAMP, string>(opamp_selectionsList, delegate (eOPAMP value) { return MC_Base_Tools.OPAMPText(value); });
+                opamp.gain_type_def = eInputType.Internal; // first available input type
+                opamp.feedback_net_filtering = Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Feedback net filtering").ToBoolean();
+                ctx.list_tag = Array.ConvertAll<eOPAMP, int>(opamp_selectionsList, delegate (eOPAMP value) { return (int)value; });
+                ctx.list_str = Array.ConvertAll<eOPAMP, string>(opamp_selectionsList, delegate (eOPAMP value) { return MC_Base_Tools.OPAMPText(value); });
                 //
-                Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Selection").ToMCList().Initialize(probe.list_tag, probe.list_str, 0);
+                Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Selection").ToMCList().Initialize(ctx.list_tag, ctx.list_str, 0);
                 // The default tag is the Internal input type, taken from gain_type_def.
-                Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Type Gain").ToMCList().Initialize(new int[] { (int)LORBEREX.Engine.eInputType.Internal, (int)LORBEREX.Engine.eInputType.External }, new string[] { LORBEREX.Engine.eInputType.Internal.ToString(), LORBEREX.Engine.eInputType.External.ToString() }, -1, (int)probe_gdf.gain_type_def);
+                Params_LookupWithException("AI - PCF - Sens - OPAMP - Setting - Type Gain").ToMCList().Initialize(new int[] { (int)LORBEREX.Engine.eInputType.Internal, (int)LORBEREX.Engine.eInputType.External }, new string[] { LORBEREX.Engine.eInputType.Internal.ToString(), LORBEREX.Engine.eInputType.External.ToString() }, -1, (int)opamp.gain_type_def);
 
                 // G431 and G474 get gains up to 64; every other part stops at 16.
                 if (mcu_new.isG431 || mcu_new.isG474)
@@ -553,24 +553,24 @@ namespace LORBEREX.Engine.SDK_V501
                 #endregion
 
                 #region COMP-PROTECTION
-                Params_LookupRegex("AI - PCF - Protection - COMP_EMB").ForEach(probe_gdf.bdg.bda);
+                Params_LookupRegex("AI - PCF - Protection - COMP_EMB").ForEach(opamp.ctx.bda);
 
 
                 #region Protection-OCP
-                // probe.mcu_hw_ocp_check was cleared earlier in this method.
-                Params_LookupWithException("AI - PCF - Protection - Over current using").Enable = probe.mcu_hw_ocp_check;
+                // ctx.mcu_hw_ocp_check was cleared earlier in this method.
+                Params_LookupWithException("AI - PCF - Protection - Over current using").Enable = ctx.mcu_hw_ocp_check;
 
                 // Sixteen entries. Each tag is the list index, and the text at the same index is
                 // the filter duration shown to the user.
-                probe.list_tag = new int[]{0, 1, 2, 3, 4, 5, 6, 
+                ctx.list_tag = new int[]{0, 1, 2, 3, 4, 5, 6, 
                                               7, 8, 9, 10, 11, 12,
                                            13, 14, 15 };
                 // Keep this array exactly as long as the tag array above, because the two are
                 // paired by position.
-                probe.list_str = new string[]     {"0", "2", "4", "8", "24", "32", 
+                ctx.list_str = new string[]     {"0", "2", "4", "8", "24", "32", 
                                               "48", "64", "96", "128", "160", "192", 
                                               "256", "320", "384", "512" };
-                Params_LookupWithException("AI - PCF - Protection - Digital filter duration").ToMCList().Initialize(probe.list_tag, probe.list_str, 0);
+                Params_LookupWithException("AI - PCF - Protection - Digital filter duration").ToMCList().Initialize(ctx.list_tag, ctx.list_str, 0);
                 #endregion
 
                 Params_LookupWithException("AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToMCList().Initialize(input_lstTag, input_lstStr, 0);
@@ -591,23 +591,23 @@ namespace LORBEREX.Engine.SDK_V501
 
                 // similar to the above Lambda
                 {
-                    probe_gdf.ch = "";
+                    opamp.ch = "";
 
-                    Params_LookupRegex("AI - PCF - Sens - OPAMP - Pin").ForEach(probe_gdf.bdh);
+                    Params_LookupRegex("AI - PCF - Sens - OPAMP - Pin").ForEach(opamp.bdh);
 
                     // The order and spelling must match the "phase U/V/W/single" parameter names,
                     // or those lookups will not find their entries.
                     string[] protCompNames = { "phase U", "phase V", "phase W", "single" };
                     // Each template holds "@phase". The names in protCompNames match the phase
                     // texts used in the comparator lookups above.
-                    probe_gdf.prot_name_no_inv_base = "AI - PCF - Protection - COMP_EMB - Pin - @phase - No inverting";
-                    probe_gdf.prot_name_p_comp_base = "AI - PCF - Protection - COMP_EMB - Pin - @phase - Comp";
-                    probe_gdf.prot_name_output_base = "AI - PCF - Protection - COMP_EMB - Pin - @phase - Output";
-                    probe_gdf.prot_name_no_inv = "";
-                    probe_gdf.prot_name_p_comp = "";
-                    probe_gdf.prot_name_output = "";
+                    opamp.prot_name_no_inv_base = "AI - PCF - Protection - COMP_EMB - Pin - @phase - No inverting";
+                    opamp.prot_name_p_comp_base = "AI - PCF - Protection - COMP_EMB - Pin - @phase - Comp";
+                    opamp.prot_name_output_base = "AI - PCF - Protection - COMP_EMB - Pin - @phase - Output";
+                    opamp.prot_name_no_inv = "";
+                    opamp.prot_name_p_comp = "";
+                    opamp.prot_name_output = "";
 
-                    Array.ForEach(protCompNames, probe_gdf.bdi);
+                    Array.ForEach(protCompNames, opamp.bdi);
                 }
                 #endregion
             }
@@ -627,11 +627,11 @@ namespace LORBEREX.Engine.SDK_V501
                 #region FUNCTION Lamba instancer (delegates)
 
                 // similar to the above Lambda
-                ir probe_dmo = new ir();
+                BvfContext bvf = new BvfContext();
                 {
-                    probe_dmo.bdj = probe;
+                    bvf.ctx = ctx;
 
-                    probe_dmo.bdj.enable = true;
+                    bvf.ctx.enable = true;
 
                     Params_LookupRegex("AI - BVF - Sens").ForEach(delegate (MC_Var item) { item.Enable = true; });
                 }
@@ -639,52 +639,52 @@ namespace LORBEREX.Engine.SDK_V501
                 #endregion
 
                 // Bus-voltage sampling times and their default come from the "BVF" lookup.
-                probe_dmo.bdj.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new, "BVF", out def);
-                probe_dmo.bdj.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(probe_dmo.bdj.list_tag);
-                Params_LookupWithException("AI - BVF - Sens - Setting - Sampling Time").ToMCList().Initialize(probe_dmo.bdj.list_tag, probe_dmo.bdj.list_str, -1, def);
+                bvf.ctx.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new, "BVF", out def);
+                bvf.ctx.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(bvf.ctx.list_tag);
+                Params_LookupWithException("AI - BVF - Sens - Setting - Sampling Time").ToMCList().Initialize(bvf.ctx.list_tag, bvf.ctx.list_str, -1, def);
 
                 // done in TF that shares the same Pin - default value should be the same
-                MC_PinPeripheral.ADCChannelsDefault(probe_dmo.bdj.mcu, 0, "BVF", out probe_dmo.bdj.adc_def, out probe_dmo.bdj.adc_ch_def);
+                MC_PinPeripheral.ADCChannelsDefault(bvf.ctx.mcu, 0, "BVF", out bvf.ctx.adc_def, out bvf.ctx.adc_ch_def);
 
-                probe_dmo.bdj.list_tag = MC_PinPeripheral.ADCs_Allocation_int(probe_dmo.bdj.mcu, "BVF");
-                probe_dmo.bdj.list_str = MC_Base_Tools.ADCTextArray(probe_dmo.bdj.list_tag);
-                Params_LookupWithException("AI - BVF - Sens - Setting - ADC Peripheral selection").ToMCList().Initialize(probe_dmo.bdj.list_tag, probe_dmo.bdj.list_str, -1, (int)probe_dmo.bdj.adc_def);
+                bvf.ctx.list_tag = MC_PinPeripheral.ADCs_Allocation_int(bvf.ctx.mcu, "BVF");
+                bvf.ctx.list_str = MC_Base_Tools.ADCTextArray(bvf.ctx.list_tag);
+                Params_LookupWithException("AI - BVF - Sens - Setting - ADC Peripheral selection").ToMCList().Initialize(bvf.ctx.list_tag, bvf.ctx.list_str, -1, (int)bvf.ctx.adc_def);
 
-                probe_dmo.bdj.list_tag = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(probe_dmo.bdj.mcu, probe_dmo.bdj.adc_def);
+                bvf.ctx.list_tag = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(bvf.ctx.mcu, bvf.ctx.adc_def);
                 // The channel text is built for the same part used for the allocation above.
-                probe_dmo.bdj.list_str = MC_Base_Tools.ADCChannelsText(probe_dmo.bdj.list_tag, 11, probe_dmo.bdj.mcu);
+                bvf.ctx.list_str = MC_Base_Tools.ADCChannelsText(bvf.ctx.list_tag, 11, bvf.ctx.mcu);
 
-                Params_LookupWithException("AI - BVF - Sens - Pin - ADC Channel").ToMCList().Initialize(probe_dmo.bdj.list_tag, probe_dmo.bdj.list_str, -1, probe_dmo.bdj.adc_ch_def);
+                Params_LookupWithException("AI - BVF - Sens - Pin - ADC Channel").ToMCList().Initialize(bvf.ctx.list_tag, bvf.ctx.list_str, -1, bvf.ctx.adc_ch_def);
 
-                probe_dmo.ovp_var = Params_LookupWithException("AI - BVF - Protection - OVP");
-                probe_dmo.out_var = Params_LookupWithException("AI - BVF - Protection - Setting - Output enable");
+                bvf.ovp_var = Params_LookupWithException("AI - BVF - Protection - OVP");
+                bvf.out_var = Params_LookupWithException("AI - BVF - Protection - Setting - Output enable");
                 // Bus-voltage protection controls follow the current OVP setting.
-                probe_dmo.bdj.enable = probe_dmo.ovp_var.ToBoolean();
+                bvf.ctx.enable = bvf.ovp_var.ToBoolean();
 
-                Params_LookupRegex("AI - BVF - Protection").ForEach(probe_dmo.bdk);
+                Params_LookupRegex("AI - BVF - Protection").ForEach(bvf.bdk);
                 //
                 Params_LookupWithException("AI - BVF - Protection - Setting - Inverting input").ToMCList().Initialize(input_lstTag, input_lstStr, 0, -1);
                 //
-                probe_dmo.bdj.list_str = MC_PinPeripheral.COMP_Pin_Multi(probe_dmo.bdj.mcu, ePinType.NO_INV);
+                bvf.ctx.list_str = MC_PinPeripheral.COMP_Pin_Multi(bvf.ctx.mcu, ePinType.NO_INV);
                 // Pin tags are derived from the pin names, so the two arrays stay aligned.
-                probe_dmo.bdj.list_tag = MC_PinManager.MCU_GPIOs_Tag(probe_dmo.bdj.list_str);
-                Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - No inverting").Actions(probe_dmo.bdj.bdb);
+                bvf.ctx.list_tag = MC_PinManager.MCU_GPIOs_Tag(bvf.ctx.list_str);
+                Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - No inverting").Actions(bvf.ctx.bdb);
                 //
-                probe_dmo.bdj.comp = MC_PinPeripheral.COMP_Lookup(probe_dmo.bdj.mcu, probe_dmo.bdj.gpio);
-                probe_dmo.bdj.mc_list_value = Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - Comp").ToMCList();
-                // The default comparator comes from the GPIO looked up into probe_dmo.bdj.gpio.
-                probe_dmo.bdj.mc_list_value.Initialize(true, comp_lstTag, comp_lstStr, -1, (int)probe_dmo.bdj.comp);
+                bvf.ctx.comp = MC_PinPeripheral.COMP_Lookup(bvf.ctx.mcu, bvf.ctx.gpio);
+                bvf.ctx.mc_list_value = Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - Comp").ToMCList();
+                // The default comparator comes from the GPIO looked up into bvf.ctx.gpio.
+                bvf.ctx.mc_list_value.Initialize(true, comp_lstTag, comp_lstStr, -1, (int)bvf.ctx.comp);
                 //
-                probe_dmo.bdj.list_str = MC_PinPeripheral.COMP_Pin(probe_dmo.bdj.mcu, probe_dmo.bdj.comp, ePinType.OUT);
+                bvf.ctx.list_str = MC_PinPeripheral.COMP_Pin(bvf.ctx.mcu, bvf.ctx.comp, ePinType.OUT);
                 // The output pin list depends on the comparator chosen just above.
-                probe_dmo.bdj.list_tag = MC_PinManager.MCU_GPIOs_Tag(probe_dmo.bdj.list_str);
-                Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - Output").ToMCList().Initialize(false, probe_dmo.bdj.list_tag, probe_dmo.bdj.list_str, 0);
+                bvf.ctx.list_tag = MC_PinManager.MCU_GPIOs_Tag(bvf.ctx.list_str);
+                Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - Output").ToMCList().Initialize(false, bvf.ctx.list_tag, bvf.ctx.list_str, 0);
 
                 // The inverting input offers only "none" here.
-                probe_dmo.bdj.list_str = new string[] { "none" };
-                probe_dmo.bdj.list_tag = MC_PinManager.MCU_GPIOs_Tag(probe_dmo.bdj.list_str);
+                bvf.ctx.list_str = new string[] { "none" };
+                bvf.ctx.list_tag = MC_PinManager.MCU_GPIOs_Tag(bvf.ctx.list_str);
                 Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - Inverting input").ToMCList().Initialize(true,
-                    probe_dmo.bdj.list_tag, probe_dmo.bdj.list_str,
+                    bvf.ctx.list_tag, bvf.ctx.list_str,
                     0);
             }
             catch (Exception excpt)
@@ -700,23 +700,23 @@ namespace LORBEREX.Engine.SDK_V501
             try
             {
                 // Temperature sensing controls are enabled unconditionally.
-                probe.enable = true; // Temperature feedback is always enabled!
+                ctx.enable = true; // Temperature feedback is always enabled!
 
-                probe.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new, "TF", out def);
-                probe.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(probe.list_tag);
-                Params_LookupWithException("AI - TF - Sens - Setting - Sampling Time").ToMCList().Initialize(probe.list_tag, probe.list_str, -1, def);
+                ctx.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new, "TF", out def);
+                ctx.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(ctx.list_tag);
+                Params_LookupWithException("AI - TF - Sens - Setting - Sampling Time").ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, def);
 
                 // done in BVF that shares the same Pin - default value should be the same
-                MC_PinPeripheral.ADCChannelsDefault(probe.mcu, 0, "TF", out probe.adc_def, out probe.adc_ch_def);
+                MC_PinPeripheral.ADCChannelsDefault(ctx.mcu, 0, "TF", out ctx.adc_def, out ctx.adc_ch_def);
 
-                probe.list_tag = MC_PinPeripheral.ADCs_Allocation_int(probe.mcu, "TF");
-                probe.list_str = MC_Base_Tools.ADCTextArray(probe.list_tag);
-                Params_LookupWithException("AI - TF - Sens - Setting - ADC Peripheral selection").ToMCList().Initialize(true, probe.list_tag, probe.list_str, -1, (int)probe.adc_def);
+                ctx.list_tag = MC_PinPeripheral.ADCs_Allocation_int(ctx.mcu, "TF");
+                ctx.list_str = MC_Base_Tools.ADCTextArray(ctx.list_tag);
+                Params_LookupWithException("AI - TF - Sens - Setting - ADC Peripheral selection").ToMCList().Initialize(true, ctx.list_tag, ctx.list_str, -1, (int)ctx.adc_def);
 
-                probe.list_tag = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(probe.mcu, probe.adc_def);
-                probe.list_str = MC_Base_Tools.ADCChannelsText(probe.list_tag, 11, probe.mcu);
+                ctx.list_tag = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(ctx.mcu, ctx.adc_def);
+                ctx.list_str = MC_Base_Tools.ADCChannelsText(ctx.list_tag, 11, ctx.mcu);
 
-                Params_LookupWithException("AI - TF - Sens - Pin - ADC Channel").ToMCList().Initialize(probe.list_tag, probe.list_str, -1, probe.adc_ch_def);
+                Params_LookupWithException("AI - TF - Sens - Pin - ADC Channel").ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, ctx.adc_ch_def);
             }
             catch (Exception excpt)
             {
@@ -731,52 +731,52 @@ namespace LORBEREX.Engine.SDK_V501
             try
             {
                 // Current sensing
-                probe.enable = true;
+                ctx.enable = true;
 
                 // One enable value is applied to all three current-sensing controls through
                 // chained assignment.
                 Params_LookupWithException("AI - PFC - CurrSens - Setting - Sampling Time").Enable
                     = Params_LookupWithException("AI - PFC - CurrSens - Setting - ADC Peripheral selection").Enable
                     = Params_LookupWithException("AI - PFC - CurrSens - Pin - ADC Channel").Enable
-                    = probe.enable;
+                    = ctx.enable;
 
-                probe.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new);
-                probe.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(probe.list_tag);
-                Params_LookupWithException("AI - PFC - CurrSens - Setting - Sampling Time").ToMCList().Initialize(probe.list_tag, probe.list_str, 0);
+                ctx.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new);
+                ctx.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(ctx.list_tag);
+                Params_LookupWithException("AI - PFC - CurrSens - Setting - Sampling Time").ToMCList().Initialize(ctx.list_tag, ctx.list_str, 0);
 
                 // These lookups pass -1 where the bus-voltage and temperature defaults pass 0.
-                MC_PinPeripheral.ADCChannelsDefault(probe.mcu, -1, "PFC_CS", out probe.adc_def, out probe.adc_ch_def);
+                MC_PinPeripheral.ADCChannelsDefault(ctx.mcu, -1, "PFC_CS", out ctx.adc_def, out ctx.adc_ch_def);
 
-                probe.list_tag = MC_PinPeripheral.ADCs_Allocation_int(probe.mcu, "PFC");
-                probe.list_str = MC_Base_Tools.ADCTextArray(probe.list_tag);
-                Params_LookupWithException("AI - PFC - CurrSens - Setting - ADC Peripheral selection").ToMCList().Initialize(probe.list_tag, probe.list_str, -1, (int)probe.adc_def);
+                ctx.list_tag = MC_PinPeripheral.ADCs_Allocation_int(ctx.mcu, "PFC");
+                ctx.list_str = MC_Base_Tools.ADCTextArray(ctx.list_tag);
+                Params_LookupWithException("AI - PFC - CurrSens - Setting - ADC Peripheral selection").ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, (int)ctx.adc_def);
 
-                probe.list_tag = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(probe.mcu, probe.adc_def);
-                probe.list_str = MC_Base_Tools.ADCChannelsText(probe.list_tag, 11, probe.mcu);
-                Params_LookupWithException("AI - PFC - CurrSens - Pin - ADC Channel").ToMCList().Initialize(probe.list_tag, probe.list_str, -1, probe.adc_ch_def);
+                ctx.list_tag = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(ctx.mcu, ctx.adc_def);
+                ctx.list_str = MC_Base_Tools.ADCChannelsText(ctx.list_tag, 11, ctx.mcu);
+                Params_LookupWithException("AI - PFC - CurrSens - Pin - ADC Channel").ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, ctx.adc_ch_def);
 
                 // AC-Voltage sensing
-                probe.enable = true;
+                ctx.enable = true;
 
                 // Same chained enable for the AC-voltage controls.
                 Params_LookupWithException("AI - PFC - ACVoltSens - Setting - Sampling Time").Enable
                     = Params_LookupWithException("AI - PFC - ACVoltSens - Setting - ADC Peripheral selection").Enable
                     = Params_LookupWithException("AI - PFC - ACVoltSens - Pin - ADC Channel").Enable
-                    = probe.enable;
+                    = ctx.enable;
 
-                probe.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new);
-                probe.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(probe.list_tag);
-                Params_LookupWithException("AI - PFC - ACVoltSens - Setting - Sampling Time").ToMCList().Initialize(probe.list_tag, probe.list_str, 0);
+                ctx.list_tag = MC_Base_Tools.ADCSamplingTimes(mcu_new);
+                ctx.list_str = MC_Base_Tools.ADCSamplingTimesTextArray(ctx.list_tag);
+                Params_LookupWithException("AI - PFC - ACVoltSens - Setting - Sampling Time").ToMCList().Initialize(ctx.list_tag, ctx.list_str, 0);
 
-                MC_PinPeripheral.ADCChannelsDefault(probe.mcu, -1, "PFC_VS", out probe.adc_def, out probe.adc_ch_def);
+                MC_PinPeripheral.ADCChannelsDefault(ctx.mcu, -1, "PFC_VS", out ctx.adc_def, out ctx.adc_ch_def);
 
-                probe.list_tag = MC_PinPeripheral.ADCs_Allocation_int(probe.mcu, "PFC");
-                probe.list_str = MC_Base_Tools.ADCTextArray(probe.list_tag);
-                Params_LookupWithException("AI - PFC - ACVoltSens - Setting - ADC Peripheral selection").ToMCList().Initialize(probe.list_tag, probe.list_str, -1, (int)probe.adc_def);
+                ctx.list_tag = MC_PinPeripheral.ADCs_Allocation_int(ctx.mcu, "PFC");
+                ctx.list_str = MC_Base_Tools.ADCTextArray(ctx.list_tag);
+                Params_LookupWithException("AI - PFC - ACVoltSens - Setting - ADC Peripheral selection").ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, (int)ctx.adc_def);
 
-                probe.list_tag = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(probe.mcu, probe.adc_def);
-                probe.list_str = MC_Base_Tools.ADCChannelsText(probe.list_tag, 11, probe.mcu);
-                Params_LookupWithException("AI - PFC - ACVoltSens - Pin - ADC Channel").ToMCList().Initialize(probe.list_tag, probe.list_str, -1, probe.adc_ch_def);
+                ctx.list_tag = MC_PinPeripheral.BVF_TF_ADCChannelsAdaptation(ctx.mcu, ctx.adc_def);
+                ctx.list_str = MC_Base_Tools.ADCChannelsText(ctx.list_tag, 11, ctx.mcu);
+                Params_LookupWithException("AI - PFC - ACVoltSens - Pin - ADC Channel").ToMCList().Initialize(ctx.list_tag, ctx.list_str, -1, ctx.adc_ch_def);
 
                 // Runs last in this block so it sees the lists filled above.
                 Param_Init_F303_PFC();
@@ -801,9 +801,9 @@ namespace LORBEREX.Engine.SDK_V501
         /// State shared by the Params_Init handlers; the handlers read the field values at the
         /// time they run.
         /// </summary>
-        private class im
+        private class InitContext
         {
-            public MC_CS_PMSM_RALTEVEL_Single bcu;
+            public MC_CS_PMSM_RALTEVEL_Single stage;
             public int[] list_tag;
             public string[] list_str;
             public MC_List mc_list_value;
@@ -816,32 +816,32 @@ namespace LORBEREX.Engine.SDK_V501
             public int adc_ch_def;
             public eCOMP comp;
 
-            public void bcv(MC_Var obj) { bcu.setPgaCheck(obj, enable, mcu, pga_check); }
+            public void bcv(MC_Var obj) { stage.setPgaCheck(obj, enable, mcu, pga_check); }
 
-            public void bcw(MC_Var obj) { bcu.setHwOcpCheck(obj, enable, mcu_hw_ocp_check); }
+            public void bcw(MC_Var obj) { stage.setHwOcpCheck(obj, enable, mcu_hw_ocp_check); }
 
-            public void bcx(MC_Var item) { bcu.initCurrentSensingAdcChannel(item, mcu, ref list_tag, ref list_str, ref adc_def, ref adc_ch_def); }
+            public void bcx(MC_Var item) { stage.initCurrentSensingAdcChannel(item, mcu, ref list_tag, ref list_str, ref adc_def, ref adc_ch_def); }
 
-            public void bcy(MC_Var item) { bcu.setPgaReadOnly(item, enable, pga_check); }
+            public void bcy(MC_Var item) { stage.setPgaReadOnly(item, enable, pga_check); }
 
-            public void bcz(MC_Var obj) { bcu.setPgaEnable(obj, enable, pga_check); }
+            public void bcz(MC_Var obj) { stage.setPgaEnable(obj, enable, pga_check); }
 
-            public void bda(MC_Var obj) { bcu.setHwOcpEnable(obj, enable, mcu_hw_ocp_check); }
+            public void bda(MC_Var obj) { stage.setHwOcpEnable(obj, enable, mcu_hw_ocp_check); }
 
-            public void bdb(MC_Var obj) { bcu.initDefaultGpio(obj, list_tag, list_str, ref gpio); }
+            public void bdb(MC_Var obj) { stage.initDefaultGpio(obj, list_tag, list_str, ref gpio); }
         }
 
-        private class ip
+        private class PcfContext
         {
-            public im bde;
+            public InitContext ctx;
             public eADC ADC_Sel_def;
 
-            public void bdf(MC_Var obj) { bde.bcu.initAdcSelection(obj, bde.list_tag, bde.list_str, ADC_Sel_def, bde.pga_check); }
+            public void bdf(MC_Var obj) { ctx.stage.initAdcSelection(obj, ctx.list_tag, ctx.list_str, ADC_Sel_def, ctx.pga_check); }
         }
 
-        private class iq
+        private class OpampContext
         {
-            public im bdg;
+            public InitContext ctx;
             public eOPAMP opamp_sel;
             public eOPAMP opampX_sel;
             public eOPAMP opampY_sel;
@@ -858,23 +858,23 @@ namespace LORBEREX.Engine.SDK_V501
 
             public void bdh(MC_Var item)
             {
-                bdg.bcu.initOpampPin(item, bdg.mcu, opamp_sel, opampX_sel, opampY_sel, opampZ_sel, gain_type_def, feedback_net_filtering, ref bdg.list_str, ref bdg.list_tag, ref bdg.mc_list_value);
+                ctx.stage.initOpampPin(item, ctx.mcu, opamp_sel, opampX_sel, opampY_sel, opampZ_sel, gain_type_def, feedback_net_filtering, ref ctx.list_str, ref ctx.list_tag, ref ctx.mc_list_value);
             }
 
             public void bdi(string phase)
             {
-                bdg.bcu.initProtectionPins(phase, bdg.mcu, opamp_sel, opampX_sel, prot_name_no_inv_base, prot_name_p_comp_base, prot_name_output_base,
-                    ref bdg.list_str, ref bdg.list_tag, ref bdg.mc_list_value, ref bdg.gpio, ref bdg.comp);
+                ctx.stage.initProtectionPins(phase, ctx.mcu, opamp_sel, opampX_sel, prot_name_no_inv_base, prot_name_p_comp_base, prot_name_output_base,
+                    ref ctx.list_str, ref ctx.list_tag, ref ctx.mc_list_value, ref ctx.gpio, ref ctx.comp);
             }
         }
 
-        private class ir
+        private class BvfContext
         {
-            public im bdj;
+            public InitContext ctx;
             public MC_Var ovp_var;
             public MC_Var out_var;
 
-            public void bdk(MC_Var item) { bdj.bcu.setOvpItemEnable(item, ovp_var, out_var, bdj.enable); }
+            public void bdk(MC_Var item) { ctx.stage.setOvpItemEnable(item, ovp_var, out_var, ctx.enable); }
         }
         #endregion
     }
