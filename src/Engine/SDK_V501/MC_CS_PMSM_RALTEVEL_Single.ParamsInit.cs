@@ -359,8 +359,8 @@ namespace LORBEREX.Engine.SDK_V501
                     pcf.ctx.mcu_hw_ocp_check = false;
 
                     // The PGA and hardware-OCP settings get their action handlers here.
-                    Params_LookupWithException("AI - PCF - PGA").Actions(pcf.ctx.bcv);
-                    Params_LookupWithException("AI - PCF - HW OCP").Actions(pcf.ctx.bcw);
+                    Params_LookupWithException("AI - PCF - PGA").Actions(pcf.ctx.OnPga);
+                    Params_LookupWithException("AI - PCF - HW OCP").Actions(pcf.ctx.OnHwOcp);
                     //
                     Params_LookupRegex("AI - PCF - Sens - Setting").ForEach(delegate (MC_Var obj)
                     {
@@ -397,9 +397,9 @@ namespace LORBEREX.Engine.SDK_V501
                 }
                 ctx.list_tag = MC_PinPeripheral.ADCs_Allocation_int(ctx.mcu, "PCF", to_sel);
                 ctx.list_str = MC_Base_Tools.ADCTextArray(ctx.list_tag);
-                Params_LookupWithException("AI - PCF - Sens - Setting - ADC Peripheral selection").Actions(pcf.bdf);
+                Params_LookupWithException("AI - PCF - Sens - Setting - ADC Peripheral selection").Actions(pcf.OnAdcSelection);
 
-                Params_LookupRegex("AI - PCF - Sens - Pin - ADC Ch").ForEach(pcf.ctx.bcx);
+                Params_LookupRegex("AI - PCF - Sens - Pin - ADC Ch").ForEach(pcf.ctx.InitCurrentSensingAdcChannel);
                 #endregion
             }
             catch (Exception excpt)
@@ -423,8 +423,8 @@ namespace LORBEREX.Engine.SDK_V501
 
                     opamp.ctx.enable = false;
 
-                    Params_LookupRegex("AI - PCF - Sens - OPAMP - SettParamGain").ForEach(opamp.ctx.bcy);
-                    Params_LookupRegex("AI - PCF - Sens - OPAMP").ForEach(opamp.ctx.bcz);
+                    Params_LookupRegex("AI - PCF - Sens - OPAMP - SettParamGain").ForEach(opamp.ctx.InitGainParam);
+                    Params_LookupRegex("AI - PCF - Sens - OPAMP").ForEach(opamp.ctx.InitOpamp);
                 }
 
                 #endregion
@@ -553,7 +553,7 @@ namespace LORBEREX.Engine.SDK_V501
                 #endregion
 
                 #region COMP-PROTECTION
-                Params_LookupRegex("AI - PCF - Protection - COMP_EMB").ForEach(opamp.ctx.bda);
+                Params_LookupRegex("AI - PCF - Protection - COMP_EMB").ForEach(opamp.ctx.InitCompEmb);
 
 
                 #region Protection-OCP
@@ -593,7 +593,7 @@ namespace LORBEREX.Engine.SDK_V501
                 {
                     opamp.ch = "";
 
-                    Params_LookupRegex("AI - PCF - Sens - OPAMP - Pin").ForEach(opamp.bdh);
+                    Params_LookupRegex("AI - PCF - Sens - OPAMP - Pin").ForEach(opamp.InitOpampPin);
 
                     // The order and spelling must match the "phase U/V/W/single" parameter names,
                     // or those lookups will not find their entries.
@@ -607,7 +607,7 @@ namespace LORBEREX.Engine.SDK_V501
                     opamp.prot_name_p_comp = "";
                     opamp.prot_name_output = "";
 
-                    Array.ForEach(protCompNames, opamp.bdi);
+                    Array.ForEach(protCompNames, opamp.InitProtectionPins);
                 }
                 #endregion
             }
@@ -661,14 +661,14 @@ namespace LORBEREX.Engine.SDK_V501
                 // Bus-voltage protection controls follow the current OVP setting.
                 bvf.ctx.enable = bvf.ovp_var.ToBoolean();
 
-                Params_LookupRegex("AI - BVF - Protection").ForEach(bvf.bdk);
+                Params_LookupRegex("AI - BVF - Protection").ForEach(bvf.InitProtection);
                 //
                 Params_LookupWithException("AI - BVF - Protection - Setting - Inverting input").ToMCList().Initialize(input_lstTag, input_lstStr, 0, -1);
                 //
                 bvf.ctx.list_str = MC_PinPeripheral.COMP_Pin_Multi(bvf.ctx.mcu, ePinType.NO_INV);
                 // Pin tags are derived from the pin names, so the two arrays stay aligned.
                 bvf.ctx.list_tag = MC_PinManager.MCU_GPIOs_Tag(bvf.ctx.list_str);
-                Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - No inverting").Actions(bvf.ctx.bdb);
+                Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - No inverting").Actions(bvf.ctx.OnBvfNoInverting);
                 //
                 bvf.ctx.comp = MC_PinPeripheral.COMP_Lookup(bvf.ctx.mcu, bvf.ctx.gpio);
                 bvf.ctx.mc_list_value = Params_LookupWithException("AI - BVF - Protection - COMP_EMB - Pin - Comp").ToMCList();
@@ -816,19 +816,19 @@ namespace LORBEREX.Engine.SDK_V501
             public int adc_ch_def;
             public eCOMP comp;
 
-            public void bcv(MC_Var obj) { stage.setPgaCheck(obj, enable, mcu, pga_check); }
+            public void OnPga(MC_Var obj) { stage.setPgaCheck(obj, enable, mcu, pga_check); }
 
-            public void bcw(MC_Var obj) { stage.setHwOcpCheck(obj, enable, mcu_hw_ocp_check); }
+            public void OnHwOcp(MC_Var obj) { stage.setHwOcpCheck(obj, enable, mcu_hw_ocp_check); }
 
-            public void bcx(MC_Var item) { stage.initCurrentSensingAdcChannel(item, mcu, ref list_tag, ref list_str, ref adc_def, ref adc_ch_def); }
+            public void InitCurrentSensingAdcChannel(MC_Var item) { stage.initCurrentSensingAdcChannel(item, mcu, ref list_tag, ref list_str, ref adc_def, ref adc_ch_def); }
 
-            public void bcy(MC_Var item) { stage.setPgaReadOnly(item, enable, pga_check); }
+            public void InitGainParam(MC_Var item) { stage.setPgaReadOnly(item, enable, pga_check); }
 
-            public void bcz(MC_Var obj) { stage.setPgaEnable(obj, enable, pga_check); }
+            public void InitOpamp(MC_Var obj) { stage.setPgaEnable(obj, enable, pga_check); }
 
-            public void bda(MC_Var obj) { stage.setHwOcpEnable(obj, enable, mcu_hw_ocp_check); }
+            public void InitCompEmb(MC_Var obj) { stage.setHwOcpEnable(obj, enable, mcu_hw_ocp_check); }
 
-            public void bdb(MC_Var obj) { stage.initDefaultGpio(obj, list_tag, list_str, ref gpio); }
+            public void OnBvfNoInverting(MC_Var obj) { stage.initDefaultGpio(obj, list_tag, list_str, ref gpio); }
         }
 
         private class PcfContext
@@ -836,7 +836,7 @@ namespace LORBEREX.Engine.SDK_V501
             public InitContext ctx;
             public eADC ADC_Sel_def;
 
-            public void bdf(MC_Var obj) { ctx.stage.initAdcSelection(obj, ctx.list_tag, ctx.list_str, ADC_Sel_def, ctx.pga_check); }
+            public void OnAdcSelection(MC_Var obj) { ctx.stage.initAdcSelection(obj, ctx.list_tag, ctx.list_str, ADC_Sel_def, ctx.pga_check); }
         }
 
         private class OpampContext
@@ -856,12 +856,12 @@ namespace LORBEREX.Engine.SDK_V501
             public string prot_name_p_comp;
             public string prot_name_output;
 
-            public void bdh(MC_Var item)
+            public void InitOpampPin(MC_Var item)
             {
                 ctx.stage.initOpampPin(item, ctx.mcu, opamp_sel, opampX_sel, opampY_sel, opampZ_sel, gain_type_def, feedback_net_filtering, ref ctx.list_str, ref ctx.list_tag, ref ctx.mc_list_value);
             }
 
-            public void bdi(string phase)
+            public void InitProtectionPins(string phase)
             {
                 ctx.stage.initProtectionPins(phase, ctx.mcu, opamp_sel, opampX_sel, prot_name_no_inv_base, prot_name_p_comp_base, prot_name_output_base,
                     ref ctx.list_str, ref ctx.list_tag, ref ctx.mc_list_value, ref ctx.gpio, ref ctx.comp);
@@ -874,7 +874,7 @@ namespace LORBEREX.Engine.SDK_V501
             public MC_Var ovp_var;
             public MC_Var out_var;
 
-            public void bdk(MC_Var item) { ctx.stage.setOvpItemEnable(item, ovp_var, out_var, ctx.enable); }
+            public void InitProtection(MC_Var item) { ctx.stage.setOvpItemEnable(item, ovp_var, out_var, ctx.enable); }
         }
         #endregion
     }
