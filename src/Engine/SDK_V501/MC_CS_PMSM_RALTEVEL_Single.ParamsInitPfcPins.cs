@@ -79,7 +79,7 @@ namespace LORBEREX.Engine.SDK_V501
 			tag_array = new int[] { 0x0, 0x1, 0x2, 0x3, 0x4, 0x5, 0x6, 0x7, 0x8, 0x9, 0xA, 0xB, 0xC, 0xD, 0xE, 0xF, };
 			// Tags are the positions 0x0 to 0xF, and the text is the value shown for each
 			// position, so both arrays must keep 16 entries in the same order.
-			text_array = new string[] { (0x0).ToString(), (0x2).ToString(), (0x4).ToString(), (0x8).ToString(), (0x18).ToString(), (0x20).ToString(), (0x30).ToString(), (0x40).ToString(), (0x60).ToString(), (0x80).ToString(), (0xA0).ToString(), (0xC0).ToString(), (0x100).ToString(), (0x140).ToString(), (0x180).ToString(), (0x200).ToString(), };
+			text_array = new string[] { "0", "2", "4", "8", "24", "32", "48", "64", "96", "128", "160", "192", "256", "320", "384", "512", };
 			Params_Lookup("AI_PFC_Protection_DigitalFilter").ToMCList().Initialize(tag_array, text_array, index_def: 0, tag_def: -1);
 			Params_Lookup("AI_PFC_Protection_InvertingInput").ToMCList().Initialize(inverting_input_1sh_sources, inverting_input_1sh_source_texts, index_def: 0, tag_def: -1);
 			Params_Lookup("AI_PFC_Protection_Pin_Comp").ToMCList().Initialize(true, comparators_sources, comparators_source_texts, index_def: 0, tag_def: -1);
