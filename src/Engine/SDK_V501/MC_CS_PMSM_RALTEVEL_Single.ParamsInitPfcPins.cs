@@ -84,7 +84,7 @@ namespace LORBEREX.Engine.SDK_V501
 			Params_Lookup("AI_PFC_Protection_InvertingInput").ToMCList().Initialize(inverting_input_1sh_sources, inverting_input_1sh_source_texts, index_def: 0, tag_def: -1);
 			Params_Lookup("AI_PFC_Protection_Pin_Comp").ToMCList().Initialize(true, comparators_sources, comparators_source_texts, index_def: 0, tag_def: -1);
 			// The none and DAC entries use tags 0 and 1000, and only A4 uses a GPIO tag.
-			Params_Lookup("AI_PFC_Protection_Pin_Inv").ToMCList().Initialize(true, new int[] { (int)0, (int)MC_PinManager.MCU_GPIO_Tag("A4"), (int)1000 }, new string[] { ("none"), ("A4"), ("DAC") }, index_def: -1, tag_def: (int)0);
+			Params_Lookup("AI_PFC_Protection_Pin_Inv").ToMCList().Initialize(true, new int[] { 0, MC_PinManager.MCU_GPIO_Tag("A4"), 1000 }, new string[] { "none", "A4", "DAC" }, index_def: -1, tag_def: 0);
 			text_array = MC_PinPeripheral.OPAMP_Pin(mcu_id, 0, default_opamp, ePinType.NO_INV, pinAdcNameEval, out name, "PROTECTION");
 			tag_array = MC_PinManager.MCU_GPIOs_Tag(text_array);
 			MC_List mcList2 = Params_Lookup("AI_PFC_Protection_Pin_NoInv").ToMCList();
