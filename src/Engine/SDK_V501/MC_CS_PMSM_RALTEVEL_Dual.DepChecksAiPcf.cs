@@ -31,20 +31,20 @@ namespace LORBEREX.Engine.SDK_V501
                     bool F3X = this.mcu_new.isF3;
                     // Dependencies[1] enables the feature, [2] is the current reading topology and
                     // [3] is one-pulse mode; all three handlers here rely on this order.
-                    bool QEmodefeedback = item.Dependencies[1].ToBoolean();
-                    eCurrentReadingTopology topLEM = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
+                    bool currentSensingEnabled = item.Dependencies[1].ToBoolean();
+                    eCurrentReadingTopology topology = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
                     // ONE_SHUNT is never supported here, and ICS counts only when the MCU supports
                     // it.
-                    bool topologySupported = ((topLEM == eCurrentReadingTopology.ONE_SHUNT) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
+                    bool topologySupported = ((topology == eCurrentReadingTopology.ONE_SHUNT) || (topology == eCurrentReadingTopology.THREE_SHUNT) || ((topology == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
                     bool OPm = item.Dependencies[3].ToBoolean();
                     int motor_number = MotorFromName(item.Name);
                     MotorDifferent(motor_number);
                     // Most PCF options need F3 or G474; the over-current selector that follows
                     // only needs the feature and a supported topology.
-                    bool ena = (F3X || this.mcu_new.isG474) && QEmodefeedback && topologySupported;
+                    bool ena = (F3X || this.mcu_new.isG474) && currentSensingEnabled && topologySupported;
                     if (SimpleName(item.Name) == "AI - PCF - Protection - Over current using")
                     {
-                        ena = QEmodefeedback && topologySupported;
+                        ena = currentSensingEnabled && topologySupported;
                     }
                     // A change in M0's shared-resources flag only reaches M2 items, so M1's values
                     // are not rewritten by its own sharing switch.
@@ -144,8 +144,8 @@ namespace LORBEREX.Engine.SDK_V501
                 func_called = "AI_PCF_ADC";
             }
 
-            int[] edm;
-            string[] dms;
+            int[] tags;
+            string[] texts;
             int defaultTag = 0;
             eADC eadc = eADC.ADC1;
             // The OR with zero leaves the value unchanged; this tag is only a starting value that
@@ -154,26 +154,26 @@ namespace LORBEREX.Engine.SDK_V501
             eADC default_eadc = eADC.UNK;
             int chsampTime = 0;
 
-            bool is_IXVIRO32G4 = false;
+            bool pfcOnF1 = false;
             try
             {
                 if (null != item)
                 {
                     eIXVIRO32Micro micro_id = (eIXVIRO32Micro)(this.mcu_new.wb_id);
                     bool F3X = this.mcu_new.isF3;
-                    bool QEmodefeedback = item.Dependencies[1].ToBoolean();
-                    eCurrentReadingTopology topLEM = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
-                    bool topologySupported = ((topLEM == eCurrentReadingTopology.ONE_SHUNT) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
-                    bool ena = QEmodefeedback && topologySupported;
+                    bool currentSensingEnabled = item.Dependencies[1].ToBoolean();
+                    eCurrentReadingTopology topology = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
+                    bool topologySupported = ((topology == eCurrentReadingTopology.ONE_SHUNT) || (topology == eCurrentReadingTopology.THREE_SHUNT) || ((topology == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
+                    bool ena = currentSensingEnabled && topologySupported;
                     bool sampTimeReadOnly = false;
-                    bool top1SHUNT = (topLEM == eCurrentReadingTopology.ONE_SHUNT);
-                    bool top3SHUNT = (topLEM == eCurrentReadingTopology.THREE_SHUNT);
-                    bool topICS = (topLEM == eCurrentReadingTopology.ICS);
+                    bool top1SHUNT = (topology == eCurrentReadingTopology.ONE_SHUNT);
+                    bool top3SHUNT = (topology == eCurrentReadingTopology.THREE_SHUNT);
+                    bool topICS = (topology == eCurrentReadingTopology.ICS);
                     bool OPm = (item.Dependencies[3].ToBoolean());
                     int motor_number = MotorFromName(item.Name);
                     MC_MotorChain motor = (motor_number == 2) ? this.M2Chain : this.M1Chain;
                     bool readOnly = false;
-                    int boguled_value = 0;
+                    int minClockCyclesX10 = 0;
                     if (ena)
                     {
                         string simp_name = SimpleName(item.Name);
@@ -187,13 +187,13 @@ namespace LORBEREX.Engine.SDK_V501
                                 // The minimum clock cycle is scaled by ten to give an integer,
                                 // matching the division by 10.0 applied to the stored sampling
                                 // time in the converted case.
-                                boguled_value = System.Convert.ToInt32(MC_MMI_Wrapper.ADCParameters(mcu_new, sampTimeReadOnly).minimum_clockCycle * 10);
-                                edm = MC_Base_Tools.ADCSamplingTimes(mcu_new, "PCF", out chsampTime, boguled_value);
-                                dms = MC_Base_Tools.ADCSamplingTimesTextArray(edm);
-                                item.ToMCList().InitializeIfNeedPersistent(edm, dms, -1, chsampTime);
+                                minClockCyclesX10 = System.Convert.ToInt32(MC_MMI_Wrapper.ADCParameters(mcu_new, sampTimeReadOnly).minimum_clockCycle * 10);
+                                tags = MC_Base_Tools.ADCSamplingTimes(mcu_new, "PCF", out chsampTime, minClockCyclesX10);
+                                texts = MC_Base_Tools.ADCSamplingTimesTextArray(tags);
+                                item.ToMCList().InitializeIfNeedPersistent(tags, texts, -1, chsampTime);
                                 readOnly = false;
 
-                                if ((motor_number == 2 && mcu_new.isF3 && item.Dependencies[1].ToBoolean() && topLEM == eCurrentReadingTopology.THREE_SHUNT) && OPm)
+                                if ((motor_number == 2 && mcu_new.isF3 && item.Dependencies[1].ToBoolean() && topology == eCurrentReadingTopology.THREE_SHUNT) && OPm)
                                 {
                                     // On F3 with three shunts in one-pulse mode, M2 copies the M1
                                     // sampling-time tag from Dependencies[6] and becomes
@@ -230,10 +230,10 @@ namespace LORBEREX.Engine.SDK_V501
                             case "AI - PCF - Sens - Setting - ADC Peripheral selection":
                                 sampTimeReadOnly = item.Dependencies[4].Enable && item.Dependencies[4].ToBoolean();
                                 defaultTag = -1;
-                                is_IXVIRO32G4 = this.mcu_new.isF1 && item.Dependencies[6].Enable && item.Dependencies[6].ToBoolean() && !LORBEREX.Utility.notSupported_inSDK.PFC.isNotSupported;
+                                pfcOnF1 = this.mcu_new.isF1 && item.Dependencies[6].Enable && item.Dependencies[6].ToBoolean() && !LORBEREX.Utility.notSupported_inSDK.PFC.isNotSupported;
                                 int selT2 = 0;
                                 int[] ignore = null;
-                                edm = null;
+                                tags = null;
                                 if (mcu_new.isF3 || this.mcu_new.isG474)
                                 {
                                     if (OPm)
@@ -253,7 +253,7 @@ namespace LORBEREX.Engine.SDK_V501
                                             // Both branches of this conditional make the same
                                             // call, so G431 and other parts get the same list;
                                             // here the list offered when oversampling is off.
-                                            edm = ((micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, false, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, false, ignore);
+                                            tags = ((micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, false, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, false, ignore);
                                         }
                                         else
                                         {
@@ -261,7 +261,7 @@ namespace LORBEREX.Engine.SDK_V501
                                             // comes from the allocation call with its fourth
                                             // argument true, and the peripheral is then fixed
                                             // read-only.
-                                            edm = ((micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, true, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, true, ignore);
+                                            tags = ((micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, true, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, true, ignore);
                                             readOnly = true;
                                         }
                                     }
@@ -309,18 +309,18 @@ namespace LORBEREX.Engine.SDK_V501
                                         }
                                         if (micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)
                                         {
-                                            edm = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, OPm, ignore);
+                                            tags = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, OPm, ignore);
                                         }
                                         else
-                                            edm = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, OPm, ignore);
+                                            tags = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, OPm, ignore);
                                         // The list is read-only when oversampling fixes it, or
                                         // when there is only one entry to pick.
-                                        readOnly = sampTimeReadOnly || ((edm.Length > 1) ? false : true);
+                                        readOnly = sampTimeReadOnly || ((tags.Length > 1) ? false : true);
                                     }
                                 }
                                 else //Other families like F1, not speciic for G474, F3 yet.
                                 {
-                                    edm = null;
+                                    tags = null;
                                     if (motor_number == 2)
                                     {
                                         defaultTag = item.Dependencies[7].ToMCList().SelectedTag;
@@ -329,20 +329,20 @@ namespace LORBEREX.Engine.SDK_V501
                                         // tag 1 alone.
                                         if (item.Dependencies[8].ToMCList().SelectedTag == 0) //ProtOnV is NONE 
                                         {
-                                            if(topLEM == eCurrentReadingTopology.ONE_SHUNT)
+                                            if(topology == eCurrentReadingTopology.ONE_SHUNT)
                                             {
-                                                edm = new int[] { 1 };
+                                                tags = new int[] { 1 };
                                             }
                                         }
                                     }
-                                    if(edm == null)
+                                    if(tags == null)
                                     {
-                                        edm = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topLEM, is_IXVIRO32G4, null); //F1
+                                        tags = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, pfcOnF1, null); //F1
                                     }
-                                    readOnly = sampTimeReadOnly || ((edm.Length > 1) ? false : true);
+                                    readOnly = sampTimeReadOnly || ((tags.Length > 1) ? false : true);
                                 }
-                                dms = MC_Base_Tools.ADCTextArray(edm, 0);
-                                item.ToMCList().InitializeIfNeed(edm, dms, 0, -1, 0, -1);
+                                texts = MC_Base_Tools.ADCTextArray(tags, 0);
+                                item.ToMCList().InitializeIfNeed(tags, texts, 0, -1, 0, -1);
                                 // The tag is set after the list is initialized, so it overrides
                                 // the entry InitializeIfNeed chose; a defaultTag of -1 stays when
                                 // no branch set another.
@@ -368,41 +368,41 @@ namespace LORBEREX.Engine.SDK_V501
                                 string chan1 = MC_Base_Tools.ChannelExtractFromString(item.Name, "", "");
                                 // A channel is used only by its topology: S with one shunt, U and
                                 // V with ICS, and anything but S with three shunts.
-                                bool readingSaturated = ((chan1 == "S") && top1SHUNT)
+                                bool channelUsed = ((chan1 == "S") && top1SHUNT)
                                                         || (((chan1 == "U") || (chan1 == "V")) && topICS)
                                                         || (chan1 != "S" && top3SHUNT);
 
-                                ena = ena && readingSaturated;
+                                ena = ena && channelUsed;
                                 // In oversampling the W channel cannot be set separately, so on F3
                                 // and G474 it is disabled; on other families this has no effect.
                                 bool SW_ena = (!sampTimeReadOnly || (chan1 != "W")) ? true : false;
                                 ena = ena && ((!F3X && !this.mcu_new.isG474) | SW_ena);
                                 readOnly = sampTimeReadOnly;
-                                if (readingSaturated)
+                                if (channelUsed)
                                 {
-                                    is_IXVIRO32G4 = this.mcu_new.isF1 && item.Dependencies[6].Enable && item.Dependencies[6].ToBoolean() && !LORBEREX.Utility.notSupported_inSDK.PFC.isNotSupported;
+                                    pfcOnF1 = this.mcu_new.isF1 && item.Dependencies[6].Enable && item.Dependencies[6].ToBoolean() && !LORBEREX.Utility.notSupported_inSDK.PFC.isNotSupported;
                                     string pcfParam = "PCF_" + chan1;
                                     ePinNameADC current_chan = (ePinNameADC)(MC_Base_Tools.PinNameFromString("CH_" + chan1));
-                                    edm = null;
+                                    tags = null;
 
                                     if (!sampTimeReadOnly)
                                     {
                                         //all
-                                        MC_PinPeripheral.ADCChannelsDefault(micro_id, motor_number, pcfParam, out eadc, out eadcTag, is_IXVIRO32G4);
-                                        edm = MC_PinPeripheral.ADCChannelsAdaptation(micro_id, motor_number, default_eadc, topLEM, current_chan, OPm, is_IXVIRO32G4, false);
-                                        if (edm == null || edm.Length == 0)
+                                        MC_PinPeripheral.ADCChannelsDefault(micro_id, motor_number, pcfParam, out eadc, out eadcTag, pfcOnF1);
+                                        tags = MC_PinPeripheral.ADCChannelsAdaptation(micro_id, motor_number, default_eadc, topology, current_chan, OPm, pfcOnF1, false);
+                                        if (tags == null || tags.Length == 0)
                                         {
                                             //this case we put a dummy ADC selection 
-                                            edm = new int[] { ((int)default_eadc << 8) | 255 };
+                                            tags = new int[] { ((int)default_eadc << 8) | 255 };
                                             MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, "ADC list empty for this configuration", "");
                                         }
-                                        dms = MC_Base_Tools.ADCChannelsText(edm, 11, micro_id);
-                                        eadcTag = MC_PinPeripheral.ADC_getSameChannelFromListTag(micro_id, item.ToMCList().SelectedTag, edm, eadcTag);
+                                        texts = MC_Base_Tools.ADCChannelsText(tags, 11, micro_id);
+                                        eadcTag = MC_PinPeripheral.ADC_getSameChannelFromListTag(micro_id, item.ToMCList().SelectedTag, tags, eadcTag);
                                         // The last argument reduces to dependency == null, since a
                                         // null dependency differs from any non-null Dependencies
                                         // entry; so the forcing flag is set only on a call that
                                         // carries no dependency.
-                                        item.ToMCList().InitializeIfNeedEx(edm, dms, -1, eadcTag, (dependency == null && (dependency != item.Dependencies[0] || dependency != item.Dependencies[4])));
+                                        item.ToMCList().InitializeIfNeedEx(tags, texts, -1, eadcTag, (dependency == null && (dependency != item.Dependencies[0] || dependency != item.Dependencies[4])));
                                     }
                                     else if (chan1 != "W")
                                     {
@@ -412,15 +412,15 @@ namespace LORBEREX.Engine.SDK_V501
                                         // In oversampling the chosen peripheral value splits into
                                         // two ADCs; S and U use the first one, V the second.
                                         eADC motor_eadc = ((chan1 == "S") || (chan1 == "U")) ? eX : eY; //current selected peripheral
-                                        edm = MC_PinPeripheral.ADCChannels(micro_id, motor_eadc, false);
-                                        if (edm == null || edm.Length == 0)
+                                        tags = MC_PinPeripheral.ADCChannels(micro_id, motor_eadc, false);
+                                        if (tags == null || tags.Length == 0)
                                         {
                                             //this case we put a dummy ADC selection 
-                                            edm = new int[] { ((int)default_eadc << 8) | 255 };
+                                            tags = new int[] { ((int)default_eadc << 8) | 255 };
                                             MC_Log.DErrorEx(this, "Delegate->" + func_called, -1, "ADC list empty for this configuration", "");
                                         }
-                                        dms = MC_Base_Tools.ADCChannelsText(edm, 11, micro_id);
-                                        item.ToMCList().Initialize(edm, dms, -1, eadcTag);
+                                        texts = MC_Base_Tools.ADCChannelsText(tags, 11, micro_id);
+                                        item.ToMCList().Initialize(tags, texts, -1, eadcTag);
                                         string txtGpio = MC_PinManager.MCU_GPIO_Str(selY);
                                         // The selection follows the GPIO already chosen in
                                         // Dependencies[7], so the channel matches the pin used
@@ -432,7 +432,7 @@ namespace LORBEREX.Engine.SDK_V501
                                 // The item is hidden, not only disabled, when the topology does
                                 // not use its channel; in that case the list and read-only state
                                 // are left as they were.
-                                item.Visible = readingSaturated;
+                                item.Visible = channelUsed;
                                 break;
                             #endregion
                             default:
@@ -473,8 +473,8 @@ namespace LORBEREX.Engine.SDK_V501
                 // entry with tag 0.
                 case eInputType.Internal:
                     int def = 0;
-                    string dmsDef = "none";
-                    item.ToMCList().InitializeIfNeedPersistent(new int[] { def }, new string[] { dmsDef }, 0, -1);
+                    string noneText = "none";
+                    item.ToMCList().InitializeIfNeedPersistent(new int[] { def }, new string[] { noneText }, 0, -1);
                     break;
                 case eInputType.External:
                     if (comp == eCOMP.NONE)
@@ -519,20 +519,20 @@ namespace LORBEREX.Engine.SDK_V501
                     eIXVIRO32Micro micro_id = (eIXVIRO32Micro)(this.mcu_new.wb_id);
                     bool F3X = this.mcu_new.isF3;
 
-                    bool QEmodefeedback = item.Dependencies[1].ToBoolean();
-                    eCurrentReadingTopology topLEM = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
-                    bool topologySupported = ((topLEM == eCurrentReadingTopology.ONE_SHUNT) || (topLEM == eCurrentReadingTopology.THREE_SHUNT) || ((topLEM == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
-                    bool ena = QEmodefeedback && topologySupported;
+                    bool currentSensingEnabled = item.Dependencies[1].ToBoolean();
+                    eCurrentReadingTopology topology = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
+                    bool topologySupported = ((topology == eCurrentReadingTopology.ONE_SHUNT) || (topology == eCurrentReadingTopology.THREE_SHUNT) || ((topology == eCurrentReadingTopology.ICS) && mcu_new.is_ICS_supported));
+                    bool ena = currentSensingEnabled && topologySupported;
 
                     bool OPM = item.Dependencies[3].ToBoolean();
                     bool protectionEnabled = (item.Dependencies[4].ToBoolean());
-                    bool top1SHUNT = (topLEM == eCurrentReadingTopology.ONE_SHUNT);
-                    bool top3SHUNT = (topLEM == eCurrentReadingTopology.THREE_SHUNT);
-                    bool topICS = (topLEM == eCurrentReadingTopology.ICS);
+                    bool top1SHUNT = (topology == eCurrentReadingTopology.ONE_SHUNT);
+                    bool top3SHUNT = (topology == eCurrentReadingTopology.THREE_SHUNT);
+                    bool topICS = (topology == eCurrentReadingTopology.ICS);
 
                     // Comparator options need protection turned on, a supported topology and an F3
                     // or G474 part.
-                    ena = protectionEnabled && QEmodefeedback && topologySupported && (F3X || this.mcu_new.isG474);
+                    ena = protectionEnabled && currentSensingEnabled && topologySupported && (F3X || this.mcu_new.isG474);
 
                     string probOC = "";
                     eCOMP comparator = eCOMP.NONE;
@@ -698,8 +698,8 @@ namespace LORBEREX.Engine.SDK_V501
 
                                 // An empty channel name never counts as used. S needs one shunt;
                                 // U, V and W need three shunts or ICS.
-                                bool readingSaturated = ((chan2 != "") && ((chan2 == "S") ? top1SHUNT : (top3SHUNT || topICS)));
-                                ena = ena && readingSaturated;
+                                bool channelUsed = ((chan2 != "") && ((chan2 == "S") ? top1SHUNT : (top3SHUNT || topICS)));
+                                ena = ena && channelUsed;
                                 if (ena)
                                 {
                                     string itemName = SimpleName(item.Name);
@@ -758,7 +758,7 @@ namespace LORBEREX.Engine.SDK_V501
                                                 instTags = MC_PinManager.MCU_GPIOs_Tag(names);
                                                 item.ToMCList().InitializeIfNeedPersistent(instTags, names, 0, -1);
                                             }
-                                            if((topLEM == eCurrentReadingTopology.ICS) && (chan2 == "W"))
+                                            if((topology == eCurrentReadingTopology.ICS) && (chan2 == "W"))
                                             {
                                                 ena = false;
                                             }
@@ -773,7 +773,7 @@ namespace LORBEREX.Engine.SDK_V501
                                             // Dependencies[5] and is read-only.
                                             comparator = MC_PinPeripheral.COMP_Lookup(micro_id, probOC);
                                             item.ToMCList().SelectedTag = ((int)(comparator));
-                                            if((topLEM == eCurrentReadingTopology.ICS) && (chan2 == "W"))
+                                            if((topology == eCurrentReadingTopology.ICS) && (chan2 == "W"))
                                             {
                                                 ena = false;
                                             }
@@ -798,7 +798,7 @@ namespace LORBEREX.Engine.SDK_V501
                                             // The output pin is enabled only when Dependencies[5]
                                             // is set.
                                             ena = ena && item.Dependencies[5].ToBoolean();
-                                            if((topLEM == eCurrentReadingTopology.ICS) && (chan2 == "W"))
+                                            if((topology == eCurrentReadingTopology.ICS) && (chan2 == "W"))
                                             {
                                                 ena = false;
                                             }
