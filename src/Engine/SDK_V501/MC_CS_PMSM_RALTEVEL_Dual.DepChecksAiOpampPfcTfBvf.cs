@@ -32,25 +32,25 @@ namespace LORBEREX.Engine.SDK_V501
                 {
                     throw new Exception("DepCheck failed! item is null in " + func_called + " func.");
                 }
-                int[] array = null;
-                string[] array2 = null;
+                int[] opampTags = null;
+                string[] opampTexts = null;
                 eIXVIRO32Micro wb_id = (eIXVIRO32Micro)mcu_new.wb_id;
-                bool isF = mcu_new.isF3;
-                bool item_ei = item.Dependencies[1].ToBoolean();
-                eCurrentReadingTopology Topology = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
+                bool isF3 = mcu_new.isF3;
+                bool currentSensingEnabled = item.Dependencies[1].ToBoolean();
+                eCurrentReadingTopology topology = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
                 // ONE_SHUNT is not a managed topology, so it disables everything here. ICS counts
                 // only when the MCU supports it.
-                bool isManagedTopology = Topology == eCurrentReadingTopology.ONE_SHUNT || Topology == eCurrentReadingTopology.THREE_SHUNT || (Topology == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
+                bool isManagedTopology = topology == eCurrentReadingTopology.ONE_SHUNT || topology == eCurrentReadingTopology.THREE_SHUNT || (topology == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
                 bool item_OPAMP123 = item.Dependencies[4].ToBoolean();
-                bool isOnlyOneSens = Topology == eCurrentReadingTopology.ONE_SHUNT;
-                bool isThreeSens = Topology == eCurrentReadingTopology.THREE_SHUNT;
-                bool isICS_Sens = Topology == eCurrentReadingTopology.ICS;
+                bool isOnlyOneSens = topology == eCurrentReadingTopology.ONE_SHUNT;
+                bool isThreeSens = topology == eCurrentReadingTopology.THREE_SHUNT;
+                bool isICS_Sens = topology == eCurrentReadingTopology.ICS;
                 // The whole section is enabled only on F3 or G474 parts, with the feature switch
                 // on, the section enabled and a managed topology.
-                bool extra_en = item_OPAMP123 && item_ei && isManagedTopology && (isF || mcu_new.isG474);
+                bool extra_en = item_OPAMP123 && currentSensingEnabled && isManagedTopology && (isF3 || mcu_new.isG474);
                 // The fixed-pin layout applies only to three-shunt sensing. With any other
                 // topology it is treated as off, even when its switch is set.
-                bool extra_param = item.Dependencies[3].ToBoolean() && Topology == eCurrentReadingTopology.THREE_SHUNT;
+                bool extra_param = item.Dependencies[3].ToBoolean() && topology == eCurrentReadingTopology.THREE_SHUNT;
                 // Motor index taken from the item name. Only motor 2 coordinates its op-amp choice
                 // with the other motor.
                 int iM = MC_CS_PMSM_RALTEVEL_Dual.MotorFromName(item.Name);
@@ -59,8 +59,8 @@ namespace LORBEREX.Engine.SDK_V501
                 {
                     if (Regex.IsMatch(item.Name, "AI - PCF - Sens - OPAMP - Setting"))
                     {
-                        string name2 = MC_CS_PMSM_RALTEVEL_Dual.SimpleName(item.Name);
-                        switch (name2)
+                        string simpleName = MC_CS_PMSM_RALTEVEL_Dual.SimpleName(item.Name);
+                        switch (simpleName)
                         {
                             case "AI - PCF - Sens - OPAMP - Setting - Selection":
                                 {
@@ -109,20 +109,20 @@ namespace LORBEREX.Engine.SDK_V501
                                     // The other motor's value is passed as additionalInfo with
                                     // exclude set, so the helper can leave it out of the returned
                                     // list.
-                                    array = MC_Base_Tools.OPAMPSelectionArrayInt(wb_id, Topology, extra_param, isDual: true, additionalInfo);
+                                    opampTags = MC_Base_Tools.OPAMPSelectionArrayInt(wb_id, topology, extra_param, isDual: true, additionalInfo);
                                     // When the helper offers nothing, a single fallback entry of
                                     // 12 is used. The list is then never empty, and it becomes
                                     // read-only below because it has one element.
-                                    if (array == null)
+                                    if (opampTags == null)
                                     {
-                                        array = new int[1] { 12 };
+                                        opampTags = new int[1] { 12 };
                                     }
-                                    array2 = MC_Base_Tools.OPAMPText(array, 0);
-                                    item.ToMCList().InitializeIfNeedPersistent(array, array2, 0, -1);
+                                    opampTexts = MC_Base_Tools.OPAMPText(opampTags, 0);
+                                    item.ToMCList().InitializeIfNeedPersistent(opampTags, opampTexts, 0, -1);
                                     item.ToMCList().SelectedTag = sel;
                                     // The user cannot change the selection when the fixed layout
                                     // decides it or when there is only one choice.
-                                    item.ReadOnly = extra_param || array.Length <= 1;
+                                    item.ReadOnly = extra_param || opampTags.Length <= 1;
                                     break;
                                 }
                             case "AI - PCF - Sens - OPAMP - Setting - Type Gain":
