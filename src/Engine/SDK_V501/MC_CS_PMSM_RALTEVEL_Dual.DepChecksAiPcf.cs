@@ -250,10 +250,9 @@ namespace LORBEREX.Engine.SDK_V501
                                             {
                                                 defaultTag = item.ToMCList().SelectedTag;
                                             }
-                                            // Both branches of this conditional make the same
-                                            // call, so G431 and other parts get the same list;
-                                            // here the list offered when oversampling is off.
-                                            tags = ((micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, false, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, false, ignore);
+                                            // G431 and other parts get the same list; here the
+                                            // list offered when oversampling is off.
+                                            tags = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, false, ignore);
                                         }
                                         else
                                         {
@@ -261,7 +260,7 @@ namespace LORBEREX.Engine.SDK_V501
                                             // comes from the allocation call with its fourth
                                             // argument true, and the peripheral is then fixed
                                             // read-only.
-                                            tags = ((micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)) ? MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, true, ignore) : MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, true, ignore);
+                                            tags = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, true, ignore);
                                             readOnly = true;
                                         }
                                     }
@@ -307,12 +306,7 @@ namespace LORBEREX.Engine.SDK_V501
                                                 }
                                             }
                                         }
-                                        if (micro_id == eIXVIRO32Micro.IXVIRO32G431RB || micro_id == eIXVIRO32Micro.IXVIRO32G431CB)
-                                        {
-                                            tags = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, OPm, ignore);
-                                        }
-                                        else
-                                            tags = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, OPm, ignore);
+                                        tags = MC_PinPeripheral.ADCs_Allocation_int(micro_id, "PCF", topology, OPm, ignore);
                                         // The list is read-only when oversampling fixes it, or
                                         // when there is only one entry to pick.
                                         readOnly = sampTimeReadOnly || ((tags.Length > 1) ? false : true);
