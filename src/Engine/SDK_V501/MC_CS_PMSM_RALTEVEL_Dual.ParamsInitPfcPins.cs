@@ -113,12 +113,12 @@ namespace LORBEREX.Engine.SDK_V501
             // comparator.
             string comp_origin = ppnoninv.SelectedText;
             eCOMP comp = MC_PinPeripheral.COMP_Lookup(mcu_value, comp_origin);
-            MC_List ommp = Params_Lookup("AI_PFC_Protection_Pin_Comp").ToMCList();
+            MC_List compList = Params_Lookup("AI_PFC_Protection_Pin_Comp").ToMCList();
             // The comparator is chosen from the protection non-inverting pin selected just above.
             // So that pin list must be initialized first, and the comparator list is then made
             // read-only because it follows the pin, not the user.
-            ommp.SelectedTag = (int)comp;
-            ommp.ReadOnly = true;
+            compList.SelectedTag = (int)comp;
+            compList.ReadOnly = true;
             // The output pin choices depend on the comparator found above. This call must stay
             // after the COMP_Lookup.
             strs = MC_PinPeripheral.COMP_Pin(mcu_value, comp, ePinType.OUT, false);

@@ -413,7 +413,7 @@ namespace LORBEREX.Engine.SDK_V501
 
                 // The inverting input type selects one of the three branches below. Each branch
                 // sets the per-phase pin and input names that are emitted after the switch.
-                eInputType ump = (eInputType)Params_LookupWithException(prefix + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt();
+                eInputType invInputType = (eInputType)Params_LookupWithException(prefix + "AI - PCF - Protection - COMP_EMB - Setting - Inverting input").ToInt();
 
                 #region OCP Inverting input Comp
 
@@ -433,7 +433,7 @@ namespace LORBEREX.Engine.SDK_V501
 
 
                 //inverting input
-                sVar = (ump == eInputType.External) ? "EXT_MODE" : "INT_MODE";
+                sVar = (invInputType == eInputType.External) ? "EXT_MODE" : "INT_MODE";
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OCPA_INVERTINGINPUT_MODE"), new Define_Value(sVar)));
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OCPB_INVERTINGINPUT_MODE"), new Define_Value(sVar)));
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OCPC_INVERTINGINPUT_MODE"), new Define_Value(sVar)));
@@ -457,7 +457,7 @@ namespace LORBEREX.Engine.SDK_V501
                 string phaseU_Dacoutput = "";
 
 
-                switch (ump)
+                switch (invInputType)
                 {
                     case eInputType.Internal:
                         {
@@ -687,16 +687,16 @@ namespace LORBEREX.Engine.SDK_V501
                 comp_ID = Params_LookupWithException("M0 - AI - BVF - Protection - COMP_EMB - Pin - Comp").ToString("#V");
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OVP_SELECTION"), new Define_Value("COMP_Selection_" + comp_ID)));
 
-                ump = (eInputType)Params_LookupWithException("M0 - AI - BVF - Protection - Setting - Inverting input").ToInt();
+                invInputType = (eInputType)Params_LookupWithException("M0 - AI - BVF - Protection - Setting - Inverting input").ToInt();
 
-                sVar = (ump == eInputType.External) ? "EXT_MODE" : "INT_MODE";
+                sVar = (invInputType == eInputType.External) ? "EXT_MODE" : "INT_MODE";
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OVP_INVERTINGINPUT_MODE"), new Define_Value(sVar)));
 
                 InvertingInputThreshold = Math.Round(Params_LookupWithException("M0 - AI - BVF - Protection - Setting - Comparator input threshold").ToDouble(), 1);
                 sVar = "COMPX_InvertingInput_VREF";
                 comp_Pin = "";
 
-                switch (ump)
+                switch (invInputType)
                 {
                     case eInputType.Internal:
                         {
