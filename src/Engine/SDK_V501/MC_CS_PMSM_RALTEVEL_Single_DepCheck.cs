@@ -360,7 +360,7 @@ namespace LORBEREX.Engine.SDK_V501
                  || (topo == eCurrentReadingTopology.THREE_SHUNT)
                  || (topo == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
                 var result = current && isThreeOrOne;
-                var autor_isNeed = false;
+                var pfcOnF1 = false;
                 var isNS = topo == eCurrentReadingTopology.ONE_SHUNT;
 
                 var isT3 = topo == eCurrentReadingTopology.THREE_SHUNT;
@@ -407,8 +407,8 @@ namespace LORBEREX.Engine.SDK_V501
                             // In automatic mode the ADC comes from dependency 4. Otherwise the
                             // current selection is kept across the list rebuild.
                             finalDefault = checkEnable ? item.Dependencies[4].ToInt() : item.ToMCList().SelectedTag;
-                            autor_isNeed = (mcu_new.isF1 && item.Dependencies[5].Enable && item.Dependencies[5].ToBoolean() && notSupported_inSDK.PFC.isNotSupported == false);
-                            list = ADCs_Allocation_int(mcu, "PCF", topo, autor_isNeed);
+                            pfcOnF1 = (mcu_new.isF1 && item.Dependencies[5].Enable && item.Dependencies[5].ToBoolean() && notSupported_inSDK.PFC.isNotSupported == false);
+                            list = ADCs_Allocation_int(mcu, "PCF", topo, pfcOnF1);
                             listText = ADCTextArray(list);
                             item.ToMCList().InitializeIfNeed(list, listText,0,-1,0,-1);
                             // The tag is set after the list is initialised, so the preserved or
@@ -416,9 +416,9 @@ namespace LORBEREX.Engine.SDK_V501
                             item.ToMCList().SelectedTag = finalDefault;
                         }
                         item.Enable = result;
-                        // The field is read-only in automatic mode, when it is forced by the autor
-                        // option, or when there is only one ADC to choose from.
-                        item.ReadOnly = checkEnable || autor_isNeed || ((list != null)&&!(list.Length > 1));
+                        // The field is read-only in automatic mode, when it is forced by pfcOnF1,
+                        // or when there is only one ADC to choose from.
+                        item.ReadOnly = checkEnable || pfcOnF1 || ((list != null)&&!(list.Length > 1));
                         break;
                     case "AI - PCF - Sens - Pin - ADC Ch - phase U":
                     case "AI - PCF - Sens - Pin - ADC Ch - phase V":
@@ -453,19 +453,19 @@ namespace LORBEREX.Engine.SDK_V501
 
                         if (checkPhaseSelected)
                         {
-                            autor_isNeed = mcu_new.isF1 && item.Dependencies[5].Enable && item.Dependencies[5].ToBoolean() && notSupported_inSDK.PFC.isNotSupported == false;
+                            pfcOnF1 = mcu_new.isF1 && item.Dependencies[5].Enable && item.Dependencies[5].ToBoolean() && notSupported_inSDK.PFC.isNotSupported == false;
 
                             var retVal_peripheralName = $"PCF_{phaseCommon}";
                             ePinNameADC retVal_pin = (ePinNameADC)PinNameFromString($"CH_{phaseCommon}");
                             list = null;
 
                             //integrity checks
-                            ADCChannelsDefault(mcu, 0, retVal_peripheralName, out adc_defaultUnit, out adc_defaultTag, autor_isNeed);
+                            ADCChannelsDefault(mcu, 0, retVal_peripheralName, out adc_defaultUnit, out adc_defaultTag, pfcOnF1);
 
                             if (checkEnable == false)
                             {
                                 list = ADCChannelsAdaptation(mcu, 0, adc_default,
-                                 topo, retVal_pin,false, autor_isNeed,
+                                 topo, retVal_pin,false, pfcOnF1,
                                 true); // in force
 
                                 // An empty list is replaced by one "none" entry, so the combo
@@ -542,8 +542,8 @@ namespace LORBEREX.Engine.SDK_V501
         private void fillOCPInvertingInputPin(eInputType invInputType, MC_Var item,
             eIXVIRO32Micro mcu, eCOMP comp)
         {
-            string[] lala;
-            int[] bebe;
+            string[] texts;
+            int[] tags;
             switch (invInputType)
             {
                 case eInputType.DAC:
@@ -552,12 +552,12 @@ namespace LORBEREX.Engine.SDK_V501
                     // The comparator must have an entry in that table.
                     var finalDac = g4_dac_channels[comp];
 
-                    lala = finalDac.ConvertAll<string>(el => { return el.Value; }).ToArray();
-                    bebe = finalDac.ConvertAll<int>(el => { return el.Key; }).ToArray();
+                    texts = finalDac.ConvertAll<string>(el => { return el.Value; }).ToArray();
+                    tags = finalDac.ConvertAll<int>(el => { return el.Key; }).ToArray();
 
                     item.ToMCList().InitializeIfNeedPersistent(
-                    bebe,
-                    lala, 0, -1);
+                    tags,
+                    texts, 0, -1);
                     break;
                 case eInputType.None:
                 case eInputType.Internal:
@@ -575,11 +575,11 @@ namespace LORBEREX.Engine.SDK_V501
                     }
                     else
                     {
-                        lala = COMP_Pin(mcu, comp, ePinType.INV, false);
-                        bebe = MCU_GPIOs_Tag(lala);
+                        texts = COMP_Pin(mcu, comp, ePinType.INV, false);
+                        tags = MCU_GPIOs_Tag(texts);
 
                         item.ToMCList().InitializeIfNeedPersistent(
-                        bebe, lala, 0, -1);
+                        tags, texts, 0, -1);
                     }
                     break;
 
