@@ -223,7 +223,7 @@ namespace LORBEREX.Engine
 
         public static string OPAMP_Key(eIXVIRO32Micro mcu, eOPAMP opamp, ePinType pin_type, ePinNameADC pin_name)
         {
-            string splm = "\\";
+            string separator = "\\";
 			eIXVIRO32Micro mcu_ = mcu;
             // XC parts share map keys with their XB counterparts, so the map holds a single entry
             // for each pair.
@@ -231,7 +231,7 @@ namespace LORBEREX.Engine
             if (mcu_ == eIXVIRO32Micro.IXVIRO32F303XC) mcu_ = eIXVIRO32Micro.IXVIRO32F303XB;
             // The key has the form "<mcu>\<opamp>\<pin type>\<pin name>", built from the enum
             // names. It must match the keys stored in OPAMP_MAP exactly.
-            return mcu_.ToString() + splm + opamp.ToString() + splm + pin_type.ToString() + splm + pin_name.ToString();
+            return mcu_.ToString() + separator + opamp.ToString() + separator + pin_type.ToString() + separator + pin_name.ToString();
         }
         public static string[] OPAMP_Pin(eIXVIRO32Micro mcu, int motor, eOPAMP opamp, ePinType pin_type, ePinNameADC pin_name, out string def, string forPFC = "")
         {
@@ -262,30 +262,30 @@ namespace LORBEREX.Engine
                     pins.AddRange(OPAMP_MAP[key]);
                 }
 
-                string mcu_moc = "";
+                string mcuGroup = "";
 				
 				// All F302/F303 variants share one default-pin group. The other chips are named
 				// individually below.
 				if (mcu == eIXVIRO32Micro.IXVIRO32F302XB || mcu == eIXVIRO32Micro.IXVIRO32F302XC || mcu == eIXVIRO32Micro.IXVIRO32F302X8 
 					|| mcu == eIXVIRO32Micro.IXVIRO32F303XB || mcu == eIXVIRO32Micro.IXVIRO32F303XC || mcu == eIXVIRO32Micro.IXVIRO32F303XE)
-					mcu_moc = "IXVIRO32F3";
+					mcuGroup = "IXVIRO32F3";
 
-                if (mcu == eIXVIRO32Micro.IXVIRO32G474QE) mcu_moc = "IXVIRO32G474QE";
-                if (mcu == eIXVIRO32Micro.IXVIRO32G431RB) mcu_moc = "IXVIRO32G431RB";
-                if (mcu == eIXVIRO32Micro.IXVIRO32G431CB) mcu_moc = "IXVIRO32G431CB";
+                if (mcu == eIXVIRO32Micro.IXVIRO32G474QE) mcuGroup = "IXVIRO32G474QE";
+                if (mcu == eIXVIRO32Micro.IXVIRO32G431RB) mcuGroup = "IXVIRO32G431RB";
+                if (mcu == eIXVIRO32Micro.IXVIRO32G431CB) mcuGroup = "IXVIRO32G431CB";
 
                 // The default key uses the original pin_name, not the CH_DONTCARE form used for
                 // the pin list. Any motor value other than 2 counts as M1. Example: an F303XE,
                 // motor 1, with no forPFC gives "IXVIRO32F3\M1\<pin type>\<pin name>". For chips not
                 // named above, the key begins with a backslash.
-                string oam_out_key = mcu_moc + @"\" + (motor == 2 ? "M2" : "M1") + @"\" + pin_type + @"\" + pin_name + ((!string.IsNullOrEmpty(forPFC)) ? @"\" + forPFC : "");
+                string defaultPinKey = mcuGroup + @"\" + (motor == 2 ? "M2" : "M1") + @"\" + pin_type + @"\" + pin_name + ((!string.IsNullOrEmpty(forPFC)) ? @"\" + forPFC : "");
                 def = "";
                 // For the non-inverting input, the default is the first listed pin. Other pin
                 // types take their default from OPAMP_Pin_Def, or stay empty.
                 if (pin_type == ePinType.NO_INV)
                     def = pins.Count > 0 ? pins[0] : "";
-                else if (OPAMP_Pin_Def.ContainsKey(oam_out_key))
-                    def = OPAMP_Pin_Def[oam_out_key];
+                else if (OPAMP_Pin_Def.ContainsKey(defaultPinKey))
+                    def = OPAMP_Pin_Def[defaultPinKey];
             }
             catch (Exception Exc)
             {
@@ -302,13 +302,13 @@ namespace LORBEREX.Engine
         
         private static string COMP_Key(eIXVIRO32Micro mcu, object ocomp, ePinType pin_type)
         {
-            string splm = "\\";
+            string separator = "\\";
             eIXVIRO32Micro mcu_ = mcu;
             if (mcu_ == eIXVIRO32Micro.IXVIRO32F302XC) mcu_ = eIXVIRO32Micro.IXVIRO32F302XB;
             if (mcu_ == eIXVIRO32Micro.IXVIRO32F303XC) mcu_ = eIXVIRO32Micro.IXVIRO32F303XB;
             // The key is "<mcu>\<comparator>\<pin type>", using ToString of ocomp. ocomp must be
             // non-null, or the exception is reported and no pins are found.
-            return mcu_.ToString() + splm + ocomp.ToString() + splm + pin_type.ToString();
+            return mcu_.ToString() + separator + ocomp.ToString() + separator + pin_type.ToString();
         }
         public static string[] COMP_Pin(eIXVIRO32Micro mcu, object ocomp, ePinType pin_type, bool allow_null = false, int motor = 0)
         {
