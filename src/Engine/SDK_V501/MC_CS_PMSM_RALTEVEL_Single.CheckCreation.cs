@@ -22,13 +22,13 @@ namespace LORBEREX.Engine.SDK_V501
                 return;
             }
 
-            string wu_for_internal_pin_ocp = DAC_Tool.G4_OCP_int_ext_pin(dac_ch);
+            string ocpPin = DAC_Tool.G4_OCP_int_ext_pin(dac_ch);
             // Any result other than "internal pin" (case-insensitive) is treated as an external
             // pin name and is passed on as the GPIO pin for the defines.
-            if (wu_for_internal_pin_ocp.ToLower() != "internal pin")
+            if (ocpPin.ToLower() != "internal pin")
             {
                 lst.Add(new KeyValuePair<string, IDefine>(prefix + "_INTERNAL_PIN", new Define_Boolean(false)));
-                Adc_GPIO_Pin_Support.define4GPIO(lst, prefix, wu_for_internal_pin_ocp, false);
+                Adc_GPIO_Pin_Support.define4GPIO(lst, prefix, ocpPin, false);
             }
             else
             {
