@@ -501,7 +501,7 @@ namespace LORBEREX.Engine.SDK_V501
                 eInputType optype = (eInputType)optypeList.SelectedTag;
                 // -1 marks the internal gain factor as disabled. The fixed-resistor branch below
                 // then does not run.
-                int Angai = varOpinternalgain.Enable ? (int)varOpinternalgain.SelectedTag : -1;
+                int internalGain = varOpinternalgain.Enable ? (int)varOpinternalgain.SelectedTag : -1;
 
                 // A saved calculation is used only if its Validity flag reads true. Any failure
                 // while reading leaves validSaved false, and the form's default inputs are used
@@ -549,10 +549,10 @@ namespace LORBEREX.Engine.SDK_V501
                 // With an internal opamp, the gain factor fixes R4 and R5. Gain factors 2 through
                 // 8 use a 5400 R4 with R5 increasing, and factor 16 uses 2700 and 40500. A factor
                 // that is not listed sets R4R5fixed true but keeps the previous R4 and R5.
-                if ((optype == eInputType.Internal) && (Angai > 0))
+                if ((optype == eInputType.Internal) && (internalGain > 0))
                 {
                     inputForm.R4R5fixed = true;
-                    switch (Angai)
+                    switch (internalGain)
                     {
                         case 2:
                             {
