@@ -1377,7 +1377,7 @@ namespace LORBEREX.Communication
                             // After a failed connect the port is opened and closed once, only to
                             // tell whether it is busy for the log message.
                             SerialPort port = new SerialPort(TC_Port, Convert.ToInt32(TC_BaudRate));
-                            bool sadding = false;
+                            bool portBusy = false;
                             try
                             {
                                 port.Open();
@@ -1386,9 +1386,9 @@ namespace LORBEREX.Communication
                             catch (Exception ex)
                             {
                                 LORBEREX.IDE.MainForm.ExcInfo(ex);
-                                sadding = true;
+                                portBusy = true;
                             }
-                            Engine.MC_Log.Error("Monitor", -1, "Open port failed!" + (sadding ? " The port " + TC_Port + " maybe busy." : ""), "");
+                            Engine.MC_Log.Error("Monitor", -1, "Open port failed!" + (portBusy ? " The port " + TC_Port + " maybe busy." : ""), "");
                     }
                 }
                     else TC_Communication.Disconnect();
