@@ -1237,9 +1237,9 @@ namespace LORBEREX.IDE {
 				form.setController(controller);
 				DialogResult dialogResult = form.ShowDialog();
 				if (form.motorToDelete.Count > 0) {
-					List<string> motorToDelengineeTmp = Utils.deleteMotor(form.motorToDelete);
-					if (motorToDelengineeTmp.Count > 0) {
-						motorToDelengineeTmp.ForEach(el => MC_Log.Warning("Delete Motor", -1, String.Format("The motor {0} was not delete. ", el), ""));
+					List<string> undeletedMotors = Utils.deleteMotor(form.motorToDelete);
+					if (undeletedMotors.Count > 0) {
+						undeletedMotors.ForEach(el => MC_Log.Warning("Delete Motor", -1, String.Format("The motor {0} was not delete. ", el), ""));
 					}
 				}
 				// The current project is closed only when the wizard returns OK. Cancelling the
