@@ -58,7 +58,7 @@ namespace LORBEREX.IDE.Board
             XmlNode drivePower, control_label;
             string brdName = "";
             errString = err;
-            bool wasTrickedMP = false;
+            bool isDataChangedFromMP = false;
 
             ST_InverterBoard iBrd = getInverter(inverter, numDrive);
             MC_ApplicationType app = getApp(appStr);
@@ -95,7 +95,7 @@ namespace LORBEREX.IDE.Board
 
                 // The motor data is applied before the board adjustment, so the board values are
                 // applied last and prevail over the motor data.
-                wasTrickedMP = Utils.changeDataFromMP(mot, drivePhysics, drivePower, errString);
+                isDataChangedFromMP = Utils.changeDataFromMP(mot, drivePhysics, drivePower, errString);
                 Utils.adjustDriveFromBoardValues(drivePhysics, drivePower);
                 Utils.setTrickEscBoard_newPrj(iBrd.id == "STEVAL-ESC001V1");
                 
@@ -139,9 +139,9 @@ namespace LORBEREX.IDE.Board
                 XmlNode drivePhysics = app.dual.drive_motor_1.Clone();
                 XmlNode drivePhysics_2 = app.dual.drive_motor_2.Clone();
 
-                wasTrickedMP = Utils.changeDataFromMP(mot, drivePhysics, drivePower, errString);
+                isDataChangedFromMP = Utils.changeDataFromMP(mot, drivePhysics, drivePower, errString);
                 // The flag is OR-ed, so it is set if either motor was changed.
-                wasTrickedMP |= Utils.changeDataFromMP(mot2, drivePhysics_2, drivePower_2, errString);
+                isDataChangedFromMP |= Utils.changeDataFromMP(mot2, drivePhysics_2, drivePower_2, errString);
                 Utils.adjustDriveFromBoardValues(drivePhysics, drivePower);
                 Utils.adjustDriveFromBoardValues(drivePhysics_2, drivePower_2);
 
@@ -156,7 +156,7 @@ namespace LORBEREX.IDE.Board
             return gen.generate(
                 Utils.fileName_Generation("", "", ""),
                 Config.mc_versionStr, 
-                wasTrickedMP) ;
+                isDataChangedFromMP) ;
         }
 
         XmlElement _xml;
