@@ -265,8 +265,8 @@ namespace LORBEREX.Utility
 				// Clamps into Int32 before converting. A clamped value is reported as out of
 				// range. NaN still makes Convert.ToInt32 throw.
 				int i = Convert.ToInt32(Math.Min(Math.Max(Int32.MinValue, d), Int32.MaxValue));
-				bool tmpEager = (i == Int32.MinValue || i == Int32.MaxValue);
-				if (tmpEager)
+				bool outOfRange = (i == Int32.MinValue || i == Int32.MaxValue);
+				if (outOfRange)
 					errString.Add(string.Format("The value of '{0}' returned from Motor Profiler was not in the correct range. It was converted to an automatic value. Please check the start-up parameters", element));
 				return i.ToString();
 			};
