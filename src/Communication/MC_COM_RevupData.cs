@@ -286,16 +286,16 @@ namespace LORBEREX.Communication
 		/// Constructor
 		/// </summary>
 		public MC_COM_RevupData(int stage,
-            	int torque_ref_value = FINALSPEED_DEF_VALUE,
-				int flux_ref_value = FINALTORQUE_DEF_VALUE,
+            	int final_speed_value = FINALSPEED_DEF_VALUE,
+				int final_torque_value = FINALTORQUE_DEF_VALUE,
 				int duration_value = DURATION_DEF_VALUE,
 				bool enable = true, bool visible = true)
 		{
 			mStage = stage;
-			// torque_ref_value is stored as the final speed and flux_ref_value as the final
+			// final_speed_value is stored as the final speed and final_torque_value as the final
 			// torque.
-			mFinalSpeed_Value = torque_ref_value;
-			mFinalTorque_Value = flux_ref_value;
+			mFinalSpeed_Value = final_speed_value;
+			mFinalTorque_Value = final_torque_value;
 			mDuration_Value = duration_value;
 			mEnable = enable;
 			mVisible = visible;
