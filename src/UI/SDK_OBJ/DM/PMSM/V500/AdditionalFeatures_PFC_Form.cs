@@ -19,9 +19,9 @@ namespace LORBEREX.UI.SDK_OBJ.DM.PMSM.V500
         /// UpdateForm and Binding skip their work until then. The flag is assigned after the
         /// chained constructor has run.
         /// </summary>
-        public AdditionalFeatures_PFC_Form(bool pfc):this((LORBEREX.Engine.MC_Object)null)
+        public AdditionalFeatures_PFC_Form(bool isMotor1):this((LORBEREX.Engine.MC_Object)null)
         {
-            isMotor_1 = pfc;
+            isMotor_1 = isMotor1;
         }
 
         public AdditionalFeatures_PFC_Form(LORBEREX.Engine.MC_Object mcobject)
