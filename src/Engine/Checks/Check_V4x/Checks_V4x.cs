@@ -322,43 +322,43 @@ namespace LORBEREX.Engine.Checks.Check_V4x
             }
             else
             {
-                String b = "'expected over current threshold' defined for protection";
+                String limitName = "'expected over current threshold' defined for protection";
                 // MaxValue means no hardware threshold is defined. Then the SW threshold test
                 // below cannot fail, and the SW limit is compared with the transistor limit
                 // instead.
-                double a = double.MaxValue;
+                double limit = double.MaxValue;
                 // The OPAMP threshold takes priority over the embedded comparator threshold.
                 if (pfc.useOPAMPForCurrentProtection.ToBoolean())
                 {
-                    a = pfc.expectedOverCurrentThreshold.ToDouble();
+                    limit = pfc.expectedOverCurrentThreshold.ToDouble();
                 }
                 else if (chain.CS.Params_Lookup("AI_PFC_OCP_Embedded_HW").ToBoolean())
                 {
-                    a = chain.CS.Params_Lookup("AI_PFC_Protection_CurrentThreshold").ToDouble();
+                    limit = chain.CS.Params_Lookup("AI_PFC_Protection_CurrentThreshold").ToDouble();
                 }
-                if (pfc.sw_overCurrentThreshold.ToDouble() >= a)
+                if (pfc.sw_overCurrentThreshold.ToDouble() >= limit)
                 {
                     res = caller.Result;
                     Notify(caller.Result, mode, String.Format(
                         "The PFC SW Current Limitation ({0} A) is greather than {1} ({2} A). Please check all PFC current definition",
-                        pfc.sw_overCurrentThreshold.ToDouble(), b, a),
+                        pfc.sw_overCurrentThreshold.ToDouble(), limitName, limit),
                         new Var_Link(chain.Number, chain.PS.TypeStr, pfc.sw_overCurrentThreshold.Name));
                 }
                 else
                 {
-                    if (a == double.MaxValue)
+                    if (limit == double.MaxValue)
                     {
-                        a = pfc.sw_overCurrentThreshold.ToDouble();
-                        b = "PFC SW Current Limitation";
+                        limit = pfc.sw_overCurrentThreshold.ToDouble();
+                        limitName = "PFC SW Current Limitation";
                     }
                     // Whichever threshold is in force must be strictly below the maximum power
                     // transistor current.
-                    if (a >= pfc.maxPowerTransistorCurrent.ToDouble())
+                    if (limit >= pfc.maxPowerTransistorCurrent.ToDouble())
                     {
                         res = caller.Result;
                         Notify(caller.Result, mode, String.Format(
                             "The {0} ({1} A) is greather than 'Max. power transition current ({2} A). Please check all PFC current definition",
-                            b, a, pfc.maxPowerTransistorCurrent.ToDouble()),
+                            limitName, limit, pfc.maxPowerTransistorCurrent.ToDouble()),
                             new Var_Link(chain.Number, chain.PS.TypeStr, pfc.sw_overCurrentThreshold.Name));
                     }
                 }
@@ -385,41 +385,41 @@ namespace LORBEREX.Engine.Checks.Check_V4x
             {
                 return eResult.NONE;
             }
-            MC_Var var = chain.CS.Params_Lookup("AO - DAC_CH1 - Function");
-            MC_Var var2 = chain.CS.Params_Lookup("AO - DAC_CH2 - Function");
+            MC_Var dacCh1Function = chain.CS.Params_Lookup("AO - DAC_CH1 - Function");
+            MC_Var dacCh2Function = chain.CS.Params_Lookup("AO - DAC_CH2 - Function");
             MC_Reference varRef = new MC_Reference(chain.Number, MC_Object.eType.CS, "AI_PFC_Protection_InvertingInput");
             // A DAC function value of 4 marks that channel as driving the PFC over-current
             // comparator. A disabled channel never counts.
-            bool flag = var.Enable && var.ToInt() == 4;
-            bool flag2 = var2.Enable && var2.ToInt() == 4;
-            bool flag3 = flag | flag2;
-            eInputType eInputType = (eInputType)chain.CS.Params_Lookup("AI_PFC_Protection_InvertingInput").ToInt();
+            bool dacCh1IsOcp = dacCh1Function.Enable && dacCh1Function.ToInt() == 4;
+            bool dacCh2IsOcp = dacCh2Function.Enable && dacCh2Function.ToInt() == 4;
+            bool anyDacIsOcp = dacCh1IsOcp | dacCh2IsOcp;
+            eInputType invertingInput = (eInputType)chain.CS.Params_Lookup("AI_PFC_Protection_InvertingInput").ToInt();
             if (chain.CS.Params_Lookup("AI_PFC_OCP_Embedded_HW").ToBoolean())
             {
-                if (eInputType == eInputType.DAC)
+                if (invertingInput == eInputType.DAC)
                 {
-                    if (!flag3)
+                    if (!anyDacIsOcp)
                     {
                         res = caller.Result;
                         Notify(caller.Result, mode, "The PFC Over Current Protection is configured to DAC but No DAC channel are set to OPC_PFC",
                              MC_Link.Create(MC_Link.eType.VAR, varRef.ReferenceStr));
                     }
                 }
-                else if (flag3)
+                else if (anyDacIsOcp)
                 {
                     // If both channels are set, only channel 1 is named.
-                    int num = flag ? 1 : 2;
+                    int dacChannel = dacCh1IsOcp ? 1 : 2;
                     res = caller.Result;
-                    Notify(caller.Result, mode, "DAC channel" + num + " is set to OCP_PFC, but the Inverting input is set to " + eInputType,
+                    Notify(caller.Result, mode, "DAC channel" + dacChannel + " is set to OCP_PFC, but the Inverting input is set to " + invertingInput,
                                  MC_Link.Create(MC_Link.eType.VAR, varRef.ReferenceStr));
                 }
             }
-            else if (flag3)
+            else if (anyDacIsOcp)
             {
-                int num2 = flag ? 1 : 2;
+                int dacChannel = dacCh1IsOcp ? 1 : 2;
                 res = caller.Result;
-                String b = (chain.CS.Params_Lookup("AI_PFC_OCP_ExternalProtection").ToBoolean()) ? "External Protection" : "No Protection";
-                Notify(caller.Result, mode, "DAC channel" + num2 + " is set to OCP_PFC, but the PFC Over Current Protection configuration is set to " + b,
+                String protectionName = (chain.CS.Params_Lookup("AI_PFC_OCP_ExternalProtection").ToBoolean()) ? "External Protection" : "No Protection";
+                Notify(caller.Result, mode, "DAC channel" + dacChannel + " is set to OCP_PFC, but the PFC Over Current Protection configuration is set to " + protectionName,
                                  MC_Link.Create(MC_Link.eType.VAR, varRef.ReferenceStr));
             }
             return res;
@@ -442,9 +442,9 @@ namespace LORBEREX.Engine.Checks.Check_V4x
             if ((chain.CS as MC_ControlStage).mcu_new.isF303 && (chain.PS as MC_PowerStage).pfc.useIt)
             {
                 MC_Reference varRef = new MC_Reference(chain.Number, MC_Object.eType.CS, "AI_PFC_OCP_NoProtection");
-                bool flag = !(chain.PS as MC_PowerStage).pfc.useOPAMPForCurrentProtection.ToBoolean();
+                bool opampProtectionOff = !(chain.PS as MC_PowerStage).pfc.useOPAMPForCurrentProtection.ToBoolean();
                 // This fails only when OPAMP protection is off and "no protection" is selected.
-                if(flag && chain.CS.Params_Lookup("AI_PFC_OCP_NoProtection").ToBoolean())
+                if(opampProtectionOff && chain.CS.Params_Lookup("AI_PFC_OCP_NoProtection").ToBoolean())
                 {
                     res = caller.Result;
                     Notify(caller.Result, mode, "Neither embedded nor external comparators selected for PFC over current protection",
