@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using an = LORBEREX.Engine.SDK_V501;
-using aa = LORBEREX.Engine.Common;
 using System.Linq;
 using LORBEREX.Utility;
 

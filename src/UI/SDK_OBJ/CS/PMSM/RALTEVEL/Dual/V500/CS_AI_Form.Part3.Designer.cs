@@ -4,8 +4,6 @@ namespace LORBEREX.UI.SDK_OBJ.CS.PMSM.RALTEVEL.Dual.V500
 	using System.Drawing;
 	using System.IO.Ports;
 	using System.Windows.Forms;
-    using btnSaveName = System.Windows.Forms.Button;
-    using btnLoadName = System.Windows.Forms.Button;
     using System.Resources;
 	
 	public partial class CS_AI_Form : LORBEREX.Engine.UI.MC_ParametersForm
