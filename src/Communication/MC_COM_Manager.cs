@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Xml;
-using B_XML = LORBEREX.Utility.XMLTools;
 
 namespace LORBEREX.Communication
 {
@@ -698,15 +697,15 @@ namespace LORBEREX.Communication
             // Fields are set directly, so no change event fires and MotorTarget is not clamped to
             // MotorAvailable. A missing attribute turns into an empty string, which XmlConvert
             // rejects with a FormatException.
-            mMotorAvailable = XmlConvert.ToInt32(B_XML.getAttrib(attrColl, "motor_available", ""));
-            mMotorTarget = XmlConvert.ToInt32(B_XML.getAttrib(attrColl, "motor_target", ""));
-            mCommandsToAllMotors = XmlConvert.ToBoolean(B_XML.getAttrib(attrColl, "commands_all_motor", ""));
+            mMotorAvailable = XmlConvert.ToInt32(LORBEREX.Utility.XMLTools.getAttrib(attrColl, "motor_available", ""));
+            mMotorTarget = XmlConvert.ToInt32(LORBEREX.Utility.XMLTools.getAttrib(attrColl, "motor_target", ""));
+            mCommandsToAllMotors = XmlConvert.ToBoolean(LORBEREX.Utility.XMLTools.getAttrib(attrColl, "commands_all_motor", ""));
 
             foreach (XmlNode eltNode in node.SelectSingleNode("registers"))
             {
                 // Saved registers are matched by name. Names not in the current table are skipped,
                 // so loading never adds or removes registers.
-                string name = B_XML.getAttrib(eltNode, "name", "");
+                string name = LORBEREX.Utility.XMLTools.getAttrib(eltNode, "name", "");
 
                 if (mRegs.ContainsKey(name))
                     mRegs[name].load(eltNode);
