@@ -24,7 +24,6 @@ using LORBEREX.UI.SDK_OBJ;
 using LORBEREX.IDE.Docs;
 using LORBEREX.IDE.About;
 using LORBEREX.UI;
-using MicrosoftResources = Microsoft.Win32;
 using System.ComponentModel;
 
 
@@ -687,7 +686,7 @@ namespace LORBEREX.IDE {
 		/// key is not an error.
 		/// </summary>
 		private void MRUFile_Clear() {
-			MicrosoftResources.Registry.CurrentUser.DeleteSubKey(Config.mruRegKey + "\\MRU", false);
+			Microsoft.Win32.Registry.CurrentUser.DeleteSubKey(Config.mruRegKey + "\\MRU", false);
 			mruMenu.RemoveAll();
 			updateStartPage();
 		}
