@@ -806,15 +806,15 @@ namespace LORBEREX.Communication
             mActionList.Add(new MC_COM_Action_ExecCommand_FaultAck(num++, ToMillisec(00), M1));
 
             mActionList.Add(new MC_COM_Action_ExecCommand_StartMotor(num++, ToMillisec(0.1), M1));
-            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(0.2), M1, 3000, (int)ToMillisec(5)));
-            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(10), M1, 1000, (int)ToMillisec(1)));
+            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(0.2), M1, 3000, ToMillisec(5)));
+            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(10), M1, 1000, ToMillisec(1)));
 
-            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(15), M1, 2000, (int)ToMillisec(1)));
-            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(20), M1, 3000, (int)ToMillisec(1)));
-            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(25), M1, 1000, (int)ToMillisec(5)));
+            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(15), M1, 2000, ToMillisec(1)));
+            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(20), M1, 3000, ToMillisec(1)));
+            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(25), M1, 1000, ToMillisec(5)));
 
-            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(30), M1, 3000, (int)ToMillisec(1)));
-            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(36), M1, 1000, (int)ToMillisec(1)));
+            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(30), M1, 3000, ToMillisec(1)));
+            mActionList.Add(new MC_COM_Action_ExecRamp(num++, ToMillisec(36), M1, 1000, ToMillisec(1)));
             mActionList.Add(new MC_COM_Action_ExecCommand_StopMotor(num++, ToMillisec(40), M1));
         }
 

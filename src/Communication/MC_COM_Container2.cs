@@ -1096,7 +1096,7 @@ namespace LORBEREX.Communication
             bool changed = false;
             if (mConfirmedEditing && (mRowIndexEditing == e.RowIndex && mColIndexEditing == e.ColumnIndex))
             {
-                DataGridViewRow dgr = (DataGridViewRow)RegistersGrid.Rows[e.RowIndex];
+                DataGridViewRow dgr = RegistersGrid.Rows[e.RowIndex];
 
                 try
                 {

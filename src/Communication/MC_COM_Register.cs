@@ -600,7 +600,7 @@ namespace LORBEREX.Communication
 		/// <param name="description">The register default description</param>
 		/// <param name="enable">Register is enabled on startup ?</param>
 		/// <param name="visible">Register is visible in GUI ?</param>
-		public MC_COM_Register(int id, RegType type, RegAccessMode mode, string name, string unit, int period = PERIOD_DIS, long value = (long)0,
+		public MC_COM_Register(int id, RegType type, RegAccessMode mode, string name, string unit, int period = PERIOD_DIS, long value = 0,
 			long minimum = MINIMUM_DEF, long maximum = MAXIMUM_DEF, string description = DESCRIPTION_AS_NAME, bool enable = true, bool visible = true)
 			: this(id, type, mode, name, unit, description, enable, visible)
 		{
@@ -958,7 +958,7 @@ namespace LORBEREX.Communication
 				{
 					//War machine is on, period is enabled
 					idle = true;
-					r = (ushort)0;
+					r = 0;
 
 					// Zero disables periodic reads, but a plotted register is still read every 50
 					// ms because PeriodEx ignores the stored period.

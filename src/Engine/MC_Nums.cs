@@ -686,7 +686,7 @@ namespace LORBEREX.Engine
             {
                 // Unlike the integer types, this getter returns the raw field without running
                 // _Check first.
-                return (double)mValue;
+                return mValue;
             }
 
             set

@@ -758,7 +758,7 @@ namespace LORBEREX.Engine
 			// Packs the pair into one code, with adc_id in bits 8 and up and the channel in the
 			// low byte. For example, adc_id 7 and channel 11 give 0x70B, which is 1803. The
 			// channel must stay below 256, or it will overlap adc_id.
-			adc_ch_result = ((((Int32)(adc_id)) << 8) | adc_ch_id);
+			adc_ch_result = ((adc_id << 8) | adc_ch_id);
 			return a_retval;
 		}
 	}

@@ -329,7 +329,7 @@ namespace LORBEREX.Utility
                 XmlNode node;
                 foreach (XmlElement el in  configXml.SelectNodes("notSupported/item"))
                 {
-                    node = el as XmlNode;
+                    node = el;
                     lst.Add(XMLTools.getAttrib(node, "id", ""));
                 }
                 return lst;

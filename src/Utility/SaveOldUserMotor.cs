@@ -86,7 +86,7 @@ namespace LORBEREX.Utility
                 xmlMotorBoardName.InnerText = label;
             } 
             systemXml.AppendChild(xmlMotorX);
-            elementXML.AppendChild((XmlNode)systemXml);
+            elementXML.AppendChild(systemXml);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace LORBEREX.Engine.Libraries
                 gpio,
                 port,
                 pin;
-            MC_PinManager.MCU_GPIO_Both (MC_PinPeripheral.ADCChannelPin ((eIXVIRO32Micro) mcu, adc_ch), out gpio, out port, out pin);
+            MC_PinManager.MCU_GPIO_Both (MC_PinPeripheral.ADCChannelPin (mcu, adc_ch), out gpio, out port, out pin);
             // Clearing happens only after both decodes have succeeded, so a throwing decode leaves
             // the earlier contents intact.
             output.Clear ();

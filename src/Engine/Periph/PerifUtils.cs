@@ -138,7 +138,7 @@ namespace LORBEREX.Engine.Periph
         {
             List<string> lst = new List<string>();
             foreach (XmlNode node in periph_Xml.SelectNodes(filter))
-                lst.Add(Utility.XMLTools.getAttrib(node as XmlNode, "name", ""));
+                lst.Add(Utility.XMLTools.getAttrib(node, "name", ""));
             return lst;
         }
         

@@ -190,8 +190,8 @@ namespace LORBEREX.Engine.SDK_V501
                 case "PFC":
                     // This cast assumes PS is an MC_PowerStage; if it is not, the as-cast yields
                     // null and dereferencing pfc throws, which the caller catches.
-                    timerSelect.Dependencies_Add((this.PS as MC_PowerStage).pfc.useIt_var as MC_Var, MC_Var.eChangedWhat.DataValue);
-                    this.Params_Lookup(rootName + "F303TimerAux").Dependencies_Add(mcu_var, MC_Var.eChangedWhat.DataValue).Dependencies_Add((this.PS as MC_PowerStage).pfc.useIt_var as MC_Var,
+                    timerSelect.Dependencies_Add((this.PS as MC_PowerStage).pfc.useIt_var, MC_Var.eChangedWhat.DataValue);
+                    this.Params_Lookup(rootName + "F303TimerAux").Dependencies_Add(mcu_var, MC_Var.eChangedWhat.DataValue).Dependencies_Add((this.PS as MC_PowerStage).pfc.useIt_var,
                         MC_Var.eChangedWhat.DataValue).DepFea_Add("DataLayt", Params_DepCheck_DIO_TIM_Periph, "PFC_F303TimerAux");
                     break;
             }
@@ -253,7 +253,7 @@ namespace LORBEREX.Engine.SDK_V501
             pinRx = Params_Lookup("DIO - Comm - USART - Pin - RX").ToMCList();
 
             periphUsart.Dependencies_Add(/** 0*/mcu_var, MC_Var.eChangedWhat.DataValue).
-                Dependencies_Add(/** 1*/(MC_Var)serialCommunication._useIt, MC_Var.eChangedWhat.DataValue).
+                Dependencies_Add(/** 1*/serialCommunication._useIt, MC_Var.eChangedWhat.DataValue).
                 DepFea_Add("Data", Params_DepCheck_DIO_USART_Periph);
             // Baud rate only follows whether the USART peripheral is enabled, via LaytEnable, not
             // its selected value.
@@ -266,7 +266,7 @@ namespace LORBEREX.Engine.SDK_V501
                 DepFea_Add("DataLayt", Params_DepCheck_DIO_USART_Pins);
             // Only RX depends on the serial communication type, so changing the type re-checks RX
             // but not TX.
-            pinRx.Dependencies_Add(/** 0*/mcu_var, MC_Var.eChangedWhat.DataValue).Dependencies_Add(/** 1*/periphUsart, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable).Dependencies_Add(/** 2*/remapUsart, MC_Var.eChangedWhat.DataValue).Dependencies_Add(/** 3*/(MC_Var)serialCommunication._type, MC_Var.eChangedWhat.DataValue).
+            pinRx.Dependencies_Add(/** 0*/mcu_var, MC_Var.eChangedWhat.DataValue).Dependencies_Add(/** 1*/periphUsart, MC_Var.eChangedWhat.DataValue | MC_Var.eChangedWhat.LaytEnable).Dependencies_Add(/** 2*/remapUsart, MC_Var.eChangedWhat.DataValue).Dependencies_Add(/** 3*/serialCommunication._type, MC_Var.eChangedWhat.DataValue).
                 DepFea_Add("DataLayt", Params_DepCheck_DIO_USART_Pins);
         }
 

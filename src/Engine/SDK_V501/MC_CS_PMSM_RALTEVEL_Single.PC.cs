@@ -25,7 +25,7 @@ namespace LORBEREX.Engine.SDK_V501
                     return caller.Result;
                 }
                 eInputType invInputOCP = VarInversioInput.Enable ? (eInputType)VarInversioInput.ToInt() : eInputType.None;
-                int dac1Function = varDac1.Enable ? (int)varDac1.ToInt() : 0;
+                int dac1Function = varDac1.Enable ? varDac1.ToInt() : 0;
                 MC_Base_Tools.DAC_Tool.eFunction dac2Function = varDac2.Enable ? (MC_Base_Tools.DAC_Tool.eFunction)varDac2.ToInt() : MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                 bool isDacSelectedForOCP = invInputOCP == eInputType.DAC;
                 // DAC channel 1 is compared with the raw integer 2, while channel 2 uses the OCP
@@ -76,7 +76,7 @@ namespace LORBEREX.Engine.SDK_V501
                     return caller.Result;
                 }
                 eInputType invInputOVP = VarInversioInput.Enable ? (eInputType)VarInversioInput.ToInt() : eInputType.None;
-                int dac1Function = varDac1.Enable ? (int)varDac1.ToInt() : 0;
+                int dac1Function = varDac1.Enable ? varDac1.ToInt() : 0;
                 MC_Base_Tools.DAC_Tool.eFunction dac2Function = varDac2.Enable ? (MC_Base_Tools.DAC_Tool.eFunction)varDac2.ToInt() : MC_Base_Tools.DAC_Tool.eFunction.NotUsed;
                 bool isDacSelectedForOVP = invInputOVP == eInputType.DAC;
                 // Channel 1 uses the raw value 3 for OVP, which parallels the value 2 used for OCP
@@ -261,8 +261,8 @@ namespace LORBEREX.Engine.SDK_V501
 
                 if (FamilyMicro == null || varCurrentReadingTopology == null || varSensorTimerQuadratureEncoder == null || varSensorTimerHallSensors == null) { return caller.Result; }
 
-                eIXVIRO32Micro fm = (eIXVIRO32Micro)FamilyMicro.ToIXVIRO32Micro();
-                int currentReadingTopology = (int)varCurrentReadingTopology.ToInt();
+                eIXVIRO32Micro fm = FamilyMicro.ToIXVIRO32Micro();
+                int currentReadingTopology = varCurrentReadingTopology.ToInt();
 
                 // A disabled timer selection is mapped to UNK, so a sensor that is switched off
                 // never counts as using the reserved timer.
@@ -435,11 +435,11 @@ namespace LORBEREX.Engine.SDK_V501
                 // The port tag is cast to char and the pin to int. Two channels conflict only when
                 // both are enabled and both the port and the pin match.
                 char udriverEnbPort = (char)Params_Lookup("DIO - MCT - Enb - CH1 - Port", false).ToMCList().SelectedTag;
-                int udriverEnbPin = (int)Params_Lookup("DIO - MCT - Enb - CH1 - Pin", false).ToMCList().SelectedTag;
+                int udriverEnbPin = Params_Lookup("DIO - MCT - Enb - CH1 - Pin", false).ToMCList().SelectedTag;
                 char vdriverEnbPort = (char)Params_Lookup("DIO - MCT - Enb - CH2 - Port", false).ToMCList().SelectedTag;
-                int vdriverEnbPin = (int)Params_Lookup("DIO - MCT - Enb - CH2 - Pin", false).ToMCList().SelectedTag;
+                int vdriverEnbPin = Params_Lookup("DIO - MCT - Enb - CH2 - Pin", false).ToMCList().SelectedTag;
                 char wdriverEnbPort = (char)Params_Lookup("DIO - MCT - Enb - CH3 - Port", false).ToMCList().SelectedTag;
-                int wdriverEnbPin = (int)Params_Lookup("DIO - MCT - Enb - CH3 - Pin", false).ToMCList().SelectedTag;
+                int wdriverEnbPin = Params_Lookup("DIO - MCT - Enb - CH3 - Pin", false).ToMCList().SelectedTag;
 
                 if (PS == null)
                 {
@@ -501,7 +501,7 @@ namespace LORBEREX.Engine.SDK_V501
                 eInputType optype = (eInputType)optypeList.SelectedTag;
                 // -1 marks the internal gain factor as disabled. The fixed-resistor branch below
                 // then does not run.
-                int internalGain = varOpinternalgain.Enable ? (int)varOpinternalgain.SelectedTag : -1;
+                int internalGain = varOpinternalgain.Enable ? varOpinternalgain.SelectedTag : -1;
 
                 // A saved calculation is used only if its Validity flag reads true. Any failure
                 // while reading leaves validSaved false, and the form's default inputs are used

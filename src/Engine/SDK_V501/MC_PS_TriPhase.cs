@@ -655,8 +655,8 @@ namespace LORBEREX.Engine.SDK_V501
                 // F3 MCUs use the EMSTOP2 polarity names, and all other MCUs use EMSTOP.
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OVERCURR_FEEDBACK_POLARITY"), new Define_List(
                     Params_Lookup("Over-current feedback signal polarity").ToMCList(),
-                    (CS.mcu_new.isF3) ? (new List<string>() { (string)__SM_PS_ARRAY_STR_EMSTOP2_ACTIVE[0], (string)__SM_PS_ARRAY_STR_EMSTOP2_ACTIVE[1] }) :
-                                        (new List<string>() { (string)__SM_PS_ARRAY_STR_EMSTOP_ACTIVE[0],  (string)__SM_PS_ARRAY_STR_EMSTOP_ACTIVE[1]  })
+                    (CS.mcu_new.isF3) ? (new List<string>() { __SM_PS_ARRAY_STR_EMSTOP2_ACTIVE[0], __SM_PS_ARRAY_STR_EMSTOP2_ACTIVE[1] }) :
+                                        (new List<string>() { __SM_PS_ARRAY_STR_EMSTOP_ACTIVE[0],  __SM_PS_ARRAY_STR_EMSTOP_ACTIVE[1]  })
                     )));
                 h = new List<string>() { "DOUT_ACTIVE_LOW", "DOUT_ACTIVE_HIGH" };
                 lst.Add(new KeyValuePair<string, IDefine>(defineKey("OVERCURR_PROTECTION_HW_DISABLING"), new Define_List(Params_Lookup("Over-current protection disabling network polarity").ToMCList(), h)));

@@ -234,7 +234,7 @@ namespace LORBEREX.IDE.Examples
           foreach (XmlNode node in xml.SelectNodes(el.Key))
           {
             string val;
-            XmlNode written_node = node as XmlNode;
+            XmlNode written_node = node;
             // An empty value means the node's inner text is rewritten. Otherwise it names the
             // attribute to rewrite.
             if (string.IsNullOrEmpty(el.Value))

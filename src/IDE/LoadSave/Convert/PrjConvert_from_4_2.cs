@@ -238,7 +238,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
             // Old items are cleared and replaced, so the list shown always matches the shifted
             // index.
             usartNode.FirstChild.RemoveAll();
-            listUSARTBaudRate.ForEach(el => usartNode.FirstChild.AppendChild((XmlNode)createItem(el)));
+            listUSARTBaudRate.ForEach(el => usartNode.FirstChild.AppendChild(createItem(el)));
 
             //mcu
             mcu();
@@ -299,7 +299,7 @@ namespace LORBEREX.IDE.LoadSave.Convert
                 if (val > 2)
                     setValue(mcuNode, System.Xml.XmlConvert.ToString(val + 1));
                 mcuNode.FirstChild.RemoveAll();
-                items.ForEach(el => mcuNode.FirstChild.AppendChild((XmlNode)createItem(el)));
+                items.ForEach(el => mcuNode.FirstChild.AppendChild(createItem(el)));
             }
             catch { }
         }

@@ -80,7 +80,7 @@ namespace LORBEREX.UI.SDK_OBJ.CS_PMSM_RALTEVEL_Single_V500
 
 		void MCU_Form_Load(object sender, EventArgs e)
 		{
-            XmlNode xmNode = (XmlNode)MCUs_info_utils.getAllMcus(driveNumber);
+            XmlNode xmNode = MCUs_info_utils.getAllMcus(driveNumber);
             // The IXVIRO32H7 family is offered only when the dialog opens on IXVIRO32H745ZI; for that
             // chip the tree and search are disabled in Shown.
             if (this.mcuInitialValue != "IXVIRO32H745ZI")
@@ -230,7 +230,7 @@ namespace LORBEREX.UI.SDK_OBJ.CS_PMSM_RALTEVEL_Single_V500
 
 		void fillClockSource(string selValue, string mcu)
 		{
-			cmb_clock_source.DataSource = (object)MCUs_info_utils.get_clock_source(mcu);
+			cmb_clock_source.DataSource = MCUs_info_utils.get_clock_source(mcu);
 			cmb_clock_source.DisplayMember = "Value";
 			cmb_clock_source.ValueMember = "Key";
 

@@ -85,7 +85,7 @@ namespace LORBEREX.UI.SDK_OBJ.DM.PMSM.V500
                         }
                         else
                         {
-                            ctrl.MC_Variable = (Engine.MC_Var)_DM.advancedFeatures.binding(ctrl.MC_BindingName);
+                            ctrl.MC_Variable = _DM.advancedFeatures.binding(ctrl.MC_BindingName);
                         }
                     }
                     catch (Exception exc)

@@ -47,7 +47,7 @@ namespace LORBEREX.UI.SDK_OBJ.PS.TriPhase.V500
                 mC_R2.MC_BindingObject += numMotor;
                 mC_BusVoltageDivider.MC_BindingObject += numMotor;
             }
-            (this as MC_ParametersForm).InitializeComponentPost(true, mcobject);
+            InitializeComponentPost(true, mcobject);
 
             // Subscribed after InitializeComponentPost, so loading bound values does not raise the
             // handler; the Shown handler applies the initial state.
