@@ -424,8 +424,8 @@ namespace LORBEREX.Communication
                             // comes from the drive management object's advanced features instead.
                             // Any nonzero value counts as enabled.
                             fw1 = dm.Params_Lookup("Additional methods") == null ?
-                                (fw1 = (dm as MC_DriveManagement).advancedFeatures.flux_weakening.useIt):
-                                (fw1 = dm.Params_Lookup("Additional methods" ).ToInt() != 0);
+                                (dm as MC_DriveManagement).advancedFeatures.flux_weakening.useIt :
+                                dm.Params_Lookup("Additional methods" ).ToInt() != 0;
                             hs1 = main_sens == 3 || aux_sens == 3;
                             qe1 = main_sens == 2 || aux_sens == 2;
                             soc1 = main_sens == 1 || aux_sens == 1;

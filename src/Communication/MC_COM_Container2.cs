@@ -1367,8 +1367,7 @@ namespace LORBEREX.Communication
                             else
                             {
                                 TC_Communication.Disconnect();
-                                string sAdding = " ";
-                                sAdding = (" No response, check the communication cable, the power on the board or the baudrate (set to " + TC_BaudRate + " bps).");
+                                string sAdding = " No response, check the communication cable, the power on the board or the baudrate (set to " + TC_BaudRate + " bps).";
                                 Engine.MC_Log.Error("Monitor", -1, "Connection failed!" + sAdding, "");
                             }
                     }

@@ -185,8 +185,7 @@ namespace LORBEREX.Engine
             {
                 try
                 {
-                    string str = string.Join(", ", mPinList.ToArray());
-                    return str;
+                    return string.Join(", ", mPinList.ToArray());
                 }
                 catch (Exception ex)
                 {

@@ -101,8 +101,7 @@ namespace LORBEREX.Engine
         {
             // These are the character codes for 'A' through 'I'. MCU_GPIO_Ports_Str turns each
             // code into "GPIOA" through "GPIOI".
-            int[] tmp = { 65, 66, 67, 68, 69, 70, 71, 72, 73 };
-            return tmp;
+            return new int[] { 65, 66, 67, 68, 69, 70, 71, 72, 73 };
         }
 
         /// <summary>

@@ -67,8 +67,7 @@ namespace LORBEREX.Engine
         {
             // The channel number is appended as given, so 3 gives "ADC_Channel_3". No range is
             // checked.
-            string ret = "ADC_Channel_" + ch.ToString();
-            return ret;
+            return "ADC_Channel_" + ch.ToString();
         }
         private static string ADC_Key(eIXVIRO32Micro mcu, eADC adc)
         {

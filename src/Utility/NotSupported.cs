@@ -75,8 +75,7 @@ namespace LORBEREX.Utility
 			// Result is sensing type -> child name -> list of (grandchild name, text). Both
 			// "one_sh" and "three_sh" keys are always present; duplicate child names under one
 			// node make ToDictionary throw.
-			var res = allElement.ToDictionary(cs => cs, cs => selectXmlNode(cs).ChildNodes.Cast<XmlNode>().ToDictionary(key => key.Name, value => value.ChildNodes.Cast<XmlNode>().ToList().ConvertAll(t => conv_string_2_string(t))));
-			return res;
+			return allElement.ToDictionary(cs => cs, cs => selectXmlNode(cs).ChildNodes.Cast<XmlNode>().ToDictionary(key => key.Name, value => value.ChildNodes.Cast<XmlNode>().ToList().ConvertAll(t => conv_string_2_string(t))));
 		}
 		static KeyValuePair<string, string> conv_string_2_string(XmlNode node)
 		{

@@ -890,9 +890,7 @@ namespace LORBEREX.Engine.Common
 
         public virtual List<KeyValuePair<string, string>> get_info(bool Motor2 = false)
         {
-            var a = new List<KeyValuePair<string, string>>();
-
-            return a;
+            return new List<KeyValuePair<string, string>>();
         }
     }
     #endregion

@@ -421,8 +421,7 @@ namespace LORBEREX.Engine.Periph
             // "CH4".
             string default_ch= (ch==1) ? "CH3":"CH4";
 
-            string custom = Utility.XMLTools.getAttrib(periph_Xml.SelectSingleNode(query), qry, default_ch);
-            return custom;
+            return Utility.XMLTools.getAttrib(periph_Xml.SelectSingleNode(query), qry, default_ch);
         }
         public static string GetDAC_EmulatedPinDefault(string pn, eCurrentReadingTopology crt, int ch = 1)
         {
@@ -432,8 +431,7 @@ namespace LORBEREX.Engine.Periph
 
             string qry = string.Format("default_pin_{0}", ch);
 
-            string custom = Utility.XMLTools.getAttrib(periph_Xml.SelectSingleNode(query), qry, "");
-            return custom;
+            return Utility.XMLTools.getAttrib(periph_Xml.SelectSingleNode(query), qry, "");
         }
 
 

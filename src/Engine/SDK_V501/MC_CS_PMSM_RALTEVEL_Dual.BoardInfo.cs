@@ -320,8 +320,7 @@ namespace LORBEREX.Engine.SDK_V501
                     });
 
 
-                    var __output = __where.Select(el => el.Value).ToList();
-                    return __output;
+                    return __where.Select(el => el.Value).ToList();
 
 
                 };

@@ -18,8 +18,7 @@ namespace LORBEREX.Engine.SDK_V501
         LORBEREX.Utility.pinToShow pfc_used => delegate ()
         {
             // On when the power stage PFC is used; without a power stage the PFC fields are hidden.
-            bool ret = (this.PS != null && (this.PS as MC_PowerStage).pfc.useIt);
-            return ret;
+            return this.PS != null && (this.PS as MC_PowerStage).pfc.useIt;
         };
 
         #endregion

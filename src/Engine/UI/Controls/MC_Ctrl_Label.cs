@@ -301,8 +301,7 @@ namespace LORBEREX.Engine.UI.Controls
         ///<summary> Var_Enable </summary>        
         public bool Var_Enable()
         {
-            bool bReturn = (MC_Variable != null) && (MC_Variable.Enable);
-            return bReturn;
+            return MC_Variable != null && MC_Variable.Enable;
         }
 
         ///<summary> Var_Text </summary>        

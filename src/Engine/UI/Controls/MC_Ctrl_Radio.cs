@@ -48,17 +48,14 @@ namespace LORBEREX.Engine.UI.Controls
 		{
 			get
 			{
-				bool value = false;
 				try
 				{
-					value = mVar.Value;
-					return value;
+					return mVar.Value;
 				}
 				catch (Exception ex)
 				{
 					MainForm.ExcInfo(ex);
-					value = false;
-					return value;
+					return false;
 				}
 			}
 			set
