@@ -133,7 +133,7 @@ namespace LORBEREX.Communication
                 LORBEREX.IDE.MainForm.ExcInfo(e);
                 // 0xff00 is the code this class uses for an exception, whether it comes from the
                 // native call or from a mutex timeout.
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -161,7 +161,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -181,7 +181,7 @@ namespace LORBEREX.Communication
 
         public UInt16 GetSdkVersion(ref string version)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -200,7 +200,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -210,7 +210,7 @@ namespace LORBEREX.Communication
 
         public UInt16 GetBoardInfo(ref string firmwareVersion, ref string boardDescription)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -248,7 +248,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -262,7 +262,7 @@ namespace LORBEREX.Communication
         /// <param name="faultack">faultack=true set a flag to preform Fault Acknowledgment before start command. Requested in case that the state is fault.</param>
         public UInt16 ExecCommand(int motor, int cmd_id, bool faultack)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -299,7 +299,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -309,7 +309,7 @@ namespace LORBEREX.Communication
 
         public UInt16 ExecRamp(int motor, int finalSpeed, UInt16 duration)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -332,7 +332,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -341,7 +341,7 @@ namespace LORBEREX.Communication
         }
         public UInt16 SetCurrentReferences(int motor, Int16 torqueReference, Int16 fluxReference)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -364,7 +364,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -373,7 +373,7 @@ namespace LORBEREX.Communication
         }
         public UInt16 GetRevupData(int motor, int stage, ref Int32 finalSpeed, ref Int16 finalTorque, ref UInt16 duration)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -396,7 +396,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -405,7 +405,7 @@ namespace LORBEREX.Communication
         }
         public UInt16 SetRevupData(int motor, int stage, Int32 finalSpeed, Int16 finalTorque, UInt16 duration)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -428,7 +428,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -441,7 +441,7 @@ namespace LORBEREX.Communication
         /// </summary>
         public UInt16 SetReg(int motor, int id, RegType type, Int64 value, bool verify=false)
         { 
-            UInt16 ret = 0xfe00;
+            UInt16 ret = MC_COM_Error.Generic;
             // The native side receives verify as a byte, 1 or 0.
             byte byte_verify = Convert.ToByte(verify?1:0);
             // Only the low byte of id and motor reaches the native call: an id of 0x1FF addresses
@@ -511,7 +511,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -524,7 +524,7 @@ namespace LORBEREX.Communication
         /// </summary>
         public UInt16 GetReg(int motor, int id, RegType type, out Int64 value)
         {
-            UInt16 ret = 0xfe00;
+            UInt16 ret = MC_COM_Error.Generic;
             Int64 onlyValue = 0;
 
             byte byte_regId = (byte)(id & 0xff);
@@ -593,7 +593,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -617,7 +617,7 @@ namespace LORBEREX.Communication
         /// </summary>
         public UInt16 TestReg(int motor, int id, RegType type, Int64 minimum, Int64 maximum, out Int64 error_value)
         {
-            UInt16 ret = 0xfe00;
+            UInt16 ret = MC_COM_Error.Generic;
             byte byte_regId = (byte)(id & 0xff);
             byte byte_motor = (byte)(motor & 0xff);
 
@@ -703,7 +703,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -723,7 +723,7 @@ namespace LORBEREX.Communication
         }
         public UInt16 Store(UInt16 addr, byte[] buffer, byte bufferSize)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -748,7 +748,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }
@@ -757,7 +757,7 @@ namespace LORBEREX.Communication
         }
         public UInt16 Load(UInt16 addr, byte[] buffer, byte bufferSize)
         {
-            UInt16 ret = 0xff00;
+            UInt16 ret = MC_COM_Error.ModuleException;
 
             try
             {
@@ -782,7 +782,7 @@ namespace LORBEREX.Communication
             catch (Exception e)
             {
                 LORBEREX.IDE.MainForm.ExcInfo(e);
-                ret = 0xff00;
+                ret = MC_COM_Error.ModuleException;
 
                 MC_COM_Tools.MyDebug(e);
             }

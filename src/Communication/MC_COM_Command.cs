@@ -62,7 +62,7 @@ namespace LORBEREX.Communication
         public ushort Execute(int motor = 0)
         {
             // Returned when not connected; 0xFD00 marks a disabled command and 0 means success.
-            ushort result = 0xFE00;
+            ushort result = MC_COM_Error.Generic;
             int motor2Use = motor;            
 
             // Manager and PData are dereferenced before the Connected check, so Manager must be
@@ -110,12 +110,12 @@ namespace LORBEREX.Communication
                     }
 
                 }
-                else result = 0xFD00;
+                else result = MC_COM_Error.Disabled;
             }
 
             // The same result check as in the button disables the command here as well, so the
             // caller sees Enable already false.
-            if (MC_COM_Error.Check(result, 0x1300, 7))
+            if (MC_COM_Error.Check(result, MC_COM_Error.Ack, MC_COM_Error.DetailCodeWrongCmd))
             {
                 Enable = false;
             }

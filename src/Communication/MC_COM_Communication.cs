@@ -148,7 +148,7 @@ namespace LORBEREX.Communication
             if (Connected)
                 return mMCLayer.SetReg(motor, id, type, value, verify);
             else
-                return 0xFC00;
+                return MC_COM_Error.NotConnected;
         }
         public ushort GetReg(int motor, int id, RegType type, out long value)
         {
@@ -156,21 +156,21 @@ namespace LORBEREX.Communication
             if (Connected)
                 return mMCLayer.GetReg(motor, id, type, out value);
             else
-                return 0xFC00;
+                return MC_COM_Error.NotConnected;
         }
         public ushort ExecRamp(int motor, int final_speed, ushort duration)
         {
             if (Connected)
                 return mMCLayer.ExecRamp(motor, final_speed, duration);
             else
-                return 0xFC00;
+                return MC_COM_Error.NotConnected;
         }
         public ushort SetCurrentReferences(int motor, short torque_ref, short flux_ref)
         {
             if (Connected)
                 return mMCLayer.SetCurrentReferences(motor, torque_ref, flux_ref);
             else
-                return 0xFC00;
+                return MC_COM_Error.NotConnected;
         }
         public ushort GetRevupData(int motor, int stage, ref int final_speed,
             ref short final_torque, ref ushort duration)
@@ -179,7 +179,7 @@ namespace LORBEREX.Communication
                 return mMCLayer.GetRevupData(motor, stage, ref final_speed,
                     ref final_torque, ref duration);
             else
-                return 0xFC00;
+                return MC_COM_Error.NotConnected;
         }
         public ushort SetRevupData(int motor, int stage, int final_speed,
             short final_torque, ushort duration)
@@ -188,11 +188,11 @@ namespace LORBEREX.Communication
                 return mMCLayer.SetRevupData(motor, stage, final_speed,
                     final_torque, duration);
             else
-                return 0xFC00;
+                return MC_COM_Error.NotConnected;
         }
         public ushort ExecCommand(int motor, int id, bool faultack)
         {
-            ushort result = 0xFC00;
+            ushort result = MC_COM_Error.NotConnected;
 
             if (Connected)
                 result=mMCLayer.ExecCommand(motor, id, faultack);

@@ -602,7 +602,7 @@ namespace LORBEREX.Communication
                 // nor those of a pass cut short by acquisition being switched off (0xFE00 each).
                 if (!TC_Communication.Disconnecting && TC_Communication.AcquisitionEnabled)
                 {
-                    if (MC_COM_Error.MajorCheck(err, 0xFB00) || MC_COM_Error.MajorCheck(err, 0xFA00))
+                    if (MC_COM_Error.MajorCheck(err, MC_COM_Error.MultiErrorReport) || MC_COM_Error.MajorCheck(err, MC_COM_Error.MultiContinuousErrorReport))
                     {
                         forcing_disconnect = true;
                         break;
@@ -1336,7 +1336,7 @@ namespace LORBEREX.Communication
                                             // not read at all (a connect after one without PFC),
                                             // so it is enabled for the test.
                                             Manager.Registers["PFC Status"].Enable = true;
-                                            pfcAvailable = !MC_COM_Error.Check(Manager.Registers["PFC Status"].Read(), 0x1300, 3);
+                                            pfcAvailable = !MC_COM_Error.Check(Manager.Registers["PFC Status"].Read(), MC_COM_Error.Ack, MC_COM_Error.DetailCodeGet);
                                             foreach (MC_COM_Register r in Manager.Registers.Values)
                                             {
                                                 if (r.Id >= 0x4D && r.Id <= 0x5A) r.Enable = pfcAvailable;

@@ -138,10 +138,10 @@ namespace LORBEREX.Communication
 		/// The default limits cover the full Int16 range, which matches the Int16 conversion in
 		/// Send.
 		/// </summary>
-		private int mTorqueRef_Minimum = -32768;
-		private int mTorqueRef_Maximum = 32767;
-		private int mFluxRef_Minimum = -32768;
-		private int mFluxRef_Maximum = 32767;
+		private int mTorqueRef_Minimum = TORQUE_REF_DEF_MINIMUM;
+		private int mTorqueRef_Maximum = TORQUE_REF_DEF_MAXIMUM;
+		private int mFluxRef_Minimum = FLUX_REF_DEF_MINIMUM;
+		private int mFluxRef_Maximum = FLUX_REF_DEF_MAXIMUM;
 
 		/// <summary>
 		/// False to bypass this queued command
@@ -286,7 +286,7 @@ namespace LORBEREX.Communication
 		{
 			// Stays 0xFE00 when the command is enabled but not connected. A disabled command
 			// returns 0xFD00.
-			UInt16 err = 0xFE00;
+			UInt16 err = MC_COM_Error.Generic;
 
 			// These conversions sit outside the try. A value outside -32768..32767 throws
 			// OverflowException to the caller instead of returning an error code.
@@ -317,7 +317,7 @@ namespace LORBEREX.Communication
 					}
 				}
 				else
-					err = 0xFD00;
+					err = MC_COM_Error.Disabled;
 			}
 			catch (Exception ex)
 			{

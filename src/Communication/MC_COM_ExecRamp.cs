@@ -360,7 +360,7 @@ namespace LORBEREX.Communication
 			bool set_value = false
 		)
 		{
-			ushort r = 0xFE00;
+			ushort r = MC_COM_Error.Generic;
 			// With set_value false the target_speed and duration arguments are ignored and the
 			// stored values are sent. A stored or passed duration outside 0..65535 makes
 			// Convert.ToUInt16 throw before the try block.
@@ -395,7 +395,7 @@ namespace LORBEREX.Communication
 				}
 
 				//ExecRamp is disabled
-				else r = 0xFD00;
+				else r = MC_COM_Error.Disabled;
 			}
 
 			catch (Exception ex)

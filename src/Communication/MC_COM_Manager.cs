@@ -603,7 +603,7 @@ namespace LORBEREX.Communication
                     // the 0xFA marker.
                     if (skip_opc > 255)
                         skip_opc = 255;
-                    result = (ushort)(0xFA00 | skip_opc);
+                    result = (ushort)(MC_COM_Error.MultiContinuousErrorReport | skip_opc);
                     break;
                 }
                 // Eleven failures in total, even if they are not consecutive, give 0xFB00 | 11 =
@@ -614,7 +614,7 @@ namespace LORBEREX.Communication
                     // The cap keeps the count in the low byte under the 0xFB marker.
                     if (skip_crc > 255)
                         skip_crc = 255;
-                    result = (ushort)(0xFB00 | skip_crc);
+                    result = (ushort)(MC_COM_Error.MultiErrorReport | skip_crc);
                     break;
                 }
             }

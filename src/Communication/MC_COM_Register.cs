@@ -942,7 +942,7 @@ namespace LORBEREX.Communication
 		{
 			// 0xFE00 is returned when acquisition is off; 0xFD00 when the register is disabled; 0
 			// with idle true when no read was due.
-			ushort r = 0xFE00;
+			ushort r = MC_COM_Error.Generic;
 
 			idle = false;
 
@@ -981,7 +981,7 @@ namespace LORBEREX.Communication
 			}
 			else
 			{
-				r = 0xFD00;
+				r = MC_COM_Error.Disabled;
 			}
 
 			return r;
@@ -1002,7 +1002,7 @@ namespace LORBEREX.Communication
 			RegType _Type = RegType;
 
 			//Write return value
-			ushort r = 0xFE00;
+			ushort r = MC_COM_Error.Generic;
 
 			try
 			{
@@ -1046,7 +1046,7 @@ namespace LORBEREX.Communication
 									//Monitor stat
 									READ_FAILED++;
 
-									if (MC_COM_Error.Check(r, 0x1100, 0xFFFF))
+									if (MC_COM_Error.Check(r, MC_COM_Error.AckTimeout, MC_COM_Error.DontCare))
 									{
 										//Monitor stat
 										READ_FAILED_TIMEOUT++;
@@ -1056,7 +1056,7 @@ namespace LORBEREX.Communication
 									//Set the value zero
 									//Disable it
 									//So, not retry the same request again and again : fatal conditions occured.
-									if (MC_COM_Error.Check(r, 0x1300, 3))
+									if (MC_COM_Error.Check(r, MC_COM_Error.Ack, MC_COM_Error.DetailCodeGet))
 									{
 										// These errors disable the register so later periodic
 										// reads stop asking for it; Enable is set before Value, so
@@ -1077,7 +1077,7 @@ namespace LORBEREX.Communication
 				}
 
 				//Register is disabled
-				else r = 0xFD00;
+				else r = MC_COM_Error.Disabled;
 			}
 
 			catch (Exception ex)
@@ -1098,7 +1098,7 @@ namespace LORBEREX.Communication
 		public ushort Write(long value = MINIMUM_DEF, bool set_value = false)
 		{
 			//Write return value
-			ushort r = 0xFE00;
+			ushort r = MC_COM_Error.Generic;
 			// With set_value false the value argument is ignored and the current Value is sent.
 			long   w = set_value? value : Value;
 
@@ -1134,7 +1134,7 @@ namespace LORBEREX.Communication
 				}
 
 				//Register is disabled
-				else r = 0xFD00;
+				else r = MC_COM_Error.Disabled;
 			}
 
 			catch (Exception ex)

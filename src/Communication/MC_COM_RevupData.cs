@@ -405,7 +405,7 @@ namespace LORBEREX.Communication
 		/// </summary>
 		public UInt16 Read()
 		{
-			UInt16 err = 0xFE00;
+			UInt16 err = MC_COM_Error.Generic;
 
 			try
 			{
@@ -430,7 +430,7 @@ namespace LORBEREX.Communication
 						FinalTorque_Value = Convert.ToInt32(final_torque);
 						Duration_Value = Convert.ToInt32(duration);
 					}
-					else if (MC_COM_Error.Check(err, 0x1300, 3))
+					else if (MC_COM_Error.Check(err, MC_COM_Error.Ack, MC_COM_Error.DetailCodeGet))
 					{
 						// This error code disables the stage and is reported as success. Later
 						// Read or Write calls then return 0xFD00 without reaching the device.
@@ -442,7 +442,7 @@ namespace LORBEREX.Communication
 						throw new Exception("GetRevupData failed (" + MC_COM_Error.GetErrorDescription(err) + ")");
 				}
 				else
-					err = Enable ? (UInt16)0xFC00 : (UInt16)0xFD00;
+					err = Enable ? MC_COM_Error.NotConnected : MC_COM_Error.Disabled;
 			}
 			catch (Exception ex)
 			{
@@ -470,7 +470,7 @@ namespace LORBEREX.Communication
 		/// </summary>
 		public UInt16 Write(int final_speed, int final_torque, int duration, bool set_value = true)
 		{
-			UInt16 err = 0xFE00;
+			UInt16 err = MC_COM_Error.Generic;
 
 			try
 			{
@@ -505,7 +505,7 @@ namespace LORBEREX.Communication
 							throw new Exception("SetRevupData failed (" + MC_COM_Error.GetErrorDescription(err) + ")");
 					}
 					else
-						err = Enable ? (UInt16)0xFC00 : (UInt16)0xFD00;
+						err = Enable ? MC_COM_Error.NotConnected : MC_COM_Error.Disabled;
 				}
 			}
 			catch (Exception ex)

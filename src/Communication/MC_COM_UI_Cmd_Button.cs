@@ -308,7 +308,7 @@ namespace LORBEREX.Communication
 
                         // A result matching this check disables the command, which raises Changed
                         // with RegEvent.Enable and greys the button through Cmd_Changed.
-                        if (MC_COM_Error.Check(bResult, 0x1300, 7))
+                        if (MC_COM_Error.Check(bResult, MC_COM_Error.Ack, MC_COM_Error.DetailCodeWrongCmd))
                         {
                             Cmd.Enable = false;
                         }
