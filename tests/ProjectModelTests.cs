@@ -36,5 +36,15 @@ namespace LORBEREX.Tests
             gainType.SelectedTag = (int)eInputType.Internal;
             Assert.Equal(eInputType.Internal.ToString(), gainType.SelectedText);
         }
+
+        [Fact]
+        public void AListBuiltEmptySelectsItsFirstItemOnceFilled()
+        {
+            MC_List list = new MC_List();
+            list.Add(4, "four");
+            list.Add(8, "eight");
+            Assert.Equal(4, list.SelectedTag);
+            list.Value = list.Value;
+        }
     }
 }

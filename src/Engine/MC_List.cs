@@ -24,9 +24,9 @@ namespace LORBEREX.Engine
 
 		/// <summary>
 		/// -1 means "no selection". The Value setter accepts -1 silently and leaves the state
-		/// unchanged. This parameterless path keeps -2 until items are added or a check runs.
+		/// unchanged.
 		/// </summary>
-		private int mValue = -2;
+		private int mValue = -1;
 		private int mValuePrevious = -1;
 		private int mDefault = -1;
 
