@@ -169,8 +169,8 @@ namespace LORBEREX.Engine
 
             txData.ADConverterSamplingTime = adc_convsamplingtime;
 
-            /* ClockFreq must be converted in Hz = * 1000 */
-            txData.ClockFreq = Convert.ToUInt32((CS as MC_ControlStage).mcu_new.GetCPUFrequency * 1000);
+            /* ClockFreq must be converted from MHz in Hz = * 1000000 */
+            txData.ClockFreq = Convert.ToUInt32((CS as MC_ControlStage).mcu_new.GetCPUFrequency * 1000000);
 
             /* In the dual boards with 6 output signals the Dead time in the Control stage properties panel is always set to the maximum value.
              * If the DT is inserted by the hardware then the real DT value must be used in the calculation.

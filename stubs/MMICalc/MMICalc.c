@@ -5,7 +5,7 @@
  * the rise / noise times of the current sensing network.
  *
  * Units as the callers fill them (MC_MotorChain.MMICalculateEx): PWMFrequency in Hz, DeadTime,
- * ADConverterSamplingTime, TRise and TNoise in ns, ClockFreq in kHz; DeltaAngle and MaxAngle in
+ * ADConverterSamplingTime, TRise and TNoise in ns, ClockFreq in Hz; DeltaAngle and MaxAngle in
  * electrical degrees. Build: gcc -shared -fPIC -O2 -o <output>/lib/libMMICalc.so MMICalc.c -lm
  * Mono finds it through the exe config (LORBEREX.exe.config, from App.config):
  *   <dllmap dll="lib/MMICalc.dll" target="lib/libMMICalc.so" os="!windows" />
@@ -54,7 +54,7 @@ static void defaults(MMICalc_Data *d)
     d->ADConverterSamplingTime = 375u;
     d->TRise = 2550u;
     d->TNoise = 2550u;
-    d->ClockFreq = 72000u;
+    d->ClockFreq = 72000000u;
     d->MMIInitialValue = 100u;
     d->DeltaAngle = 0.5;
     d->MaxAngle = 60.0;
