@@ -36,9 +36,9 @@ namespace LORBEREX.Engine.SDK_V501
             try
             {
                 // The value is read only inside this try block, so a failure to resolve the
-                // sub-family or CPU frequency is logged and the rest of the initialisation still
-                // runs.
-                int tmp_wb_id = mcu_new.wb_id;
+                // sub-family or CPU frequency is logged, ctx.mcu keeps its IXVIRO32F4XX default
+                // and the rest of the initialisation still runs.
+                ctx.mcu = (eIXVIRO32Micro)mcu_new.wb_id;
                 int tmp_CPU_freq = mcu_new.GetCPUFrequency;
             }
             catch (Exception ex)
