@@ -33,10 +33,9 @@ namespace LORBEREX.Engine.SDK_V501
 			{
 				item.Dependencies_Add(mcu_var, MC_Var.eChangedWhat.DataValue);
 				item.Dependencies_Add(bve_var_m2, MC_Var.eChangedWhat.DataValue);
-				// Only the error level of the duplicate configuration setting is watched here, not
-				// its value, so M2 sensing is checked again when that setting becomes valid or
-				// invalid.
-				item.Dependencies_Add(dcf_var, MC_Var.eChangedWhat.LaytEnable);
+				// Both the value and the enable state of the duplicate configuration setting are
+				// watched, so M2 sensing is checked again when it is switched, enabled or disabled.
+				item.Dependencies_Add(dcf_var, MC_Var.eChangedWhat.DataValue_DataLayt);
 				// Each M2 sensing setting also watches its M1 namesake, built by swapping the "M2
 				// - " prefix for "M1 - ", so the M2 check runs again whenever the matching M1
 				// value changes. Renaming an M1 setting without its M2 twin breaks this link by
