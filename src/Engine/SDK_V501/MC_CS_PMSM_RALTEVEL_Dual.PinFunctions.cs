@@ -147,7 +147,7 @@ namespace LORBEREX.Engine.SDK_V501
                     ),
                 new MC_PinManager.MC_Func1(motor1_pfc_ocp,"A13",MC_PinManager.MC_Func.eType.Timer,
                     "M1 - DIO - MCT",
-                    "M1 - DIO - MCT - Timer","M1 - DIO - MCT - remap",
+                    "M1 - DIO - MCT - Timer","M1 - DIO - MCT - Remap",
                     "var:0:CS#",
                     "BKIN"
                     ),
@@ -212,7 +212,7 @@ namespace LORBEREX.Engine.SDK_V501
                     ),
                 new MC_PinManager.MC_Func1(motor2_pfc_ocp,"A23",MC_PinManager.MC_Func.eType.Timer,
                     "M2 - DIO - MCT",
-                    "M2 - DIO - MCT - Timer","M2 - DIO - MCT - remap",
+                    "M2 - DIO - MCT - Timer","M2 - DIO - MCT - Remap",
                     "var:0:CS#",
                     "BKIN"
                     ),

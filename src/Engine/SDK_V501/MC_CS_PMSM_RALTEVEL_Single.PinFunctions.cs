@@ -91,7 +91,7 @@ namespace LORBEREX.Engine.SDK_V501
             var CS_Funcs = new List<MC_PinManager.MC_Func>()
             {
                 new MC_PinManager.MC_Func("A1", MC_PinManager.MC_Func.eType.Timer, "DIO - MCT", "DIO - MCT - Timer", "DIO - MCT - Remap", "var:0:CS#", "CH1,CH2,CH3,CH1N,CH2N,CH3N", ""),
-                new MC_PinManager.MC_Func1(tmp_pin_TIM15_BKIN, "AC", MC_PinManager.MC_Func.eType.Timer, "DIO - MCT", "DIO - MCT - Timer", "DIO - MCT - remap", "var:0:CS#", "BKIN"),
+                new MC_PinManager.MC_Func1(tmp_pin_TIM15_BKIN, "AC", MC_PinManager.MC_Func.eType.Timer, "DIO - MCT", "DIO - MCT - Timer", "DIO - MCT - Remap", "var:0:CS#", "BKIN"),
                 new MC_PinManager.MC_Func("A2", MC_PinManager.MC_Func.eType.Timer, "DIO - EIT", "DIO - EIT - Timer", "DIO - EIT - Remap", "var:0:CS#", "CH1,CH2", ""),
                 new MC_PinManager.MC_Func("A3", MC_PinManager.MC_Func.eType.Timer, "DIO - HIT", "DIO - HIT - Timer", "DIO - HIT - Remap", "var:0:CS#", "CH1,CH2,CH3", ""),
                 new MC_PinManager.MC_Func("A4", MC_PinManager.MC_Func.eType.Timer, "DIO - PFC", "DIO - PFC - Timer", "DIO - PFC - Remap", "var:0:CS#", "PWMOutput,ACMainsSynch,OvercurrentSignal", ""),
