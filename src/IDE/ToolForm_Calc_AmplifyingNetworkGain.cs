@@ -395,9 +395,10 @@ namespace LORBEREX.IDE
         /// <summary>
         /// Builds the report from the template by replacing the @@...@@ placeholders line by line.
         /// The table rows come from the current list-view text, so the report shows what the lists
-        /// display. Any exception is reported in a message box and not rethrown.
+        /// display. Any exception is reported in a message box and not rethrown; the result tells
+        /// whether the report was written.
         /// </summary>
-        public void CreateHTML(string fn)
+        public bool CreateHTML(string fn)
         {
             try
             {
@@ -496,10 +497,12 @@ namespace LORBEREX.IDE
                 // The image folder is copied only after the HTML has been written.
                 tgtpath = dirname + imgdir;
                 DirectoryCopy(srcpath, tgtpath);
+                return true;
             }
             catch (Exception e)
             {
                 MessageBox.Show("Export to html failed.\r\n\r\n" + e.Message, Properties.Resources.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 
@@ -533,8 +536,8 @@ namespace LORBEREX.IDE
         }
 
         /// <summary>
-        /// Only .html and .htm produce a report. Any other extension only shows a message or
-        /// nothing.
+        /// Only .html and .htm produce a report, which is then opened. Any other extension only
+        /// shows a message or nothing.
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
         {
@@ -548,7 +551,9 @@ namespace LORBEREX.IDE
 
                 if (ext == ".html" || ext == ".htm")
                 {
-                    CreateHTML(s.FileName);
+                    // Opens the written report with its associated program.
+                    if (CreateHTML(s.FileName))
+                        BaseLink.open(s.FileName);
                 }
                 if (ext == ".xml")
                 {
@@ -558,10 +563,6 @@ namespace LORBEREX.IDE
                 {
                     MessageBox.Show("Export to txt is not available");
                 }
-
-                // Opens the chosen path with its associated program, whichever extension was
-                // picked.
-                BaseLink.open(s.FileName);
             }
         }
         #endregion Html
