@@ -95,6 +95,12 @@ namespace LORBEREX.Tests
             Assert.Equal("form shown", output.ToString().Trim());
             Assert.Equal(7, form.ProjectUser.Params_Lookup("M", "Pole Pairs").ToInt());
             form.Close();
+
+            // A file cut short is no XML: reading it fails instead of giving an empty project.
+            File.WriteAllText(file, File.ReadAllText(file).Substring(0, 500));
+            MC_Project read;
+            Communication.MC_COM_Manager communication;
+            Assert.False(new IDE.LoadSave.CLoadSave(file).load(out read, out communication));
         }
 
         // A 5.0 file keeps the MCU as the "RALTEVEL sub-family" list that the 5.0 converter rewrites;

@@ -230,10 +230,13 @@ namespace LORBEREX.IDE.LoadSave {
     string filename;
     bool alreadyLoaded;
     /// <summary>
-    /// Returns false only when reading threw an exception.
+    /// Returns false when the file could not be read as XML or reading threw an exception.
     /// </summary>
     public bool load(out MC_Project prj, out MC_COM_Manager communication) {
       try {
+        if(xmlDB == null) {
+          throw new Exception("The project file " + filename + " could not be read");
+        }
         prj = getProject;
         communication = getCommunication;
       } catch(Exception e) {
