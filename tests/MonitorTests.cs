@@ -258,6 +258,8 @@ namespace LORBEREX.Tests
                 Until(() => false, 300);
                 Assert.Equal(held, Board(monitor, "Speed reference"));
                 Assert.True(held < 3000);
+                // A duration past 16 bits is refused with the generic error code.
+                Assert.Equal(0xFE00, monitor.Manager.ExecRampM1.Send(3000, 70000, true));
                 Button(monitor, "Stop Motor").PerformClick();
             }
         }

@@ -361,14 +361,15 @@ namespace LORBEREX.Communication
 		)
 		{
 			ushort r = MC_COM_Error.Generic;
-			// With set_value false the target_speed and duration arguments are ignored and the
-			// stored values are sent. A stored or passed duration outside 0..65535 makes
-			// Convert.ToUInt16 throw before the try block.
-			int   calc_target_speed = Convert.ToInt32(set_value? Math.Min(Math.Max(target_speed, TargetSpeed_Minimum), TargetSpeed_Maximum) : TargetSpeed_Value);
-			ushort calc_duration    = Convert.ToUInt16(set_value? duration : Duration_Value);
 
 			try
 			{
+				// With set_value false the target_speed and duration arguments are ignored and the
+				// stored values are sent. A stored or passed duration outside 0..65535 makes
+				// Convert.ToUInt16 throw, and the Generic error is returned.
+				int   calc_target_speed = Convert.ToInt32(set_value? Math.Min(Math.Max(target_speed, TargetSpeed_Minimum), TargetSpeed_Maximum) : TargetSpeed_Value);
+				ushort calc_duration    = Convert.ToUInt16(set_value? duration : Duration_Value);
+
 				//Disabled, return always a result : aborded
 				if (Enable)
 				{
