@@ -404,7 +404,7 @@ namespace LORBEREX.Engine
             { eCOMP.COMP7, new List<KeyValuePair<int, string>>
             {
                 new KeyValuePair<int, string>(401, "DAC4_CH1"),
-                new KeyValuePair<int, string>(202, "DAC2_CH1"),
+                new KeyValuePair<int, string>(201, "DAC2_CH1"),
             } }
         };
 
