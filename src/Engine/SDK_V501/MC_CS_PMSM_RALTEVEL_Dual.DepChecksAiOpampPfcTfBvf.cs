@@ -38,8 +38,8 @@ namespace LORBEREX.Engine.SDK_V501
                 bool isF3 = mcu_new.isF3;
                 bool currentSensingEnabled = item.Dependencies[1].ToBoolean();
                 eCurrentReadingTopology topology = (eCurrentReadingTopology)item.Dependencies[2].ToInt();
-                // ONE_SHUNT is not a managed topology, so it disables everything here. ICS counts
-                // only when the MCU supports it.
+                // One shunt and three shunts are managed topologies. ICS counts only when the MCU
+                // supports it.
                 bool isManagedTopology = topology == eCurrentReadingTopology.ONE_SHUNT || topology == eCurrentReadingTopology.THREE_SHUNT || (topology == eCurrentReadingTopology.ICS && mcu_new.is_ICS_supported);
                 bool item_OPAMP123 = item.Dependencies[4].ToBoolean();
                 bool isOnlyOneSens = topology == eCurrentReadingTopology.ONE_SHUNT;
