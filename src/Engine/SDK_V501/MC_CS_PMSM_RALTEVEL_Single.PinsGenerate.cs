@@ -251,8 +251,8 @@ namespace LORBEREX.Engine.SDK_V501
                             else
                             {
                                 var = Params_LookupWithException(func.Name);
-                                toshow = var != null && var.Enable && var.Visible && list != null && list.Enable;
                                 list = (MC_List)Params_LookupWithException(func.Var);
+                                toshow = var != null && var.Enable && var.Visible && list != null && list.Enable;
                                 pinsel = String.Join(",", list.Texts);
                                 text = list.SelectedText;
                                 title = list.Unit == "" ? "DAC" : list.Unit;
